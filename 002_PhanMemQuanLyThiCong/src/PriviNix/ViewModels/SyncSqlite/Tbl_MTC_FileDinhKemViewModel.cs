@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+
+namespace PriviNix.ViewModels.SyncSqlite
+{
+    public class Tbl_MTC_FileDinhKemViewModel: ICloneable
+    {
+        public object Clone()
+        {
+            // A shallow copy is enough because every field is an immutable string, a nullable
+            // value or a bool.
+            return MemberwiseClone();
+        }
+        public string Code { get; set; }
+        public string CodeParent { get; set; }
+        public string FileDinhKem { get; set; }
+        public string Checksum { get; set; }
+        public DateTime? Ngay { get; set; }
+        public string Link { get; set; }
+        public int? SortId { get; set; }
+        public int? State { get; set; }
+        public DateTime? LastChange { get; set; }
+        public DateTime? CreatedOn { get; set; }
+        /// <summary>
+        /// A new instance starts with this true, while Modified starts false.
+        /// </summary>
+        public bool ModifiedFromServer { get; set; } = true;
+        public bool? Modified { get; set; } = false;
+    }
+}
