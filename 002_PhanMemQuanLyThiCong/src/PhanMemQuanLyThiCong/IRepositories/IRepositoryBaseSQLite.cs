@@ -1,4 +1,3 @@
-using AutoMapper;
 using PhanMemQuanLyThiCong.Model;
 using System.Collections.Generic;
 using System.Threading.Tasks;

@@ -1,4 +1,3 @@
-using PhanMemQuanLyThiCong.Dto;
 using System.Collections.Generic;
 
 namespace PhanMemQuanLyThiCong.Model

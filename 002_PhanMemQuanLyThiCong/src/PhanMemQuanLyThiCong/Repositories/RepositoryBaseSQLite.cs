@@ -3,10 +3,11 @@ using PhanMemQuanLyThiCong.Model;
 using PhanMemQuanLyThiCong.IRepositories;
 using System;
 using System.Collections.Generic;
+using System.Data;
+using System.Data.SQLite;
 using System.Linq;
 using System.Threading.Tasks;
 using Unity;
-using static MoreLinq.Extensions.IndexOfExtension;
 
 namespace PhanMemQuanLyThiCong.Repositories
 {
@@ -259,6 +260,77 @@ namespace PhanMemQuanLyThiCong.Repositories
                 result.MESSAGE_CONTENT = strMsg;
                 result.MESSAGE_TYPECODE = false;
                 result.Dto = default;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Lấy dữ liệu theo Id cha => return dto
+        /// <para>The parent column is the first column after Id whose name ends in "Id" (CostId for SUBCOST, ProjectId for COST); the first row in SortId order is returned.</para>
+        /// </summary>
+        public async Task<ResultMessage<TDto>> GetByParentId(string Id)
+        {
+            var result = new ResultMessage<TDto>();
+
+            string controllerName = GetControllerName();
+
+            try
+            {
+                string parentColumn = DataProvider.InstanceTHDA.ExecuteQuery($"PRAGMA table_info({controllerName})").Rows.Cast<DataRow>()
+                    .Select(x => x["name"].ToString()).Skip(1).First(x => x.EndsWith("Id"));
+                var query = $"SELECT * FROM {controllerName} WHERE {parentColumn} = @Id ORDER BY SortId";
+                var data = DataProvider.InstanceTHDA.ExecuteQueryModel<TDto>(query, new SQLiteParameter("@Id", Id)).FirstOrDefault();
+                if(data == null)
+                {
+                    throw new Exception("Không tìm thấy dữ liệu");
+                }
+                result.MESSAGE_TYPECODE = true;
+                result.Dto = data;
+            }
+            catch (Exception ex)
+            {
+                string strMsg = Logging.GetLogStringFromException(ex);
+                Logging.Error(strMsg, nameof(GetByParentId));
+                Console.WriteLine(strMsg);
+                result.MESSAGE_CONTENT = strMsg;
+                result.MESSAGE_TYPECODE = false;
+                result.Dto = default;
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Sắp xếp lại: SortId of each dto becomes its position in the list, saved in one UPDATE_ action
+        /// </summary>
+        public async Task<ResultMessage<bool>> ReArrange(List<TDto> ls)
+        {
+            var result = new ResultMessage<bool>();
+
+            string controllerName = GetControllerName();
+
+            try
+            {
+                var sortId = typeof(TDto).GetProperty("SortId");
+                for (int i = 0; i < ls.Count; i++)
+                {
+                    sortId.SetValue(ls[i], i);
+                }
+                int counter = _unitOfWork.AddOrUpdate($"UPDATE_{controllerName}", ls, false, true);
+                if(counter < 0)
+                {
+                    throw new Exception("Lỗi sắp xếp dữ liệu");
+                }
+                result.MESSAGE_TYPECODE = true;
+                result.Dto = true;
+            }
+            catch (Exception ex)
+            {
+                string strMsg = Logging.GetLogStringFromException(ex);
+                Logging.Error(strMsg, nameof(ReArrange));
+                Console.WriteLine(strMsg);
+                result.MESSAGE_CONTENT = strMsg;
+                result.MESSAGE_TYPECODE = false;
+                result.Dto = false;
             }
             return result;
         }

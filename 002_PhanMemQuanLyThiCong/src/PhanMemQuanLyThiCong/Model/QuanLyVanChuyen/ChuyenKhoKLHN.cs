@@ -1,4 +1,3 @@
-using DevExpress.Charts.Native;
 using PriviNix.ViewModels.SyncSqlite;
 
 namespace PhanMemQuanLyThiCong.Model.QuanLyVanChuyen

@@ -1,4 +1,3 @@
-using PhanMemQuanLyThiCong.Common.Utils.CMXLs;
 using System;
 using PriviNix.ViewModels.SyncSqlite;
 

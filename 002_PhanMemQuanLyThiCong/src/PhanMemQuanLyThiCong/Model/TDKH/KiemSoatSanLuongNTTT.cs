@@ -1,7 +1,5 @@
-using DevExpress.XtraRichEdit.Fields;
 using PhanMemQuanLyThiCong.Common.Enums;
 using System;
-using DevExpress.XtraGrid.Columns;
 using PriviNix.ViewModels.SyncSqlite;
 
 namespace PhanMemQuanLyThiCong.Model.TDKH

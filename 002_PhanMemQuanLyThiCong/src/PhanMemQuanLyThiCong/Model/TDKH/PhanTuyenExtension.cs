@@ -1,4 +1,3 @@
-using DevExpress.Utils;
 using PriviNix.ViewModels.SyncSqlite;
 
 namespace PhanMemQuanLyThiCong.Model.TDKH

@@ -1,4 +1,3 @@
-using DevExpress.XtraTreeList.Columns;
 
 namespace PhanMemQuanLyThiCong.Model.TDKH
 {

@@ -1,7 +1,4 @@
-using PhanMemQuanLyThiCong.Common.Utils.File;
 using System.Xml.Serialization;
-using PriviNix.Common.ExtensionMethods;
-using PriviNix.Utils;
 
 namespace PhanMemQuanLyThiCong.Model.TDKH
 {

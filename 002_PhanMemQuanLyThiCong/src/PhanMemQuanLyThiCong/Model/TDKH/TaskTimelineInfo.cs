@@ -1,4 +1,3 @@
-using PhanMemQuanLyThiCong.Common.Utils.File;
 using System.Xml.Serialization;
 
 namespace PhanMemQuanLyThiCong.Model.TDKH

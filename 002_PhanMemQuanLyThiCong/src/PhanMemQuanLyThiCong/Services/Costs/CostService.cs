@@ -9,7 +9,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using SYVILIO.Application.Dtos.Cost;
 using SYVILIO.Application.Dtos.Jobs;
-using SYVILIO.Application.Services.Jobs.Dtos;
 
 namespace PhanMemQuanLyThiCong.Services.Costs
 {

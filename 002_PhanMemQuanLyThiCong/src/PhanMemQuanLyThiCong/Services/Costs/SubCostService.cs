@@ -17,13 +17,14 @@ namespace PhanMemQuanLyThiCong.Services.Costs
             {
                 // Costs are inserted before sub-costs, so parent rows are written first. The cost
                 // service is resolved from the Unity container on each call.
-                await ConfigUnity.Container.Resolve<ICostService>().CreateMulti(costs.Costs);
-                await this.CreateMulti(costs.SubCosts);
-                result.MESSAGE_TYPECODE = true;
+                var costResult = await ConfigUnity.Container.Resolve<ICostService>().CreateMulti(costs.Costs);
+                var subCostResult = costResult.MESSAGE_TYPECODE ? await this.CreateMulti(costs.SubCosts) : costResult;
+                result.MESSAGE_TYPECODE = subCostResult.MESSAGE_TYPECODE;
+                result.MESSAGE_CONTENT = subCostResult.MESSAGE_CONTENT;
             }
             catch
             {
-                // Failure is reported only when an exception reaches this method.
+                // Failure is reported when an insert fails or an exception reaches this method.
                 result.MESSAGE_TYPECODE= false;
             }
             return result;

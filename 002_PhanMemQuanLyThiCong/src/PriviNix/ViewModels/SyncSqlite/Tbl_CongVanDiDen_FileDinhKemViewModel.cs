@@ -1,5 +1,4 @@
 using System;
-using PriviNix.Entities;
 
 namespace PriviNix.ViewModels.SyncSqlite
 {

@@ -1,0 +1,9 @@
+namespace PhanMemQuanLyThiCong.Common.Constant.Enum
+{
+    public enum ActionTypeEnum
+    {
+        VIEW,
+        ADD,
+        UPDATE
+    }
+}

@@ -1,0 +1,7 @@
+namespace PhanMemQuanLyThiCong.Common.Enums
+{
+    public enum NotificationTypeEnum
+    {
+        TASKAPPROVE
+    }
+}

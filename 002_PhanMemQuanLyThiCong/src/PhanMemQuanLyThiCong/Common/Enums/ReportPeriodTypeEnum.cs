@@ -1,0 +1,6 @@
+namespace PhanMemQuanLyThiCong.Common.Enums
+{
+    public enum ReportPeriodTypeEnum
+    {
+    }
+}

@@ -1,0 +1,126 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SQLite;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+
+namespace PhanMemQuanLyThiCong
+{
+    /// <summary>
+    /// The open project file (SQLite). A file that does not exist yet is created from
+    /// Database/Schema.sql beside the program.
+    /// </summary>
+    public class DataProvider
+    {
+        private static DataProvider _instanceTHDA;
+
+        public static string DefaultFilePath => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DuAn.sqlite");
+
+        public static DataProvider InstanceTHDA => _instanceTHDA ?? (_instanceTHDA = new DataProvider(DefaultFilePath));
+
+        /// <summary>
+        /// Opens the project file at path (created from the schema when missing) as InstanceTHDA.
+        /// </summary>
+        public static DataProvider Open(string path)
+        {
+            _instanceTHDA?.Connection.Dispose();
+            _instanceTHDA = new DataProvider(path);
+            return _instanceTHDA;
+        }
+
+        public string FilePath { get; }
+
+        public SQLiteConnection Connection { get; }
+
+        private DataProvider(string path)
+        {
+            FilePath = Path.GetFullPath(path);
+            bool isNew = !File.Exists(FilePath);
+            Connection = new SQLiteConnection($"Data Source={FilePath}");
+            Connection.Open();
+            if (isNew)
+            {
+                ExecuteNonQuery(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "Schema.sql")));
+            }
+        }
+
+        private SQLiteCommand CreateCommand(string query, SQLiteParameter[] parameters)
+        {
+            var command = new SQLiteCommand(query, Connection);
+            command.Parameters.AddRange(parameters);
+            return command;
+        }
+
+        /// <summary>
+        /// Result columns that share a name get a number appended (Ten, Ten1, …).
+        /// </summary>
+        public DataTable ExecuteQuery(string query, params SQLiteParameter[] parameters)
+        {
+            var table = new DataTable();
+            using (var command = CreateCommand(query, parameters))
+            using (var adapter = new SQLiteDataAdapter(command))
+            {
+                adapter.Fill(table);
+            }
+            return table;
+        }
+
+        public int ExecuteNonQuery(string query, params SQLiteParameter[] parameters)
+        {
+            using (var command = CreateCommand(query, parameters))
+            {
+                return command.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
+        /// Each row becomes a T: a column fills the writable property of the same name (any case);
+        /// NULL gives the property's default. DisplayValue is never assigned: it is computed.
+        /// </summary>
+        public List<T> ExecuteQueryModel<T>(string query, params SQLiteParameter[] parameters)
+        {
+            var result = new List<T>();
+            var properties = typeof(T).GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(x => x.CanWrite && x.GetSetMethod() != null && x.GetIndexParameters().Length == 0 && x.Name != "DisplayValue")
+                .GroupBy(x => x.Name, StringComparer.OrdinalIgnoreCase)
+                .ToDictionary(x => x.Key, x => x.First(), StringComparer.OrdinalIgnoreCase);
+            using (var command = CreateCommand(query, parameters))
+            using (var reader = command.ExecuteReader())
+            {
+                var columns = Enumerable.Range(0, reader.FieldCount)
+                    .Select(i => properties.TryGetValue(reader.GetName(i), out var property) ? property : null).ToArray();
+                while (reader.Read())
+                {
+                    var item = Activator.CreateInstance<T>();
+                    for (int i = 0; i < columns.Length; i++)
+                    {
+                        if (columns[i] == null) continue;
+                        object value = reader.IsDBNull(i) ? null : reader.GetValue(i);
+                        columns[i].SetValue(item, ConvertValue(value, columns[i].PropertyType));
+                    }
+                    result.Add(item);
+                }
+            }
+            return result;
+        }
+
+        public static object ConvertValue(object value, Type type)
+        {
+            Type target = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value is DBNull || (value is string empty && empty.Length == 0 && target != typeof(string)))
+            {
+                return type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
+            }
+            if (target.IsInstanceOfType(value)) return value;
+            if (target.IsEnum) return Enum.ToObject(target, Convert.ToInt32(value, CultureInfo.InvariantCulture));
+            if (target == typeof(Guid)) return Guid.Parse(value.ToString());
+            if (target == typeof(DateTime)) return value is string text ? DateTime.Parse(text, CultureInfo.InvariantCulture) : Convert.ToDateTime(value, CultureInfo.InvariantCulture);
+            if (target == typeof(bool) && value is string flag) return flag == "1" || flag.Equals("true", StringComparison.OrdinalIgnoreCase);
+            if (target == typeof(string) && value is DateTime date) return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            return Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
+        }
+    }
+}

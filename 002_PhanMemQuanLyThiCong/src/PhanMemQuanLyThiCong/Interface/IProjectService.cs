@@ -1,0 +1,6 @@
+namespace PhanMemQuanLyThiCong.Interface
+{
+    public interface IProjectService
+    {
+    }
+}

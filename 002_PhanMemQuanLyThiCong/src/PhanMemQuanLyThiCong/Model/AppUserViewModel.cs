@@ -1,0 +1,6 @@
+namespace PhanMemQuanLyThiCong.Model
+{
+    public class AppUserViewModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace PriviNix.ViewModels.SyncSqlite
+{
+    public class Tbl_MTC_NhienLieuViewModel
+    {
+    }
+}
