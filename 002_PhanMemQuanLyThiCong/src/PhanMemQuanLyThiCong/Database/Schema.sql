@@ -36,3 +36,56 @@ CREATE TABLE "SubCost" (
     "Modified" BOOLEAN DEFAULT 0,
     "ModifiedFromServer" BOOLEAN DEFAULT 0
 );
+-- Projects, their sites and work items, and the units that carry out the work.
+CREATE TABLE "Tbl_ThongTinDuAn" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "MaDuAn" TEXT,
+    "TenDuAn" TEXT,
+    "DiaChi" TEXT,
+    "NgayBatDau" TEXT,
+    "NgayKetThuc" TEXT,
+    "CreatedBy" TEXT,
+    "CreatedBySerialno" TEXT,
+    "IsShareToOtherKey" BOOLEAN DEFAULT 0,
+    "SortId" INTEGER NOT NULL DEFAULT 0,
+    "CreatedOn" TEXT
+);
+CREATE TABLE "Tbl_ThongTinCongTrinh" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "GhiChuBoSungJson" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_ThongTinHangMuc" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeCongTrinh" TEXT REFERENCES "Tbl_ThongTinCongTrinh"("Code"),
+    "Ten" TEXT,
+    "GhiChuBoSungJson" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_ThongTinNhaThau" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "DienThoai" TEXT,
+    "CodeDanhSachNhaThau" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_ThongTinNhaThauPhu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "DienThoai" TEXT,
+    "CodeDanhSachNhaThau" TEXT,
+    "CodeTongThau" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_ThongTinToDoiThiCong" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "DienThoai" TEXT,
+    "CodeDanhSachNhaThau" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
