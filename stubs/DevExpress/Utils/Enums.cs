@@ -1,0 +1,11 @@
+// Stand-in for DevExpress.Utils enumerations.
+namespace DevExpress.Utils
+{
+    public enum DefaultBoolean { True, False, Default }
+    public enum HorzAlignment { Default, Near, Center, Far }
+    public enum VertAlignment { Default, Top, Center, Bottom }
+    public enum WordWrap { Default, NoWrap, Wrap }
+    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum Locations { Default, Left, Top, Right, Bottom }
+    public enum GroupElementLocation { Default, BeforeText, AfterText }
+}

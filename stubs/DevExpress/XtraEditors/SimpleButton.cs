@@ -1,0 +1,32 @@
+// Stand-in for DevExpress.XtraEditors.SimpleButton and LabelControl.
+using System.Windows.Forms;
+using DevExpress.Utils;
+
+namespace DevExpress.XtraEditors
+{
+    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+
+    public class SimpleButtonImageOptions : ImageOptions
+    {
+        public ImageLocation Location { get; set; }
+    }
+
+    public class SimpleButton : Button
+    {
+        public SimpleButton()
+        {
+            ImageOptions.Changed += (s, e) => { Image = ImageOptions.Image; TextImageRelation = TextImageRelation.ImageBeforeText; };
+        }
+
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public object StyleController { get; set; }
+    }
+
+    public class LabelControl : Label
+    {
+        public LabelControl() { AutoSize = true; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public object StyleController { get; set; }
+    }
+}
