@@ -89,3 +89,25 @@ CREATE TABLE "Tbl_ThongTinToDoiThiCong" (
     "CodeDanhSachNhaThau" TEXT,
     "SortId" INTEGER NOT NULL DEFAULT 0
 );
+-- Contract periods and the quantities of work items per period (accepted/paid, done and
+-- expected); view_CongTacTheoDotHopDong gives one row per work item and period.
+CREATE TABLE "Tbl_HopDong_DotHopDong" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "Ten" TEXT,
+    "NgayBatDau" TEXT,
+    "NgayKetThuc" TEXT
+);
+CREATE TABLE "Tbl_HopDong_PhuLucHD" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDot" TEXT REFERENCES "Tbl_HopDong_DotHopDong"("Code"),
+    "CodeCongTac" TEXT,
+    "DonGia" REAL,
+    "KyNayHopDongNghiemThu" REAL,
+    "NghiemThuDuKien" REAL,
+    "KhoiLuongThanhToan" REAL,
+    "ThanhToanDuKien" REAL
+);
+CREATE VIEW "view_CongTacTheoDotHopDong" AS
+SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
+       PL.KhoiLuongThanhToan, PL.ThanhToanDuKien, DOT.NgayBatDau, DOT.NgayKetThuc
+FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.CodeDot;

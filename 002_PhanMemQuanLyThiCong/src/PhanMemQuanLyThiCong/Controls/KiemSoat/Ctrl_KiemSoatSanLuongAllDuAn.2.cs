@@ -1,11 +1,8 @@
 #region Using Directives
 
 using DevExpress.Utils;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraRichEdit.Layout;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Model.TDKH;
-using PhanMemQuanLyThiCong.ViewModel.WinformVM.Base;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -196,9 +193,9 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 			{
 				if ((short)rg_MinMax.EditValue == (short)(ToOrBack.Top))
 				{
-					// This sorts ascending and keeps the first N, so the N smallest planned values
-					// remain. Zero-output projects are dropped only in this mode.
-					custs = custs.Where(x => x.GiaTriSanXuatKH > 0).OrderBy(x => x.GiaTriSanXuatKH).ToList();
+					// This sorts descending and keeps the first N, so the N largest planned values
+					// remain. Zero-output projects are dropped in both modes.
+					custs = custs.Where(x => x.GiaTriSanXuatKH > 0).OrderByDescending(x => x.GiaTriSanXuatKH).ToList();
 					if (custs.Count > (int)se_MinMax.Value)
 					{
 						int Leng = custs.Count() - (int)se_MinMax.Value;
@@ -254,7 +251,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 				}
 				else
 				{
-					dicNT.Add(sp.MaDuAn, sp.GiaTriNghiemThuKH / 0);
+					dicNT.Add(sp.MaDuAn, 0);
 				}
 				if (sum.GiaTriThanhToanKH > 0)
 				{
@@ -262,7 +259,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 				}
 				else
 				{
-					dicTT.Add(sp.MaDuAn, sp.GiaTriThanhToanKH / 0);
+					dicTT.Add(sp.MaDuAn, 0);
 				}
 				if (sum.DoDangKH > 0)
 				{

@@ -1,4 +1,3 @@
-using DevExpress.DataAccess.Native;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,15 +1,12 @@
 using DevExpress.XtraBars.Navigation;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using PhanMemQuanLyThiCong.Models.Report;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics.Eventing.Reader;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -17,11 +14,6 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 {
     public partial class Ctrl_KiemSoatSanLuongAllDuAn : DevExpress.XtraEditors.XtraUserControl
     {
-        public Ctrl_KiemSoatSanLuongAllDuAn()
-        {
-            InitializeComponent();
-        }
-
         /// <summary>
         /// Range bars span the bound Min field to each value field; pie charts start hidden and
         /// date pickers start disabled.

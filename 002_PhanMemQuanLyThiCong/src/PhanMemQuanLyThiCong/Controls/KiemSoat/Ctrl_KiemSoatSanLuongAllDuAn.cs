@@ -1,30 +1,3 @@
-using CDTLib.Business;
-using CDTLib.Support;
-using DevExpress.Charts.Native;
-using DevExpress.DataProcessing;
-using DevExpress.DataProcessing.InMemoryDataProcessor;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Views.Card.Drawing;
-using Newtonsoft.Json;
-using PhanMemQuanLyThiCong.ClassCon.ChiTietThiCongDuAn;
-using PhanMemQuanLyThiCong.ClassCon.ClassHT;
-using PhanMemQuanLyThiCong.ClassCon.ClassKS;
-using PhanMemQuanLyThiCong.ClassCon.KeHoachSanXuat;
-using PhanMemQuanLyThiCong.ClassCon.QuanLyScurve;
-using PhanMemQuanLyThiCong.ClassCon.QuanLyUIThongSo;
-using PhanMemQuanLyThiCong.Common;
-using PhanMemQuanLyThiCong.ImportData;
-using PhanMemQuanLyThiCong.Main;
-using System.ComponentModel;
-using System.Drawing;
-using System.Net.Http;
-using System.Security.Policy;
-using System.Windows.Forms;
-using SharedProject;
-using Font = System.Drawing.Font;
-using PhanMemQuanLyThiCong.ClassCon.ClassLinq;
-
 namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 {
     public partial class Ctrl_KiemSoatSanLuongAllDuAn : DevExpress.XtraEditors.XtraUserControl

@@ -1,5 +1,4 @@
 using DevExpress.Utils.DragDrop;
-using DevExpress.XtraPdfViewer;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
