@@ -6,9 +6,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.Data;
 using DevExpress.XtraEditors.Controls;
-using PhanMemQuanLyThiCong.Common.GlobalVariables;
 using DevExpress.XtraGrid.Views.Grid;
-using PhanMemQuanLyThiCong.Main.HuongDanSuDung;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace PhanMemQuanLyThiCong

@@ -1,11 +1,9 @@
 using DevExpress.Mvvm;
 using PhanMemQuanLyThiCong.Common;
 using PhanMemQuanLyThiCong.Common.MLogging;
-using PhanMemQuanLyThiCong.Model.Common;
 using PhanMemQuanLyThiCong.Properties;
 using Unity;
 using Unity.Lifetime;
-using ILogger = PhanMemQuanLyThiCong.Common.MLogging.ILogger;
 
 namespace PhanMemQuanLyThiCong.Services
 {

@@ -1,0 +1,98 @@
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using PhanMemQuanLyThiCong.Common.Helper;
+using PhanMemQuanLyThiCong.Common.ViewModel;
+using PhanMemQuanLyThiCong.Controls;
+using PhanMemQuanLyThiCong.Model;
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace PhanMemQuanLyThiCong
+{
+    /// <summary>
+    /// The main window: project and unit pickers, the pages of the control screens and the menu.
+    /// Its static members are read by the screens.
+    /// </summary>
+    public class BaseFrom : XtraForm
+    {
+        /// <summary>The folder holding the shipped templates (FileReport\…): the program's folder.</summary>
+        public static string m_templatePath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/');
+
+        /// <summary>The licence holder; the program is unregistered, so name and serial are empty.</summary>
+        public static BanQuyenKeyInfoViewModel BanQuyenKeyInfo = new BanQuyenKeyInfoViewModel();
+
+        public static bool IsFullAccess;
+        public static bool IsLimitDate;
+
+        /// <summary>Set when the project-control pages must reload on their next showing.</summary>
+        public static bool IsLoadKsDuAn;
+        public static bool IsLoadKiemSoatSanLuongAll;
+
+        private readonly MenuStrip menuStrip = new MenuStrip();
+        private readonly FlowLayoutPanel pn_Chon = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 34, Padding = new Padding(4) };
+        private readonly SearchLookUpEdit slke_ThongTinDuAn = new SearchLookUpEdit { Width = 320 };
+        private readonly Ctrl_DonViThucHienDuAn ctrl_DonViThucHienDuAnTDKH = new Ctrl_DonViThucHienDuAn { Width = 260 };
+        private readonly ComboBox cbb_DBKH_ChonDot = new ComboBox { Width = 160, DropDownStyle = ComboBoxStyle.DropDownList };
+        private readonly XtraTabControl tabMain = new XtraTabControl { Dock = DockStyle.Fill };
+        private readonly XtraTabControl xtraTabControl_BangNhanCong = new XtraTabControl { Dock = DockStyle.Fill };
+        private readonly XtraTabControl xtraTabQLVC = new XtraTabControl { Dock = DockStyle.Fill };
+        private readonly SaveFileDialog saveFileDialog = new SaveFileDialog();
+
+        public BaseFrom()
+        {
+            Text = "Phần mềm quản lý thi công - " + DataProvider.InstanceTHDA.FilePath;
+            ClientSize = new Size(1100, 650);
+            StartPosition = FormStartPosition.CenterScreen;
+
+            slke_ThongTinDuAn.Properties.ValueMember = nameof(ThongTinDuAnExtensionViewModel.Code);
+            slke_ThongTinDuAn.Properties.DisplayMember = nameof(ThongTinDuAnExtensionViewModel.TenDuAn);
+            slke_ThongTinDuAn.EditValueChanged += (s, e) => DuAnHelper.GetDonViThucHiens(ctrl_DonViThucHienDuAnTDKH);
+            pn_Chon.Controls.AddRange(new Control[]
+            {
+                new LabelControl { Text = "Dự án:", Margin = new Padding(3, 6, 3, 3) }, slke_ThongTinDuAn,
+                new LabelControl { Text = "Đơn vị thực hiện:", Margin = new Padding(12, 6, 3, 3) }, ctrl_DonViThucHienDuAnTDKH,
+                new LabelControl { Text = "Đợt:", Margin = new Padding(12, 6, 3, 3) }, cbb_DBKH_ChonDot,
+            });
+
+            var nhanCong = new XtraTabPage("Nhân công") { AccessibleName = "NhanCong" };
+            nhanCong.Controls.Add(xtraTabControl_BangNhanCong);
+            var qlvc = new XtraTabPage("Quản lý vận chuyển") { AccessibleName = "QLVC" };
+            qlvc.Controls.Add(xtraTabQLVC);
+            tabMain.TabPages.AddRange(new[] { nhanCong, qlvc });
+
+            var help = new ToolStripMenuItem("Trợ giúp");
+            help.DropDownItems.Add("Nhân viên hỗ trợ", null, (s, e) => new XtraForm_NhanVienHoTro().Show(this));
+            menuStrip.Items.Add(help);
+            MainMenuStrip = menuStrip;
+
+            Controls.Add(tabMain);
+            Controls.Add(pn_Chon);
+            Controls.Add(menuStrip);
+
+            SharedControls.slke_ThongTinDuAn = slke_ThongTinDuAn;
+            SharedControls.ctrl_DonViThucHienDuAnTDKH = ctrl_DonViThucHienDuAnTDKH;
+            SharedControls.cbb_DBKH_ChonDot = cbb_DBKH_ChonDot;
+            SharedControls.tabMain = tabMain;
+            SharedControls.xtraTabControl_BangNhanCong = xtraTabControl_BangNhanCong;
+            SharedControls.xtraTabQLVC = xtraTabQLVC;
+            SharedControls.saveFileDialog = saveFileDialog;
+
+            Fcn_LoadDuAn();
+        }
+
+        /// <summary>
+        /// Lists the projects of the project file in the project picker and chooses the first one.
+        /// </summary>
+        public void Fcn_LoadDuAn()
+        {
+            List<ThongTinDuAnExtensionViewModel> projects = DataProvider.InstanceTHDA.ExecuteQueryModel<ThongTinDuAnExtensionViewModel>(
+                "SELECT * FROM Tbl_ThongTinDuAn ORDER BY SortId, TenDuAn");
+            slke_ThongTinDuAn.EditValue = null;
+            slke_ThongTinDuAn.Properties.DataSource = projects;
+            slke_ThongTinDuAn.EditValue = projects.Count > 0 ? projects[0].Code : null;
+            if (projects.Count == 0) DuAnHelper.GetDonViThucHiens(ctrl_DonViThucHienDuAnTDKH);
+        }
+    }
+}

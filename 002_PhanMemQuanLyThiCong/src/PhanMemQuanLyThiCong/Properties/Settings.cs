@@ -1,0 +1,36 @@
+using System.Configuration;
+
+namespace PhanMemQuanLyThiCong.Properties
+{
+    /// <summary>
+    /// The user's settings; Save() keeps them for the next start.
+    /// </summary>
+    internal sealed class Settings : ApplicationSettingsBase
+    {
+        public static Settings Default { get; } = (Settings)Synchronized(new Settings());
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string TokenSYVILIO
+        {
+            get => (string)this[nameof(TokenSYVILIO)];
+            set => this[nameof(TokenSYVILIO)] = value;
+        }
+
+        [UserScopedSetting, DefaultSettingValue("")]
+        public string Theme
+        {
+            get => (string)this[nameof(Theme)];
+            set => this[nameof(Theme)] = value;
+        }
+
+        /// <summary>
+        /// JSON list of the AccessibleName of the hidden pages of the main window.
+        /// </summary>
+        [UserScopedSetting, DefaultSettingValue("[]")]
+        public string TabInvisible
+        {
+            get => (string)this[nameof(TabInvisible)];
+            set => this[nameof(TabInvisible)] = value;
+        }
+    }
+}
