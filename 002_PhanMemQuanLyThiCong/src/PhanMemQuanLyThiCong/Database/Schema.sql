@@ -89,3 +89,95 @@ CREATE TABLE "Tbl_ThongTinToDoiThiCong" (
     "CodeDanhSachNhaThau" TEXT,
     "SortId" INTEGER NOT NULL DEFAULT 0
 );
+-- Progress plan (TDKH): stages, works, work groups, materials and their daily planned/actual quantities.
+CREATE TABLE "Tbl_TDKH_GiaiDoanThucHien" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_TDKH_DanhMucCongTac" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeHangMuc" TEXT REFERENCES "Tbl_ThongTinHangMuc"("Code"),
+    "CodePhanTuyen" TEXT,
+    "CodeDienDai" TEXT,
+    "MaHieuCongTac" TEXT,
+    "TenCongTac" TEXT,
+    "DonVi" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_TDKH_NhomCongTac" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeGopCongTac" TEXT,
+    "CodeDienDai" TEXT,
+    "MaHieu" TEXT,
+    "Ten" TEXT,
+    "DonVi" TEXT,
+    "DonGia" REAL,
+    "KhoiLuongKeHoach" REAL,
+    "NgayBatDau" TEXT,
+    "NgayKetThuc" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_TDKH_ChiTietCongTacTheoGiaiDoan" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeGiaiDoan" TEXT REFERENCES "Tbl_TDKH_GiaiDoanThucHien"("Code"),
+    "CodeCongTac" TEXT REFERENCES "Tbl_TDKH_DanhMucCongTac"("Code"),
+    "CodeCha" TEXT,
+    "CodeHangMuc" TEXT,
+    "CodePhanTuyen" TEXT,
+    "CodeMuiThiCong" TEXT,
+    "CodeNhom" TEXT,
+    "CodeGopNhanCong" TEXT,
+    "CodeNhaThau" TEXT,
+    "CodeNhaThauPhu" TEXT,
+    "CodeToDoi" TEXT,
+    "MaHieuCongTac" TEXT,
+    "TenCongTac" TEXT,
+    "TenCongTacTrienKhai" TEXT,
+    "DonVi" TEXT,
+    "DonGia" REAL,
+    "DonGiaThiCong" REAL,
+    "KhoiLuongToanBo" REAL,
+    "KhoiLuongHopDongChiTiet" REAL,
+    "NgayBatDau" TEXT,
+    "NgayKetThuc" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+-- One row per work (CodeCongTacTheoGiaiDoan) or work group (CodeNhom) and day.
+CREATE TABLE "Tbl_TDKH_KhoiLuongCongViecTungNgay" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeCongTacTheoGiaiDoan" TEXT REFERENCES "Tbl_TDKH_ChiTietCongTacTheoGiaiDoan"("Code"),
+    "CodeNhom" TEXT REFERENCES "Tbl_TDKH_NhomCongTac"("Code"),
+    "Ngay" TEXT NOT NULL,
+    "KhoiLuongKeHoach" REAL,
+    "KhoiLuongThiCong" REAL
+);
+CREATE TABLE "Tbl_TDKH_KHVT_VatTu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeGiaiDoan" TEXT REFERENCES "Tbl_TDKH_GiaiDoanThucHien"("Code"),
+    "CodeHangMuc" TEXT,
+    "CodePhanTuyen" TEXT,
+    "CodeMuiThiCong" TEXT,
+    "CodeGopVatTu" TEXT,
+    "CodeNhaThau" TEXT,
+    "CodeNhaThauPhu" TEXT,
+    "CodeToDoi" TEXT,
+    "MaVatLieu" TEXT,
+    "VatTu" TEXT,
+    "DonVi" TEXT,
+    "LoaiVatTu" TEXT,
+    "DonGia" REAL,
+    "KhoiLuongKeHoach" REAL,
+    "KhoiLuongHopDong" REAL,
+    "NgayBatDau" TEXT,
+    "NgayKetThuc" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_TDKH_KHVT_KhoiLuongHangNgay" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeVatTu" TEXT REFERENCES "Tbl_TDKH_KHVT_VatTu"("Code"),
+    "Ngay" TEXT NOT NULL,
+    "KhoiLuongKeHoach" REAL,
+    "KhoiLuongThiCong" REAL
+);
