@@ -3,9 +3,12 @@ using DevExpress.XtraTab;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Common.ViewModel;
 using PhanMemQuanLyThiCong.Controls;
+using PhanMemQuanLyThiCong.Controls.KiemSoat;
+using Newtonsoft.Json;
 using PhanMemQuanLyThiCong.Model;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -39,6 +42,7 @@ namespace PhanMemQuanLyThiCong
         private readonly XtraTabControl xtraTabControl_BangNhanCong = new XtraTabControl { Dock = DockStyle.Fill };
         private readonly XtraTabControl xtraTabQLVC = new XtraTabControl { Dock = DockStyle.Fill };
         private readonly SaveFileDialog saveFileDialog = new SaveFileDialog();
+        private readonly Ctrl_KiemSoatSanLuongAllDuAn ctrl_KiemSoatSanLuongAllDuAn = new Ctrl_KiemSoatSanLuongAllDuAn { Dock = DockStyle.Fill };
 
         public BaseFrom()
         {
@@ -60,11 +64,26 @@ namespace PhanMemQuanLyThiCong
             nhanCong.Controls.Add(xtraTabControl_BangNhanCong);
             var qlvc = new XtraTabPage("Quản lý vận chuyển") { AccessibleName = "QLVC" };
             qlvc.Controls.Add(xtraTabQLVC);
-            tabMain.TabPages.AddRange(new[] { nhanCong, qlvc });
+            var sanLuongAll = new XtraTabPage("Sản lượng các dự án") { AccessibleName = "KiemSoatSanLuongAllDuAn" };
+            sanLuongAll.Controls.Add(ctrl_KiemSoatSanLuongAllDuAn);
+            tabMain.TabPages.AddRange(new[] { nhanCong, qlvc, sanLuongAll });
+            // The page reloads when shown after the projects changed; "Chi tiết" chooses that project.
+            tabMain.SelectedPageChanged += (s, e) => { if (e.Page == sanLuongAll && IsLoadKiemSoatSanLuongAll) ctrl_KiemSoatSanLuongAllDuAn.Fcn_LoadData(); };
+            ctrl_KiemSoatSanLuongAllDuAn.sb_xemchitiet_Click += (s, e) =>
+            {
+                if (ctrl_KiemSoatSanLuongAllDuAn._CodeDuAn != null) slke_ThongTinDuAn.EditValue = ctrl_KiemSoatSanLuongAllDuAn._CodeDuAn;
+            };
 
             var help = new ToolStripMenuItem("Trợ giúp");
             help.DropDownItems.Add("Nhân viên hỗ trợ", null, (s, e) => new XtraForm_NhanVienHoTro().Show(this));
             menuStrip.Items.Add(help);
+            var caiDat = new ToolStripMenuItem("Cài đặt");
+            caiDat.DropDownItems.Add("Ẩn/hiện các trang", null, (s, e) =>
+            {
+                using (var form = new Uc_AnHienConTrol().CreateFormToShowControl("Ẩn/hiện các trang")) form.ShowDialog(this);
+                Fcn_AnHienTab();
+            });
+            menuStrip.Items.Add(caiDat);
             MainMenuStrip = menuStrip;
 
             Controls.Add(tabMain);
@@ -80,6 +99,25 @@ namespace PhanMemQuanLyThiCong
             SharedControls.saveFileDialog = saveFileDialog;
 
             Fcn_LoadDuAn();
+            Fcn_AnHienTab();
+        }
+
+        /// <summary>
+        /// Hides the pages (and the pages inside them) whose AccessibleName is in Settings.TabInvisible
+        /// and shows the others.
+        /// </summary>
+        public void Fcn_AnHienTab()
+        {
+            var hidden = JsonConvert.DeserializeObject<List<string>>(Properties.Settings.Default.TabInvisible) ?? new List<string>();
+            void AnHien(XtraTabControl tabs)
+            {
+                foreach (var page in tabs.TabPages)
+                {
+                    page.PageVisible = !hidden.Contains(page.AccessibleName);
+                    foreach (var inner in page.Controls.OfType<XtraTabControl>()) AnHien(inner);
+                }
+            }
+            AnHien(tabMain);
         }
 
         /// <summary>
@@ -89,6 +127,7 @@ namespace PhanMemQuanLyThiCong
         {
             List<ThongTinDuAnExtensionViewModel> projects = DataProvider.InstanceTHDA.ExecuteQueryModel<ThongTinDuAnExtensionViewModel>(
                 "SELECT * FROM Tbl_ThongTinDuAn ORDER BY SortId, TenDuAn");
+            IsLoadKiemSoatSanLuongAll = true;
             slke_ThongTinDuAn.EditValue = null;
             slke_ThongTinDuAn.Properties.DataSource = projects;
             slke_ThongTinDuAn.EditValue = projects.Count > 0 ? projects[0].Code : null;

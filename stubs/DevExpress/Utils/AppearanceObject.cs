@@ -11,6 +11,10 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
+        public void FillRectangle(Drawing.GraphicsCache cache, System.Drawing.Rectangle bounds)
+        {
+            using (var brush = new SolidBrush(BackColor.IsEmpty ? Color.White : BackColor)) cache.Graphics.FillRectangle(brush, bounds);
+        }
     }
 
     public class SerializableAppearanceObject : AppearanceObject { }

@@ -21,6 +21,8 @@ namespace DevExpress.XtraEditors
         public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public object StyleController { get; set; }
+        public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
+        public Controls.BorderStyles ButtonStyle { get; set; }
     }
 
     public class LabelControl : Label

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using DevExpress.Utils;
 
 namespace DevExpress.XtraLayout
 {
@@ -11,6 +12,16 @@ namespace DevExpress.XtraLayout
     {
         public Rectangle? DesignTimeCustomizationFormPositionAndSize { get; set; }
     }
+
+    public class OptionsPrintControl
+    {
+        public AppearanceObject AppearanceGroupCaption { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceItem { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceItemControl { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceItemText { get; } = new AppearanceObject();
+    }
+
+    public class OptionsView { public bool ShareLookAndFeelWithChildren { get; set; } = true; }
 
     public class LayoutControl : Panel, ISupportInitialize
     {
@@ -22,6 +33,8 @@ namespace DevExpress.XtraLayout
         public LayoutControlGroup Root { get; set; } = new LayoutControlGroup();
         public LayoutItemCollection HiddenItems { get; } = new LayoutItemCollection();
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
+        public OptionsPrintControl OptionsPrint { get; } = new OptionsPrintControl();
+        public OptionsView OptionsView { get; } = new OptionsView();
 
         public void BeginInit() => updates++;
         public void EndInit() { updates--; Arrange(); }

@@ -12,6 +12,12 @@ namespace DevExpress.XtraTab
     {
         public XtraTabPage() { }
         public XtraTabPage(string text) : base(text) { }
+
+        private bool pageVisible = true;
+        internal XtraTabPageCollection Owner;
+
+        /// <summary>A hidden page stays in TabPages but shows no tab.</summary>
+        public bool PageVisible { get => pageVisible; set { pageVisible = value; Owner?.Sync(); } }
     }
 
     public class TabPageChangedEventArgs : EventArgs
@@ -26,18 +32,28 @@ namespace DevExpress.XtraTab
     public class XtraTabPageCollection : IEnumerable<XtraTabPage>
     {
         private readonly TabControl.TabPageCollection pages;
+        private readonly List<XtraTabPage> all = new List<XtraTabPage>();
         internal XtraTabPageCollection(TabControl owner) { pages = owner.TabPages; }
-        public int Count => pages.Count;
-        public XtraTabPage this[int index] => (XtraTabPage)pages[index];
-        public void Add(XtraTabPage page) => pages.Add(page);
-        public XtraTabPage Add(string text) { var page = new XtraTabPage(text); pages.Add(page); return page; }
-        public void AddRange(XtraTabPage[] items) { foreach (var p in items) pages.Add(p); }
-        public void Insert(int index, XtraTabPage page) => pages.Insert(index, page);
-        public void Remove(XtraTabPage page) => pages.Remove(page);
-        public void Clear() => pages.Clear();
-        public bool Contains(XtraTabPage page) => pages.Contains(page);
-        public int IndexOf(XtraTabPage page) => pages.IndexOf(page);
-        public IEnumerator<XtraTabPage> GetEnumerator() => pages.Cast<XtraTabPage>().GetEnumerator();
+        public int Count => all.Count;
+        public XtraTabPage this[int index] => all[index];
+        public void Add(XtraTabPage page) => Insert(all.Count, page);
+        public XtraTabPage Add(string text) { var page = new XtraTabPage(text); Add(page); return page; }
+        public void AddRange(XtraTabPage[] items) { foreach (var p in items) Add(p); }
+        public void Insert(int index, XtraTabPage page) { all.Insert(index, page); page.Owner = this; Sync(); }
+        public void Remove(XtraTabPage page) { all.Remove(page); page.Owner = null; pages.Remove(page); }
+        public void Clear() { all.Clear(); pages.Clear(); }
+        public bool Contains(XtraTabPage page) => all.Contains(page);
+        public int IndexOf(XtraTabPage page) => all.IndexOf(page);
+        public IEnumerator<XtraTabPage> GetEnumerator() => all.GetEnumerator();
+
+        /// <summary>Shows the tabs of the visible pages, in order.</summary>
+        internal void Sync()
+        {
+            var visible = all.Where(x => x.PageVisible).ToList();
+            foreach (var page in pages.Cast<TabPage>().Where(x => !visible.Contains(x)).ToList()) pages.Remove(page);
+            for (int i = 0; i < visible.Count; i++)
+                if (pages.IndexOf(visible[i]) != i) { pages.Remove(visible[i]); pages.Insert(i, visible[i]); }
+        }
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 

@@ -30,6 +30,15 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; } = "";
         public int MaxLength { get; set; }
         public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
+        public MaskSettings MaskSettings { get; } = new MaskSettings();
+    }
+
+    /// <summary>Input mask options, kept by name ("mask", "MaskManagerType", …).</summary>
+    public class MaskSettings
+    {
+        private readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
+        public void Set(string name, object value) => values[name] = value;
+        public object Get(string name) => values.TryGetValue(name, out var v) ? v : null;
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }
@@ -38,6 +47,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
+        public event ButtonPressedEventHandler ButtonPressed;
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit

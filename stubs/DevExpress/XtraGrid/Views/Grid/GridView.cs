@@ -17,6 +17,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowFooter { get; set; }
         public bool RowAutoHeight { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
+        public Utils.DefaultBoolean ColumnHeaderAutoHeight { get; set; }
     }
 
     public class GridOptionsSelection { public bool MultiSelect { get; set; } }
@@ -39,6 +40,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 SetRowCellValue(e.RowIndex, shown[e.ColumnIndex], grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
             };
             grid.CurrentCellChanged += (s, e) => { if (!filling && grid.CurrentCell != null) FocusedRowHandle = grid.CurrentCell.RowIndex; };
+            grid.CellPainting += (s, e) => PaintCell(e);
+            grid.CellClick += (s, e) => ClickCell(e);
             return grid;
         }
 
@@ -89,5 +92,23 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void CloseEditor() => grid?.EndEdit();
 
         public bool UpdateCurrentRow() { grid?.EndEdit(); return true; }
+
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
+
+        private void PaintCell(DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || CustomDrawCell == null) return;
+            var args = new RowCellCustomDrawEventArgs(new Utils.Drawing.GraphicsCache(e.Graphics), e.CellBounds, new Utils.AppearanceObject { BackColor = e.CellStyle.BackColor }, e.RowIndex, shown[e.ColumnIndex]);
+            CustomDrawCell(this, args);
+            e.Handled = args.Handled;
+        }
+
+        /// <summary>A click on a cell whose column edits with a hyperlink raises the link's Click (the row is focused first).</summary>
+        private void ClickCell(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            FocusedRowHandle = e.RowIndex;
+            (shown[e.ColumnIndex].ColumnEdit as XtraEditors.Repository.RepositoryItemHyperLinkEdit)?.RaiseClick(this);
+        }
     }
 }
