@@ -42,14 +42,23 @@ namespace DevExpress.XtraEditors
             var values = (value?.ToString() ?? "").Split(',').Select(x => x.Trim()).ToList();
             foreach (var item in Properties.Items)
                 item.CheckState = values.Contains(item.Value?.ToString()) ? CheckState.Checked : CheckState.Unchecked;
-            Inner.Text = string.Join(", ", Properties.Items.Where(x => x.CheckState == CheckState.Checked).Select(x => x.Description));
+            ShowChecked();
         }
 
         protected override void OnEditValueChanged()
         {
-            Inner.Text = string.Join(", ", Properties.Items.Where(x => x.CheckState == CheckState.Checked).Select(x => x.Description));
+            ShowChecked();
             base.OnEditValueChanged();
         }
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            ShowChecked();
+        }
+
+        private void ShowChecked() =>
+            Inner.Text = string.Join(", ", Properties.Items.Where(x => x.CheckState == CheckState.Checked).Select(x => x.Description));
     }
 }
 

@@ -31,9 +31,10 @@ namespace DevExpress.XtraTab
 
     public class XtraTabPageCollection : IEnumerable<XtraTabPage>
     {
+        private readonly TabControl owner;
         private readonly TabControl.TabPageCollection pages;
         private readonly List<XtraTabPage> all = new List<XtraTabPage>();
-        internal XtraTabPageCollection(TabControl owner) { pages = owner.TabPages; }
+        internal XtraTabPageCollection(TabControl owner) { this.owner = owner; pages = owner.TabPages; }
         public int Count => all.Count;
         public XtraTabPage this[int index] => all[index];
         public void Add(XtraTabPage page) => Insert(all.Count, page);
@@ -50,7 +51,12 @@ namespace DevExpress.XtraTab
         internal void Sync()
         {
             var visible = all.Where(x => x.PageVisible).ToList();
-            foreach (var page in pages.Cast<TabPage>().Where(x => !visible.Contains(x)).ToList()) pages.Remove(page);
+            foreach (var page in pages.Cast<TabPage>().Where(x => !visible.Contains(x)).ToList())
+            {
+                // A hidden selected page hands the selection to the first visible one first.
+                if (owner.SelectedTab == page && visible.Count > 0 && pages.Contains(visible[0])) owner.SelectedTab = visible[0];
+                pages.Remove(page);
+            }
             for (int i = 0; i < visible.Count; i++)
                 if (pages.IndexOf(visible[i]) != i) { pages.Remove(visible[i]); pages.Insert(i, visible[i]); }
         }
