@@ -62,6 +62,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                         HeaderText = column.GetCaption(),
                         ReadOnly = !OptionsBehavior.Editable || column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit,
                         MinimumWidth = 20,
+                        DefaultCellStyle = { Format = column.DisplayFormat.FormatString },
                     };
                     grid.Columns.Add(cell);
                 }
