@@ -1,27 +1,6 @@
 using DevExpress.Spreadsheet;
-using DevExpress.Utils.Extensions;
-using PhanMemQuanLyThiCong.Common.Extensions;
-using PhanMemQuanLyThiCong.Core.Domain;
-using PhanMemQuanLyThiCong.Core.Domain.Constants;
-using PhanMemQuanLyThiCong.Dao.BoQuetCodeDAO;
-using PhanMemQuanLyThiCong.Dao.ConstructionStatisticDAO.OfficeHealth;
-using PhanMemQuanLyThiCong.Dao.IndustrySafetyDAO;
-using PhanMemQuanLyThiCong.Dao.LaborOrganizationDAO;
-using PhanMemQuanLyThiCong.Dao.ProjectGeneralDAO;
-using PhanMemQuanLyThiCong.Dao.SafetyAccidentDAO;
-using PhanMemQuanLyThiCong.Dao.SafetyContributionDAO;
-using PhanMemQuanLyThiCong.Dao.SafetyTargetAssignmentDAO;
-using PhanMemQuanLyThiCong.Dao.SafetyTrainingDAO;
-using PhanMemQuanLyThiCong.Dao.SafetyTrainingOtherWorkerDAO;
-using PhanMemQuanLyThiCong.Dao.SanXuatDAO.HinhAnhRaTruongDAO;
-using PhanMemQuanLyThiCong.Dao.VSATDAO;
-using PhanMemQuanLyThiCong.DataProvider.Model;
-using PhanMemQuanLyThiCong.DataProvider.ModelQuotaWorkerContribution;
-using PhanMemQuanLyThiCong.DataProvider.ModelReportQuotas;
-using PhanMemQuanLyThiCong.DataProvider.ModelTrainWorker;
 using System;
 using System.Collections.Generic;
-using static PhanMemQuanLyThiCong.Core.Domain.Constants.LocalAppSetting;
 
 namespace PhanMemQuanLyThiCong.Common.Helper
 {

@@ -1,0 +1,84 @@
+// Stand-in for DevExpress.XtraSpreadsheet.SpreadsheetControl: shows the active sheet of a ClosedXML-backed workbook in a grid.
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Windows.Forms;
+using DevExpress.Spreadsheet;
+
+namespace DevExpress.XtraSpreadsheet
+{
+    public class SpreadsheetControlOptions
+    {
+        public CultureInfo Culture { get; set; } = CultureInfo.CurrentCulture;
+    }
+
+    public class SpreadsheetControl : Control
+    {
+        private readonly DataGridView _grid = new DataGridView();
+        private readonly ToolStrip _tabs = new ToolStrip();
+        private readonly Workbook _book = new Workbook();
+
+        public SpreadsheetControl()
+        {
+            _grid.Dock = DockStyle.Fill;
+            _grid.VirtualMode = true;
+            _grid.ReadOnly = true;
+            _grid.AllowUserToAddRows = false;
+            _grid.AllowUserToDeleteRows = false;
+            _grid.RowHeadersWidth = 50;
+            _grid.BackgroundColor = Color.White;
+            _grid.CellValueNeeded += (s, e) =>
+            {
+                var cell = ActiveWorksheet.XL.Cell(e.RowIndex + 1, e.ColumnIndex + 1);
+                e.Value = cell.IsEmpty() ? "" : cell.GetFormattedString();
+            };
+            _grid.RowPostPaint += (s, e) =>
+                TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), _grid.Font,
+                    new Rectangle(e.RowBounds.Left, e.RowBounds.Top, _grid.RowHeadersWidth, e.RowBounds.Height), Color.Black);
+            _grid.Click += (s, e) => OnClick(e);
+            _tabs.Dock = DockStyle.Bottom;
+            _tabs.GripStyle = ToolStripGripStyle.Hidden;
+            Controls.Add(_grid);
+            Controls.Add(_tabs);
+            _book.Loaded += (s, e) => { ShowSheet(); DocumentLoaded?.Invoke(this, EventArgs.Empty); };
+            _book.Updated += (s, e) => ShowSheet();
+            _book.ActiveSheetChanged += (s, e) => { ShowSheet(); ActiveSheetChanged?.Invoke(this, e); };
+            ShowSheet();
+        }
+
+        public event EventHandler DocumentLoaded;
+        public event ActiveSheetChangedEventHandler ActiveSheetChanged;
+
+        public SpreadsheetControlOptions Options { get; } = new SpreadsheetControlOptions();
+        public IWorkbook Document => _book;
+        public Worksheet ActiveWorksheet => _book.Worksheets.ActiveWorksheet;
+
+        public bool LoadDocument(string fileName) => _book.LoadDocument(fileName);
+        public void SaveDocument(string fileName, DevExpress.Spreadsheet.DocumentFormat format) => _book.SaveDocument(fileName, format);
+        public void BeginUpdate() => _book.BeginUpdate();
+        public void EndUpdate() => _book.EndUpdate();
+
+        /// <summary>Fills the grid with the active sheet's used range (at least 30 rows by 12 columns) and the tabs with the sheet names.</summary>
+        private void ShowSheet()
+        {
+            var used = ActiveWorksheet.GetUsedRange();
+            _grid.RowCount = 0;
+            _grid.ColumnCount = Math.Max(used.RightColumnIndex + 1, 12);
+            for (int c = 0; c < _grid.ColumnCount; c++)
+            {
+                _grid.Columns[c].HeaderText = ActiveWorksheet.Columns[c].Heading;
+                _grid.Columns[c].SortMode = DataGridViewColumnSortMode.NotSortable;
+            }
+            _grid.RowCount = Math.Max(used.BottomRowIndex + 1, 30);
+            _grid.Invalidate();
+            _tabs.Items.Clear();
+            foreach (var sheet in _book.Worksheets)
+            {
+                var ws = sheet;
+                var b = new ToolStripButton(ws.Name) { Checked = ws.Name == ActiveWorksheet.Name };
+                b.Click += (s, e) => _book.Worksheets.ActiveWorksheet = ws;
+                _tabs.Items.Add(b);
+            }
+        }
+    }
+}
