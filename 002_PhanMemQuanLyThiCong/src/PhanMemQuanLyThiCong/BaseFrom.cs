@@ -65,6 +65,7 @@ namespace PhanMemQuanLyThiCong
             var help = new ToolStripMenuItem("Trợ giúp");
             help.DropDownItems.Add("Nhân viên hỗ trợ", null, (s, e) => new XtraForm_NhanVienHoTro().Show(this));
             menuStrip.Items.Add(help);
+            menuStrip.Items.Insert(0, new ToolStripMenuItem("Chi phí", null, new ToolStripMenuItem("Quản lý chi phí", null, (s, e) => CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.uc_Cost(false) { Dock = DockStyle.Fill }, "Quản lý chi phí").ShowDialog())));
             MainMenuStrip = menuStrip;
 
             Controls.Add(tabMain);

@@ -1,20 +1,14 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraSpreadsheet;
-using PhanMemQuanLyThiCong.Common.DXCoreHelper;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Interface.Costs;
-using PhanMemQuanLyThiCong.Interface.Jobs;
 using PhanMemQuanLyThiCong.Model;
-using PhanMemQuanLyThiCong.Service.Service.Costs;
-using PhanMemQuanLyThiCong.Service.Service.Jobs;
 using PM360.Common.Validate;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.Controls;
 using Unity;
 
 namespace PhanMemQuanLyThiCong
@@ -218,13 +212,14 @@ namespace PhanMemQuanLyThiCong
                         if (cost != null)
                         {
                             // Only code, name, process, project, value and note are copied onto an
-                            // existing cost. The other mapped columns are not applied to it.
-                            cost.Code = code;
+                            // existing cost, and of these only the mapped columns. The other mapped
+                            // columns are not applied to it.
+                            if (isMa) cost.Code = code;
                             cost.Name = name;
                             cost.ProcessId = _processId;
                             cost.ProjectId = _prjId;
-                            cost.Value = value;
-                            cost.Note = note;
+                            if (isTmdt) cost.Value = value;
+                            if (isGhiChu) cost.Note = note;
                         }
                         else if (addCost != null)
                         {
@@ -245,15 +240,16 @@ namespace PhanMemQuanLyThiCong
                                 var subcost = _SubCosts.SingleOrDefault(x => x.Id == idInfile);
                                 if (subcost != null)
                                 {
-                                    subcost.Code = code;
+                                    // Unmapped columns leave the sub-cost's fields as they are.
+                                    if (isMa) subcost.Code = code;
                                     subcost.Name = name;
-                                    subcost.Value = value;
-                                    subcost.Note = note;
-                                    subcost.Price = price;
-                                    subcost.Volumn = volumn;
-                                    subcost.Unit = unit;
-                                    subcost.Description = desc;
-                                    subcost.DepreciationRate = (decimal?)kh;
+                                    if (isTmdt) subcost.Value = value;
+                                    if (isGhiChu) subcost.Note = note;
+                                    if (isDonGia) subcost.Price = price;
+                                    if (isKhoiLuong) subcost.Volumn = volumn;
+                                    if (isDonVi) subcost.Unit = unit;
+                                    if (isMoTa) subcost.Description = desc;
+                                    if (isPTKH) subcost.DepreciationRate = (decimal?)kh;
                                 }
 
                             }

@@ -8,4 +8,5 @@ namespace DevExpress.Utils
     public enum FormatType { None, Numeric, DateTime, Custom }
     public enum Locations { Default, Left, Top, Right, Bottom }
     public enum GroupElementLocation { Default, BeforeText, AfterText }
+    public enum GroupStyle { Default, Inherited, Light, Card, Title }
 }

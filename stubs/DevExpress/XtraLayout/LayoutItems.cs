@@ -64,10 +64,12 @@ namespace DevExpress.XtraLayout
     {
         public LayoutItemCollection Items { get; } = new LayoutItemCollection();
         public bool GroupBordersVisible { get; set; } = true;
-        public bool EnableIndentsWithoutBorders { get; set; }
+        public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
+        public bool AllowDrawBackground { get; set; } = true;
+        public GroupStyle GroupStyle { get; set; }
     }
 }
 

@@ -30,6 +30,21 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; } = "";
         public int MaxLength { get; set; }
         public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
+        public MaskProperties Mask { get; } = new MaskProperties();
+        public MaskSettings MaskSettings { get; } = new MaskSettings();
+    }
+
+    public class MaskProperties
+    {
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+
+    /// <summary>Keeps the mask settings the designer sets; the stand-in editors do not mask input.</summary>
+    public class MaskSettings
+    {
+        private readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
+        public void Set(string name, object value) => values[name] = value;
     }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit { }

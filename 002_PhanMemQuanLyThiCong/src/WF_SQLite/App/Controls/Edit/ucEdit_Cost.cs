@@ -16,6 +16,7 @@ namespace WF_SQLite.App.Controls.Edit {
     public partial class ucEdit_Cost : XtraUserControl {
         private CostDto _item;
         private string _categoryId;
+        private string _parentName;
 
         public ActionTypeEnum _Mode;
         public event EventHandlerActionSucceed ActionSucceed {
@@ -29,8 +30,8 @@ namespace WF_SQLite.App.Controls.Edit {
         private ICostService _CostService =
             ConfigUnity.Container.Resolve<ICostService>();
         /// <summary>
-        /// A null Id means add mode: a new DTO is built here for the given project. Otherwise only
-        /// the id is kept, and the entry is fetched on Load.
+        /// A null Id means add mode: a new DTO is built here for the given project. Otherwise the id
+        /// and the project name are kept, and the entry is fetched on Load.
         /// </summary>
         public ucEdit_Cost(string parentId,string Id = null, string parentName = null) {
             if(Id == null) {
@@ -39,6 +40,7 @@ namespace WF_SQLite.App.Controls.Edit {
                 _item.ProjectName = parentName;
             } else {
                 _categoryId = Id;
+                _parentName = parentName;
             }
             InitializeComponent();
         }
@@ -88,6 +90,7 @@ namespace WF_SQLite.App.Controls.Edit {
                     MessageShower.ShowWarning("Không thể lấy danh sách chi phí"); this.Dispose(); return;
                 }
                 _item = respone.Dto;
+                _item.ProjectName = _parentName;
             }
             if(_item == null) { MessageShower.ShowError("Lỗi tải công tác"); this.Dispose(); return; }
             // The designer binds only to the CostDto type, so the editors stay empty until this
