@@ -22,6 +22,9 @@ namespace DevExpress.XtraEditors
             PropertiesBase = properties;
             properties.Changed += (s, e) => OnPropertiesChanged();
             Size = new System.Drawing.Size(100, 20);
+            // An empty editor holds null (a bound null arrives as DBNull) and gives null back: Mono's Binding
+            // would write DBNull, which a string or nullable property refuses.
+            DataBindings.CollectionChanged += (s, e) => { if (e.Element is Binding b) b.DataSourceNullValue = null; };
         }
 
         internal RepositoryItem PropertiesBase { get; }
@@ -35,6 +38,7 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
+                if (value is DBNull) value = null;
                 if (Equals(editValue, value)) return;
                 editValue = value;
                 updating = true;
