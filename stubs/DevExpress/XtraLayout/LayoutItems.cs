@@ -68,6 +68,8 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
+        public bool AllowDrawBackground { get; set; } = true;
+        public GroupStyle GroupStyle { get; set; }
     }
 }
 

@@ -30,10 +30,17 @@ namespace DevExpress.XtraEditors.Repository
         public string NullText { get; set; } = "";
         public int MaxLength { get; set; }
         public System.Windows.Forms.CharacterCasing CharacterCasing { get; set; }
+        public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
+        public MaskProperties Mask { get; } = new MaskProperties();
         public MaskSettings MaskSettings { get; } = new MaskSettings();
     }
 
-    /// <summary>Input mask options, kept by name ("mask", "MaskManagerType", …).</summary>
+    public class MaskProperties
+    {
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+
+    /// <summary>Keeps the mask settings the designer sets; the stand-in editors do not mask input.</summary>
     public class MaskSettings
     {
         private readonly System.Collections.Generic.Dictionary<string, object> values = new System.Collections.Generic.Dictionary<string, object>();
