@@ -84,7 +84,10 @@ namespace PhanMemQuanLyThiCong
                 Fcn_AnHienTab();
             });
             menuStrip.Items.Add(caiDat);
-            menuStrip.Items.Insert(0, new ToolStripMenuItem("Chi phí", null, new ToolStripMenuItem("Quản lý chi phí", null, (s, e) => CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.uc_Cost(false) { Dock = DockStyle.Fill }, "Quản lý chi phí").ShowDialog())));
+            menuStrip.Items.Insert(0, new ToolStripMenuItem("Chi phí", null, new ToolStripMenuItem("Quản lý chi phí", null, (s, e) =>
+            {
+                using (var form = new WF_SQLite.App.Controls.uc_Cost(false).CreateFormToShowControl("Quản lý chi phí")) form.ShowDialog(this);
+            })));
             MainMenuStrip = menuStrip;
 
             Controls.Add(tabMain);

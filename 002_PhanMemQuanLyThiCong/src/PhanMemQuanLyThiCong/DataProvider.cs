@@ -68,6 +68,14 @@ namespace PhanMemQuanLyThiCong
             return table;
         }
 
+        /// <summary>
+        /// The column names of a table, in their order (none when the table does not exist).
+        /// </summary>
+        public List<string> GetColumnNames(string table)
+        {
+            return ExecuteQuery($"PRAGMA table_info(\"{table}\")").Rows.Cast<DataRow>().Select(x => x["name"].ToString()).ToList();
+        }
+
         public int ExecuteNonQuery(string query, params SQLiteParameter[] parameters)
         {
             using (var command = CreateCommand(query, parameters))

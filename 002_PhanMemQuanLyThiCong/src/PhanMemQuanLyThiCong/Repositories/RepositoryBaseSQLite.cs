@@ -3,7 +3,6 @@ using PhanMemQuanLyThiCong.Model;
 using PhanMemQuanLyThiCong.IRepositories;
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Data.SQLite;
 using System.Linq;
 using System.Threading.Tasks;
@@ -276,8 +275,7 @@ namespace PhanMemQuanLyThiCong.Repositories
 
             try
             {
-                string parentColumn = DataProvider.InstanceTHDA.ExecuteQuery($"PRAGMA table_info({controllerName})").Rows.Cast<DataRow>()
-                    .Select(x => x["name"].ToString()).Skip(1).First(x => x.EndsWith("Id"));
+                string parentColumn = DataProvider.InstanceTHDA.GetColumnNames(controllerName).Skip(1).First(x => x.EndsWith("Id"));
                 var query = $"SELECT * FROM {controllerName} WHERE {parentColumn} = @Id ORDER BY SortId";
                 var data = DataProvider.InstanceTHDA.ExecuteQueryModel<TDto>(query, new SQLiteParameter("@Id", Id)).FirstOrDefault();
                 if(data == null)

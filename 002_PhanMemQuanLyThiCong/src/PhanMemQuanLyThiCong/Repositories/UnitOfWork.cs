@@ -2,7 +2,6 @@ using PhanMemQuanLyThiCong.Common.MLogging;
 using PhanMemQuanLyThiCong.IRepositories;
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Data.SQLite;
 using System.Linq;
 
@@ -24,8 +23,7 @@ namespace PhanMemQuanLyThiCong.Repositories
             SQLiteTransaction transaction = null;
             try
             {
-                var columns = new HashSet<string>(provider.ExecuteQuery($"PRAGMA table_info(\"{table}\")").Rows
-                    .Cast<DataRow>().Select(x => x["name"].ToString()), StringComparer.OrdinalIgnoreCase);
+                var columns = new HashSet<string>(provider.GetColumnNames(table), StringComparer.OrdinalIgnoreCase);
                 if (columns.Count == 0) throw new Exception($"Không có bảng {table}");
                 var properties = typeof(T).GetProperties().Where(x => x.CanRead && x.GetIndexParameters().Length == 0 && columns.Contains(x.Name)).ToList();
                 string insert = $"INSERT INTO \"{table}\" ({string.Join(",", properties.Select(x => $"\"{x.Name}\""))}) VALUES ({string.Join(",", properties.Select(x => "@" + x.Name))})";

@@ -12,8 +12,6 @@ namespace PhanMemQuanLyThiCong.Common.Helper
     {
         private static SYVILIOStaticWaitForm current;
 
-        public static bool IsShown => current != null;
-
         public static void ShowWaitForm(string description, string caption = "Vui lòng chờ", object parent = null, [CallerMemberName] string caller = null)
         {
             if (current == null)

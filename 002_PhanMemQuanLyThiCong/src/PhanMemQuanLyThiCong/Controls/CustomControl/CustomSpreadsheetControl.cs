@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using DevExpress.Spreadsheet;
 using DevExpress.XtraSpreadsheet;
+using SYVILIO.Infrastructure.CustomHandler;
 
 namespace PhanMemQuanLyThiCong.Controls.CustomControl
 {
@@ -12,7 +13,7 @@ namespace PhanMemQuanLyThiCong.Controls.CustomControl
     {
         public CustomSpreadsheetControl()
         {
-            SpreadsheetControl = new SpreadsheetControl { Dock = DockStyle.Fill };
+            SpreadsheetControl = new CustomSpreadSheet { Dock = DockStyle.Fill };
             SpreadsheetControl.DocumentLoaded += (s, e) => CustomSpSheet_DocumentLoaded?.Invoke(this, e);
             SpreadsheetControl.ActiveSheetChanged += (s, e) => CustomSpSheet_ActiveSheetChanged?.Invoke(this, e);
             SpreadsheetControl.Click += (s, e) => CustomSpSheet_Click?.Invoke(this, e);

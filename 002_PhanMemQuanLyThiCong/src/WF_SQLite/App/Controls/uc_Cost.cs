@@ -99,7 +99,8 @@ namespace WF_SQLite.App.Controls {
         }
 
         private async Task ShowAndReload(Control uc, string caption) {
-            CustomControlHelper.CreateFormToShowControl(uc, caption).ShowDialog();
+            using(var form = uc.CreateFormToShowControl(caption))
+                form.ShowDialog();
             await Fcn_LoadData();
         }
 
@@ -152,7 +153,8 @@ namespace WF_SQLite.App.Controls {
         private async void bt_Import_Click(object sender, EventArgs e) {
             if(!HasProject())
                 return;
-            new XtraForm_ImportCost(ProjectId, null, null, _dicHeader).ShowDialog();
+            using(var form = new XtraForm_ImportCost(ProjectId, null, null, _dicHeader))
+                form.ShowDialog();
             await Fcn_LoadData();
         }
 
@@ -160,7 +162,8 @@ namespace WF_SQLite.App.Controls {
         private async void bt_UpdateFromExcel_Click(object sender, EventArgs e) {
             if(!HasProject())
                 return;
-            new XtraForm_ImportCost(ProjectId, _data.Costs, _data.SubCosts, _dicHeader).ShowDialog();
+            using(var form = new XtraForm_ImportCost(ProjectId, _data.Costs, _data.SubCosts, _dicHeader))
+                form.ShowDialog();
             await Fcn_LoadData();
         }
     }
