@@ -99,6 +99,7 @@ namespace Tests.Costs
             var form = CustomControlHelper.CreateFormToShowControl(uc, "Chỉnh sửa chi phí");
             form.Show();
             Assert.Equal("Cầu Bến Thủy", F<TextEdit>(uc, "txtCate").Text);
+            Assert.False(F<TextEdit>(uc, "txtCate").Enabled);
 
             Type(uc, "textEdit2", "Lán trại tạm");
             Type(uc, "PriceTextEdit", "20");

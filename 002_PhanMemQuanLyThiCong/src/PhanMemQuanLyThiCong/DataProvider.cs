@@ -17,6 +17,9 @@ namespace PhanMemQuanLyThiCong
     {
         private static DataProvider _instanceTHDA;
 
+        /// <summary>The one form dates are stored in: the form the given SQL compares as text.</summary>
+        public const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
+
         public static string DefaultFilePath => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DuAn.sqlite");
 
         public static DataProvider InstanceTHDA => _instanceTHDA ?? (_instanceTHDA = new DataProvider(DefaultFilePath));
@@ -39,7 +42,7 @@ namespace PhanMemQuanLyThiCong
         {
             FilePath = Path.GetFullPath(path);
             bool isNew = !File.Exists(FilePath);
-            Connection = new SQLiteConnection($"Data Source={FilePath}");
+            Connection = new SQLiteConnection($"Data Source={FilePath};DateTimeFormatString={DateFormat}");
             Connection.Open();
             if (isNew)
             {
@@ -127,7 +130,7 @@ namespace PhanMemQuanLyThiCong
             if (target == typeof(Guid)) return Guid.Parse(value.ToString());
             if (target == typeof(DateTime)) return value is string text ? DateTime.Parse(text, CultureInfo.InvariantCulture) : Convert.ToDateTime(value, CultureInfo.InvariantCulture);
             if (target == typeof(bool) && value is string flag) return flag == "1" || flag.Equals("true", StringComparison.OrdinalIgnoreCase);
-            if (target == typeof(string) && value is DateTime date) return date.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            if (target == typeof(string) && value is DateTime date) return date.ToString(DateFormat, CultureInfo.InvariantCulture);
             return Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
         }
     }

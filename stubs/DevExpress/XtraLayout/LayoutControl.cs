@@ -82,7 +82,7 @@ namespace DevExpress.XtraLayout
                 var size = ci.Size.IsEmpty ? ci.Control.Size : ci.Size;
                 ci.Control.Bounds = new Rectangle(at.X + textWidth + 2, at.Y + 2, System.Math.Max(10, size.Width - textWidth - 4), System.Math.Max(10, size.Height - 4));
                 ci.Control.Visible = !hidden;
-                ci.Control.Enabled = ci.Enabled;
+                if (!ci.Enabled) ci.Control.Enabled = false;
             }
         }
     }
