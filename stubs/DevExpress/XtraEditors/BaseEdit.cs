@@ -19,8 +19,9 @@ namespace DevExpress.XtraEditors
             Inner = inner;
             Inner.Dock = DockStyle.Fill;
             Controls.Add(Inner);
-            PropertiesBase = properties;
-            properties.Changed += (s, e) => OnPropertiesChanged();
+            // No properties given: the repository item its registration names (Registrator.EditorRegistrationInfo).
+            PropertiesBase = properties ?? Registrator.EditorRegistrationInfo.Default.Editors[EditorTypeName].CreateRepositoryItem();
+            PropertiesBase.Changed += (s, e) => OnPropertiesChanged();
             Size = new System.Drawing.Size(100, 20);
             // An empty editor holds null (a bound null arrives as DBNull) and gives null back: Mono's Binding
             // would write DBNull, which a string or nullable property refuses.
@@ -28,6 +29,8 @@ namespace DevExpress.XtraEditors
         }
 
         internal RepositoryItem PropertiesBase { get; }
+
+        public virtual string EditorTypeName => GetType().Name;
 
         public object StyleController { get; set; }
 

@@ -32,5 +32,15 @@ namespace PhanMemQuanLyThiCong.Properties
             get => (string)this[nameof(TabInvisible)];
             set => this[nameof(TabInvisible)] = value;
         }
+
+        /// <summary>
+        /// Base address of the program's web API (CusHttpClient); routes are relative to it.
+        /// </summary>
+        [UserScopedSetting, DefaultSettingValue("http://localhost:5080/api/")]
+        public string ApiBaseAddress
+        {
+            get => (string)this[nameof(ApiBaseAddress)];
+            set => this[nameof(ApiBaseAddress)] = value;
+        }
     }
 }

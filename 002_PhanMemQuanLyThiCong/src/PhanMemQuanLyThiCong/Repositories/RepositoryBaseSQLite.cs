@@ -21,7 +21,7 @@ namespace PhanMemQuanLyThiCong.Repositories
         /// Lấy tên controller tương ứng với tên model nếu đúng quy tắc đặt tên "XxxxxxDto" (Xxxxxx<=>XXXXXX)
         /// <para>Nếu tên model chỉ là "Xxxxxx" => return "XXXXXX" </para>
         /// </summary>
-        private string GetControllerName()
+        internal static string GetControllerName()
         {
             string modelName = typeof(TDto).Name;
             // Example: CostDto gives "COST" and SubCostDto gives "SUBCOST", while a type named

@@ -9,6 +9,8 @@ namespace PhanMemQuanLyThiCong.Interface.Approval
     {
         Task<ResultMessage<List<ApprovalProcessViewModel>>> GetProcess(ApprovalArgs args);
 
+        Task<ResultMessage<bool>> GetProcess(string prefix, ApprovalDetailViewModel ad);
+
         /// <summary>
         /// Details are found by the prefix and code pair, not by ApprovalArgs.
         /// </summary>
