@@ -1,3 +1,4 @@
+using DevExpress.Spreadsheet;
 using Newtonsoft.Json;
 using PhanMemQuanLyThiCong.Common.Enums;
 using PhanMemQuanLyThiCong.Common.ViewModel.KLHN;
@@ -6,11 +7,40 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 using System.Globalization;
 using System.Linq;
+using System.Text;
 
 namespace PhanMemQuanLyThiCong
 {
     public static class MyFunction
     {
+        /// <summary>
+        /// Key → column letter for every column from A to the range's last column. The keys are the
+        /// texts of sheet row keyRow (row 1 of a template holds one key per column); a column with no
+        /// key is keyed by its letter.
+        /// </summary>
+        public static Dictionary<string, string> fcn_getDicOfColumn(this CellRange range, int keyRow = 0)
+        {
+            var dic = new Dictionary<string, string>();
+            var row = range.Worksheet.Rows[keyRow];
+            for (int i = 0; i <= range.RightColumnIndex; i++)
+            {
+                string letter = range.Worksheet.Columns[i].Heading;
+                string key = row[i].Value.ToString().Trim();
+                dic.Add(key.Length == 0 ? letter : key, letter);
+            }
+            return dic;
+        }
+
+        /// <summary>
+        /// The text without Vietnamese diacritics (đ → d).
+        /// </summary>
+        public static string fcn_RemoveAccents(string text)
+        {
+            var chars = text.Replace('đ', 'd').Replace('Đ', 'D').Normalize(NormalizationForm.FormD)
+                .Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark).ToArray();
+            return new string(chars).Normalize(NormalizationForm.FormC);
+        }
+
         /// <summary>
         /// 'a','b',… for use inside IN (…); single quotes are doubled.
         /// </summary>

@@ -1,6 +1,8 @@
 // Stand-in for DevExpress.Spreadsheet.CellRange / Cell / Row / Column (rectangles of a ClosedXML sheet, 0-based).
 using System;
+using System.Drawing;
 using System.Globalization;
+using System.Text;
 using ClosedXML.Excel;
 
 namespace DevExpress.Spreadsheet
@@ -36,29 +38,80 @@ namespace DevExpress.Spreadsheet
 
         public void SetValue(object value) => XL.Value = CellValue.ToXL(value);
 
-        /// <summary>Text is typed in as a user would: numbers, dates and booleans become values, "=..." a formula.</summary>
+        /// <summary>The workbook's culture (SpreadsheetControl.Options.Culture): numbers, dates and formulas are read in it.</summary>
+        internal CultureInfo Culture => (Worksheet.Workbook as Workbook)?.Culture ?? CultureInfo.CurrentCulture;
+
+        /// <summary>Text is typed in as a user would: numbers, dates (with '/') and booleans become values, "=..." a formula.</summary>
         public void SetValueFromText(string text)
         {
             if (text != null && text.StartsWith("=") && text.Length > 1) { Formula = text; return; }
             if (string.IsNullOrEmpty(text)) { XL.Value = Blank.Value; return; }
-            if (double.TryParse(text, NumberStyles.Float, CultureInfo.CurrentCulture, out var d)) XL.Value = d;
+            if (double.TryParse(text, NumberStyles.Float, Culture, out var d)) XL.Value = d;
+            else if (text.Contains("/") && DateTime.TryParse(text, Culture, DateTimeStyles.None, out var date))
+            {
+                XL.Value = date;
+                XL.Style.DateFormat.Format = Culture.DateTimeFormat.ShortDatePattern;
+            }
             else if (bool.TryParse(text, out var b)) XL.Value = b;
             else XL.Value = text;
         }
 
+        /// <summary>The formula in the workbook culture's separators (";" between arguments where "," is the decimal separator).</summary>
         public string Formula
         {
-            get => FirstXL.HasFormula ? "=" + FirstXL.FormulaA1 : FirstXL.Value.ToString();
-            set => XL.FormulaA1 = value == null ? null : value.TrimStart('=');
+            get => FirstXL.HasFormula ? "=" + Localize(FirstXL.FormulaA1, Culture, false) : FirstXL.Value.ToString();
+            set => XL.FormulaA1 = value == null ? null : Localize(value.TrimStart('='), Culture, true);
         }
 
-        public void Merge() => XL.Merge();
+        /// <summary>Swaps the list and decimal separators of a formula between the culture's form and Excel's (outside strings, quoted names and [..]).</summary>
+        internal static string Localize(string formula, CultureInfo culture, bool toInvariant)
+        {
+            if (culture.NumberFormat.NumberDecimalSeparator != ",") return formula;
+            var sb = new StringBuilder();
+            char quote = '\0';
+            int brackets = 0;
+            foreach (var ch in formula)
+            {
+                var c = ch;
+                if (quote != '\0') { if (c == quote) quote = '\0'; }
+                else if (c == '"' || c == '\'') quote = c;
+                else if (c == '[') brackets++;
+                else if (c == ']') brackets--;
+                else if (brackets == 0 && (c == ',' || c == ';' || c == '.'))
+                    c = toInvariant ? (c == ',' ? '.' : c == ';' ? ',' : c) : (c == ',' ? ';' : c == '.' ? ',' : c);
+                sb.Append(c);
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>Merges the cells (a single cell stays as it is).</summary>
+        public void Merge() { if (RowCount > 1 || ColumnCount > 1) XL.Merge(); }
+
+        public string NumberFormat { get => FirstXL.Style.NumberFormat.Format; set => XL.Style.NumberFormat.Format = value; }
+        public SpreadsheetFont Font => new SpreadsheetFont(XL);
+        public Fill Fill => new Fill(XL);
 
         public void CopyFrom(CellRange source) => source.XL.CopyTo(FirstXL);
 
         public string GetReferenceA1() => XL.RangeAddress.ToStringRelative();
 
         internal static string HeadingOf(int columnIndex) => XLHelper.GetColumnLetterFromNumber(columnIndex + 1);
+    }
+
+    public class SpreadsheetFont
+    {
+        private readonly IXLRange _r;
+        internal SpreadsheetFont(IXLRange r) { _r = r; }
+        public bool Bold { get => _r.FirstCell().Style.Font.Bold; set => _r.Style.Font.Bold = value; }
+        public bool Italic { get => _r.FirstCell().Style.Font.Italic; set => _r.Style.Font.Italic = value; }
+        public Color Color { get => _r.FirstCell().Style.Font.FontColor.Color; set => _r.Style.Font.FontColor = XLColor.FromColor(value); }
+    }
+
+    public class Fill
+    {
+        private readonly IXLRange _r;
+        internal Fill(IXLRange r) { _r = r; }
+        public Color BackgroundColor { get => _r.FirstCell().Style.Fill.BackgroundColor.Color; set => _r.Style.Fill.BackgroundColor = XLColor.FromColor(value); }
     }
 
     public class Cell : CellRange

@@ -9,7 +9,9 @@ namespace DevExpress.XtraSpreadsheet
 {
     public class SpreadsheetControlOptions
     {
-        public CultureInfo Culture { get; set; } = CultureInfo.CurrentCulture;
+        private readonly Workbook _book;
+        internal SpreadsheetControlOptions(Workbook book) { _book = book; }
+        public CultureInfo Culture { get => _book.Culture; set => _book.Culture = value; }
     }
 
     public class SpreadsheetControl : Control
@@ -36,6 +38,16 @@ namespace DevExpress.XtraSpreadsheet
                 TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), _grid.Font,
                     new Rectangle(e.RowBounds.Left, e.RowBounds.Top, _grid.RowHeadersWidth, e.RowBounds.Height), Color.Black);
             _grid.Click += (s, e) => OnClick(e);
+            _grid.CellMouseClick += (s, e) =>
+            {
+                if (e.Button != MouseButtons.Right) return;
+                var args = new PopupMenuShowingEventArgs();
+                PopupMenuShowing?.Invoke(this, args);
+                if (args.Menu.Items.Count == 0) return;
+                var menu = new ContextMenuStrip();
+                foreach (var item in args.Menu.Items) menu.Items.Add(item.Caption, null, item.Click);
+                menu.Show(Cursor.Position);
+            };
             _tabs.Dock = DockStyle.Bottom;
             _tabs.GripStyle = ToolStripGripStyle.Hidden;
             Controls.Add(_grid);
@@ -48,13 +60,15 @@ namespace DevExpress.XtraSpreadsheet
 
         public event EventHandler DocumentLoaded;
         public event ActiveSheetChangedEventHandler ActiveSheetChanged;
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
 
-        public SpreadsheetControlOptions Options { get; } = new SpreadsheetControlOptions();
+        public SpreadsheetControlOptions Options => new SpreadsheetControlOptions(_book);
         public IWorkbook Document => _book;
         public Worksheet ActiveWorksheet => _book.Worksheets.ActiveWorksheet;
 
         public bool LoadDocument(string fileName) => _book.LoadDocument(fileName);
         public void SaveDocument(string fileName, DevExpress.Spreadsheet.DocumentFormat format) => _book.SaveDocument(fileName, format);
+        public void ExportToPdf(string fileName) => PdfExport.Write(ActiveWorksheet, fileName);
         public void BeginUpdate() => _book.BeginUpdate();
         public void EndUpdate() => _book.EndUpdate();
 
@@ -68,6 +82,7 @@ namespace DevExpress.XtraSpreadsheet
             {
                 _grid.Columns[c].HeaderText = ActiveWorksheet.Columns[c].Heading;
                 _grid.Columns[c].SortMode = DataGridViewColumnSortMode.NotSortable;
+                _grid.Columns[c].Visible = ActiveWorksheet.Columns[c].Visible;
             }
             _grid.RowCount = Math.Max(used.BottomRowIndex + 1, 30);
             _grid.Invalidate();
@@ -75,10 +90,34 @@ namespace DevExpress.XtraSpreadsheet
             foreach (var sheet in _book.Worksheets)
             {
                 var ws = sheet;
+                if (!ws.Visible) continue;
                 var b = new ToolStripButton(ws.Name) { Checked = ws.Name == ActiveWorksheet.Name };
                 b.Click += (s, e) => _book.Worksheets.ActiveWorksheet = ws;
                 _tabs.Items.Add(b);
             }
         }
+    }
+
+    public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
+
+    /// <summary>Raised on a right click in the sheet; the items added to Menu are shown as a context menu.</summary>
+    public class PopupMenuShowingEventArgs : EventArgs
+    {
+        public Menu.SpreadsheetPopupMenu Menu { get; } = new Menu.SpreadsheetPopupMenu();
+    }
+}
+
+namespace DevExpress.XtraSpreadsheet.Menu
+{
+    public class SpreadsheetPopupMenu
+    {
+        public System.Collections.Generic.List<SpreadsheetMenuItem> Items { get; } = new System.Collections.Generic.List<SpreadsheetMenuItem>();
+    }
+
+    public class SpreadsheetMenuItem
+    {
+        public SpreadsheetMenuItem(string caption, EventHandler click) { Caption = caption; Click = click; }
+        public string Caption { get; set; }
+        public EventHandler Click { get; }
     }
 }

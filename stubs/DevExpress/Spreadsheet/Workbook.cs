@@ -2,6 +2,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using ClosedXML.Excel;
@@ -32,6 +33,7 @@ namespace DevExpress.Spreadsheet
         void Calculate();
         void BeginUpdate();
         void EndUpdate();
+        DevExpress.Office.DocumentUnit Unit { get; set; }
     }
 
     public class Workbook : IWorkbook
@@ -40,6 +42,10 @@ namespace DevExpress.Spreadsheet
 
         internal XLWorkbook XL { get; private set; }
         public WorksheetCollection Worksheets { get; private set; }
+        public DevExpress.Office.DocumentUnit Unit { get; set; }
+
+        /// <summary>The culture numbers, dates and formulas are typed in (SpreadsheetControl.Options.Culture).</summary>
+        internal CultureInfo Culture { get; set; } = CultureInfo.CurrentCulture;
 
         /// <summary>Raised after the document is replaced (load).</summary>
         internal event EventHandler Loaded;
@@ -117,6 +123,9 @@ namespace DevExpress.Spreadsheet
 
         public Worksheet Add() => Wrap(_book.XL.AddWorksheet());
         public Worksheet Add(string name) => Wrap(_book.XL.AddWorksheet(name));
+
+        /// <summary>The sheet now stands on another ClosedXML sheet (after CopyFrom).</summary>
+        internal void Rewrap(IXLWorksheet old, Worksheet sheet) { _wrappers.Remove(old); _wrappers[sheet.XL] = sheet; }
         public void Remove(Worksheet sheet) { _wrappers.Remove(sheet.XL); sheet.XL.Delete(); }
 
         public IEnumerator<Worksheet> GetEnumerator() => _book.XL.Worksheets.Select(Wrap).ToList().GetEnumerator();

@@ -19,7 +19,7 @@ namespace DevExpress.Spreadsheet
             Range = new RangeProvider(this);
         }
 
-        internal IXLWorksheet XL { get; }
+        internal IXLWorksheet XL { get; private set; }
         public IWorkbook Workbook { get; }
         public string Name { get => XL.Name; set => XL.Name = value; }
         public int Index => XL.Position - 1;
@@ -34,6 +34,20 @@ namespace DevExpress.Spreadsheet
         public CellRange this[string reference] => Range[reference];
         public Cell this[int rowIndex, int columnIndex] => new Cell(this, rowIndex, columnIndex);
         public Worksheet Cells => this;
+        public WorksheetView ActiveView => new WorksheetView(this);
+        public WorksheetPrintOptions PrintOptions => new WorksheetPrintOptions(this);
+
+        /// <summary>Makes this sheet a copy of source (cells, formats, formulas, merges, its own defined names); the name and place stay.</summary>
+        public void CopyFrom(Worksheet source)
+        {
+            var old = XL;
+            string name = old.Name;
+            int position = old.Position;
+            old.Delete();
+            XL = source.XL.CopyTo(name, position);
+            XL.Visibility = XLWorksheetVisibility.Visible;
+            ((Workbook)Workbook).Worksheets.Rewrap(old, this);
+        }
 
         /// <summary>Cells holding data or formatting; A1 alone on an empty sheet.</summary>
         public CellRange GetUsedRange() => Of(XL.RangeUsed(XLCellsUsedOptions.All));
@@ -88,9 +102,19 @@ namespace DevExpress.Spreadsheet
 
         public Row this[int index] => new Row(_sheet, index);
 
+        /// <summary>Inserts rows; defined names and tables spanning the place grow. FormatAsNext copies the formats of the row below.</summary>
         public void Insert(int index, int count = 1, RowFormatMode mode = RowFormatMode.FormatAsPrevious)
         {
-            if (count > 0) _sheet.XL.Row(index + 1).InsertRowsAbove(count);
+            if (count <= 0) return;
+            _sheet.XL.Row(index + 1).InsertRowsAbove(count);
+            if (mode != RowFormatMode.FormatAsNext) return;
+            int last = _sheet.XL.LastColumnUsed(XLCellsUsedOptions.All)?.ColumnNumber() ?? 0;
+            var source = _sheet.XL.Row(index + count + 1);
+            for (int r = index + 1; r <= index + count; r++)
+            {
+                _sheet.XL.Row(r).Height = source.Height;
+                for (int c = 1; c <= last; c++) _sheet.XL.Cell(r, c).Style = source.Cell(c).Style;
+            }
         }
 
         public void Remove(int index, int count = 1)
@@ -107,9 +131,19 @@ namespace DevExpress.Spreadsheet
         public Column this[int index] => new Column(_sheet, index);
         public Column this[string heading] => new Column(_sheet, XLHelper.GetColumnNumberFromLetter(heading) - 1);
 
+        /// <summary>Inserts columns; defined names and tables spanning the place grow. FormatAsNext copies the formats and width of the column to the right.</summary>
         public void Insert(int index, int count = 1, ColumnFormatMode mode = ColumnFormatMode.FormatAsPrevious)
         {
-            if (count > 0) _sheet.XL.Column(index + 1).InsertColumnsBefore(count);
+            if (count <= 0) return;
+            _sheet.XL.Column(index + 1).InsertColumnsBefore(count);
+            if (mode != ColumnFormatMode.FormatAsNext) return;
+            int last = _sheet.XL.LastRowUsed(XLCellsUsedOptions.All)?.RowNumber() ?? 0;
+            var source = _sheet.XL.Column(index + count + 1);
+            for (int c = index + 1; c <= index + count; c++)
+            {
+                _sheet.XL.Column(c).Width = source.Width;
+                for (int r = 1; r <= last; r++) _sheet.XL.Cell(r, c).Style = source.Cell(r).Style;
+            }
         }
 
         public void Remove(int index, int count = 1)

@@ -9,6 +9,8 @@ namespace DevExpress.Utils
         public Color ForeColor { get; set; }
         public Color BackColor { get; set; }
         public Color BorderColor { get; set; }
+        public FontStyle FontStyleDelta { get; set; }
+        public int FontSizeDelta { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
         public void FillRectangle(Drawing.GraphicsCache cache, System.Drawing.Rectangle bounds)

@@ -23,6 +23,7 @@ namespace DevExpress.XtraEditors
         public object StyleController { get; set; }
         public AppearanceObject AppearanceHovered { get; } = new AppearanceObject();
         public Controls.BorderStyles ButtonStyle { get; set; }
+        internal void RaiseClick() => OnClick(System.EventArgs.Empty);
     }
 
     public class LabelControl : Label

@@ -1,4 +1,8 @@
-// Stand-in for DevExpress.XtraEditors.XtraMessageBox: shows a real message box.
+// Stand-in for DevExpress.XtraEditors.XtraMessageBox (a real message box), XtraMessageBoxArgs and XtraFolderBrowserDialog.
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraEditors
@@ -24,6 +28,68 @@ namespace DevExpress.XtraEditors
             LastText = text;
             if (AutoAnswer.HasValue) return AutoAnswer.Value;
             return owner == null ? MessageBox.Show(text, caption, buttons, icon) : MessageBox.Show(owner, text, caption, buttons, icon);
+        }
+
+        /// <summary>A box with one button per args.Buttons; Showing lets the caller change the form and its buttons first.
+        /// With AutoAnswer set, the button of that result is clicked instead of showing the box.</summary>
+        public static DialogResult Show(XtraMessageBoxArgs args)
+        {
+            LastText = args.Text;
+            using (var form = new XtraForm { Text = args.Caption, StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false })
+            {
+                var label = new Label { Text = args.Text, AutoSize = true, Location = new Point(12, 12) };
+                form.Controls.Add(label);
+                foreach (var result in args.Buttons) form.Controls.Add(new SimpleButton { Text = result.ToString(), DialogResult = result, Size = new Size(90, 28) });
+                args.RaiseShowing(new XtraMessageShowingArgs(form));
+                var buttons = form.Controls.OfType<SimpleButton>().ToList();
+                var appearance = form.Appearance;
+                form.Font = new Font(form.Font.FontFamily, form.Font.Size + appearance.FontSizeDelta, appearance.FontStyleDelta);
+                int x = 12, y = label.Bottom + 16;
+                foreach (var b in buttons) { b.Location = new Point(x, y); x = b.Right + 8; }
+                form.ClientSize = new Size(Math.Max(x + 4, label.Right + 12), y + buttons.Select(b => b.Height).DefaultIfEmpty(0).Max() + 12);
+                if (AutoAnswer.HasValue)
+                {
+                    buttons.FirstOrDefault(b => b.DialogResult == AutoAnswer.Value)?.RaiseClick();
+                    return AutoAnswer.Value;
+                }
+                return form.ShowDialog();
+            }
+        }
+    }
+
+    public class XtraMessageBoxArgs
+    {
+        public string Caption { get; set; } = "";
+        public string Text { get; set; } = "";
+        public DialogResult[] Buttons { get; set; } = { DialogResult.OK };
+        public event EventHandler<XtraMessageShowingArgs> Showing;
+        internal void RaiseShowing(XtraMessageShowingArgs e) => Showing?.Invoke(this, e);
+    }
+
+    public class XtraMessageShowingArgs : EventArgs
+    {
+        public XtraMessageShowingArgs(XtraForm form) { Form = form; }
+        public XtraForm Form { get; }
+    }
+
+    /// <summary>A real folder dialog.</summary>
+    public class XtraFolderBrowserDialog : Component
+    {
+        /// <summary>Set by a test before it calls the program's code: no dialog is shown, this folder is chosen.</summary>
+        public static string AutoSelectedPath { get; set; }
+
+        public string SelectedPath { get; set; } = "";
+        public string Description { get; set; } = "";
+
+        public DialogResult ShowDialog()
+        {
+            if (AutoSelectedPath != null) { SelectedPath = AutoSelectedPath; return DialogResult.OK; }
+            using (var dialog = new FolderBrowserDialog { Description = Description, SelectedPath = SelectedPath })
+            {
+                var result = dialog.ShowDialog();
+                if (result == DialogResult.OK) SelectedPath = dialog.SelectedPath;
+                return result;
+            }
         }
     }
 }
