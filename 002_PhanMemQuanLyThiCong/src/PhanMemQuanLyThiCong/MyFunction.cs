@@ -14,15 +14,16 @@ namespace PhanMemQuanLyThiCong
     public static class MyFunction
     {
         /// <summary>
-        /// Key → column letter for every column from A to the range's last column. The keys are the
-        /// texts of sheet row keyRow (row 1 of a template holds one key per column); a column with no
-        /// key is keyed by its letter.
+        /// Key → column letter for every column of the range, left to right. The keys are the texts of
+        /// sheet row keyRow (row 1 of a template holds one key per column); a column with no key is
+        /// keyed by its letter. The report ranges start at column A, so the map covers the columns a
+        /// table built from its keys is imported to.
         /// </summary>
         public static Dictionary<string, string> fcn_getDicOfColumn(this CellRange range, int keyRow = 0)
         {
             var dic = new Dictionary<string, string>();
             var row = range.Worksheet.Rows[keyRow];
-            for (int i = 0; i <= range.RightColumnIndex; i++)
+            for (int i = range.LeftColumnIndex; i <= range.RightColumnIndex; i++)
             {
                 string letter = range.Worksheet.Columns[i].Heading;
                 string key = row[i].Value.ToString().Trim();

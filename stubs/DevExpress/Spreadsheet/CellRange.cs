@@ -2,7 +2,9 @@
 using System;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using ClosedXML.Excel;
 
 namespace DevExpress.Spreadsheet
@@ -60,8 +62,18 @@ namespace DevExpress.Spreadsheet
         public string Formula
         {
             get => FirstXL.HasFormula ? "=" + Localize(FirstXL.FormulaA1, Culture, false) : FirstXL.Value.ToString();
-            set => XL.FormulaA1 = value == null ? null : Localize(value.TrimStart('='), Culture, true);
+            set => XL.FormulaA1 = value == null ? null : ResolveTables(Localize(value.TrimStart('='), Culture, true));
         }
+
+        /// <summary>Table column references (table[Column]) become the A1 range of the column's data rows, which ClosedXML evaluates.</summary>
+        private string ResolveTables(string formula) => Regex.Replace(formula, @"([A-Za-z_][\w.]*)\[([^\[\]]+)\]", m =>
+        {
+            var table = Worksheet.XL.Workbook.Worksheets.SelectMany(w => w.Tables).FirstOrDefault(t => string.Equals(t.Name, m.Groups[1].Value, StringComparison.OrdinalIgnoreCase));
+            var field = table?.Fields.FirstOrDefault(f => f.Name == m.Groups[2].Value);
+            if (field == null) return m.Value;
+            var a = table.DataRange.Column(field.Index + 1).RangeAddress;
+            return $"'{table.Worksheet.Name}'!${a.FirstAddress.ColumnLetter}${a.FirstAddress.RowNumber}:${a.LastAddress.ColumnLetter}${a.LastAddress.RowNumber}";
+        });
 
         /// <summary>Swaps the list and decimal separators of a formula between the culture's form and Excel's (outside strings, quoted names and [..]).</summary>
         internal static string Localize(string formula, CultureInfo culture, bool toInvariant)

@@ -34,6 +34,13 @@ namespace DevExpress.XtraSpreadsheet
                 var cell = ActiveWorksheet.XL.Cell(e.RowIndex + 1, e.ColumnIndex + 1);
                 e.Value = cell.IsEmpty() ? "" : cell.GetFormattedString();
             };
+            _grid.CellFormatting += (s, e) =>
+            {
+                var style = ActiveWorksheet.XL.Cell(e.RowIndex + 1, e.ColumnIndex + 1).Style;
+                if (style.Font.Bold || style.Font.Italic) e.CellStyle.Font = new Font(_grid.Font, (style.Font.Bold ? FontStyle.Bold : 0) | (style.Font.Italic ? FontStyle.Italic : 0));
+                if (style.Fill.PatternType == ClosedXML.Excel.XLFillPatternValues.Solid && style.Fill.BackgroundColor.ColorType == ClosedXML.Excel.XLColorType.Color)
+                    e.CellStyle.BackColor = style.Fill.BackgroundColor.Color;
+            };
             _grid.RowPostPaint += (s, e) =>
                 TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), _grid.Font,
                     new Rectangle(e.RowBounds.Left, e.RowBounds.Top, _grid.RowHeadersWidth, e.RowBounds.Height), Color.Black);
@@ -76,6 +83,7 @@ namespace DevExpress.XtraSpreadsheet
         private void ShowSheet()
         {
             var used = ActiveWorksheet.GetUsedRange();
+            _grid.CurrentCell = null;
             _grid.RowCount = 0;
             _grid.ColumnCount = Math.Max(used.RightColumnIndex + 1, 12);
             for (int c = 0; c < _grid.ColumnCount; c++)
@@ -83,8 +91,10 @@ namespace DevExpress.XtraSpreadsheet
                 _grid.Columns[c].HeaderText = ActiveWorksheet.Columns[c].Heading;
                 _grid.Columns[c].SortMode = DataGridViewColumnSortMode.NotSortable;
                 _grid.Columns[c].Visible = ActiveWorksheet.Columns[c].Visible;
+                _grid.Columns[c].Width = (int)(ActiveWorksheet.XL.Column(c + 1).Width * 7) + 5;
             }
             _grid.RowCount = Math.Max(used.BottomRowIndex + 1, 30);
+            foreach (var row in ActiveWorksheet.XL.RowsUsed(ClosedXML.Excel.XLCellsUsedOptions.All, r => r.IsHidden)) _grid.Rows[row.RowNumber() - 1].Visible = false;
             _grid.Invalidate();
             _tabs.Items.Clear();
             foreach (var sheet in _book.Worksheets)

@@ -12,6 +12,11 @@ namespace DevExpress.XtraEditors
         /// <summary>Set by a test before it calls the program's code: the box is not shown and this is the answer.</summary>
         public static DialogResult? AutoAnswer { get; set; }
 
+        /// <summary>Set by a test: answers given in turn, before AutoAnswer.</summary>
+        public static System.Collections.Generic.Queue<DialogResult> AutoAnswers { get; } = new System.Collections.Generic.Queue<DialogResult>();
+
+        private static DialogResult? NextAnswer() => AutoAnswers.Count > 0 ? AutoAnswers.Dequeue() : AutoAnswer;
+
         /// <summary>Text of the last box asked for.</summary>
         public static string LastText { get; private set; }
 
@@ -26,16 +31,17 @@ namespace DevExpress.XtraEditors
         public static DialogResult Show(IWin32Window owner, string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
             LastText = text;
-            if (AutoAnswer.HasValue) return AutoAnswer.Value;
+            var answer = NextAnswer();
+            if (answer.HasValue) return answer.Value;
             return owner == null ? MessageBox.Show(text, caption, buttons, icon) : MessageBox.Show(owner, text, caption, buttons, icon);
         }
 
         /// <summary>A box with one button per args.Buttons; Showing lets the caller change the form and its buttons first.
-        /// With AutoAnswer set, the button of that result is clicked instead of showing the box.</summary>
+        /// With an automatic answer set, the button of that result is clicked instead of showing the box.</summary>
         public static DialogResult Show(XtraMessageBoxArgs args)
         {
             LastText = args.Text;
-            using (var form = new XtraForm { Text = args.Caption, StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false })
+            using (var form = new XtraForm { Text = args.Caption, StartPosition = FormStartPosition.CenterScreen, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false })
             {
                 var label = new Label { Text = args.Text, AutoSize = true, Location = new Point(12, 12) };
                 form.Controls.Add(label);
@@ -47,10 +53,11 @@ namespace DevExpress.XtraEditors
                 int x = 12, y = label.Bottom + 16;
                 foreach (var b in buttons) { b.Location = new Point(x, y); x = b.Right + 8; }
                 form.ClientSize = new Size(Math.Max(x + 4, label.Right + 12), y + buttons.Select(b => b.Height).DefaultIfEmpty(0).Max() + 12);
-                if (AutoAnswer.HasValue)
+                var answer = NextAnswer();
+                if (answer.HasValue)
                 {
-                    buttons.FirstOrDefault(b => b.DialogResult == AutoAnswer.Value)?.RaiseClick();
-                    return AutoAnswer.Value;
+                    buttons.FirstOrDefault(b => b.DialogResult == answer.Value)?.RaiseClick();
+                    return answer.Value;
                 }
                 return form.ShowDialog();
             }
