@@ -88,6 +88,8 @@ namespace PhanMemQuanLyThiCong
             {
                 using (var form = new WF_SQLite.App.Controls.uc_Cost(false).CreateFormToShowControl("Quản lý chi phí")) form.ShowDialog(this);
             })));
+            menuStrip.Items.Insert(1, new ToolStripMenuItem("Báo cáo", null, new ToolStripMenuItem("Báo cáo dòng tiền", null, (s, e) =>
+                new XtraForm_BaoCaoDongTienTheoNgayThangNam().Show(this))));
             MainMenuStrip = menuStrip;
 
             Controls.Add(tabMain);
@@ -136,6 +138,7 @@ namespace PhanMemQuanLyThiCong
             slke_ThongTinDuAn.Properties.DataSource = projects;
             slke_ThongTinDuAn.EditValue = projects.Count > 0 ? projects[0].Code : null;
             if (projects.Count == 0) DuAnHelper.GetDonViThucHiens(ctrl_DonViThucHienDuAnTDKH);
+            foreach (var form in OwnedForms.OfType<XtraForm_BaoCaoDongTienTheoNgayThangNam>()) form.Fcn_UpdateDA();
         }
     }
 }

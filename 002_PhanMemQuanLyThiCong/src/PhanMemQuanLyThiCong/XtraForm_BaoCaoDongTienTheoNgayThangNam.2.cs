@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
 using DevExpress.Spreadsheet;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
@@ -96,7 +95,7 @@ namespace PhanMemQuanLyThiCong
                 _newRow["NoiDungHD"] = row1["NoiDungHD"];
                 _newRow["STK"] = row1["STK"];
                 _newRow["DonViHuongThu"] = row1["DonViHuongThu"];
-                _newRow["TTKhauTru"] = $@"{formulaChar}{dicColumnsName["KhauTru"]}{i + 1}+{dicColumnsName["DaThanhToan"]}{i + 1}";
+                _newRow["TTKhauTru"] = $@"{formulaChar}{dicColumnsName["KhauTru"]}{i}+{dicColumnsName["DaThanhToan"]}{i}";
                 _newRow["ThanhToanKyNay"] = row1["ThanhToanKyNay"];
                 _newRow["NoiDungThanhToan"] = row1["NoiDungThanhToan"];
                 _newRow["MaDVCS"] = row1["MaDVCS"];
@@ -241,7 +240,7 @@ namespace PhanMemQuanLyThiCong
             rowThuKhac["DaThanhToanKN"] = $@"{formulaChar}{dicColumnsName["DaThanhToan"]}{sttInRang}-{dicColumnsName["DaThanhToanDN"]}{sttInRang}";
 
             rowThuKhac["ChiPhiDN"] = $@"{formulaChar}=SUMIFS(nguon[Giá trị];nguon[Loại];""H. đơn trước thuế"";nguon[Ngày];""<=""&R7;nguon[Nguồn Thu Chi];""Thu"")";
-            rowThuKhac["VATDN"] = $@"{formulaChar}=SUMIFS(nguon[Giá trị];nguon[Loại];""VAT ra"";nguon[Ngày];""<=""&R7;nguon[Nguồn Thu Chi];""Chi"")";
+            rowThuKhac["VATDN"] = $@"{formulaChar}=SUMIFS(nguon[Giá trị];nguon[Loại];""VAT ra"";nguon[Ngày];""<=""&R7;nguon[Nguồn Thu Chi];""Thu"")";
             rowThuKhac["DaThanhToanDN"] = $@"{formulaChar}=SUMIFS(nguon[Giá trị];nguon[Loại];""Đã thanh toán"";nguon[Ngày];""<=""&R7;nguon[Nguồn Thu Chi];""Thu"")";
             rowThuKhac["ConLaiDN"]= $@"{formulaChar}{dicColumnsName["ChiPhiDN"]}{sttInRang}+{dicColumnsName["VATDN"]}{sttInRang}-{dicColumnsName["DaThanhToanDN"]}{sttInRang}";
 
@@ -331,7 +330,7 @@ namespace PhanMemQuanLyThiCong
                         }
                     }
 
-                    foreach (var itemT2 in itemT1.Where(x => x["CodeNT1"] != DBNull.Value))
+                    foreach (var itemT2 in itemT1.Where(x => x["CodeNT1"] != DBNull.Value).GroupBy(x => x["CodeNT1"]).Select(x => x.First()))
                     {
                         var dtrowT2 = dtImport3.NewRow();
                         dtImport3.Rows.Add(dtrowT2);
@@ -371,7 +370,7 @@ namespace PhanMemQuanLyThiCong
                         dtrowT1[item] = "SYVILIOFormula" + strFormulaSum;
                     }
                 }
-                foreach (var itemT2 in itemT.Where(x => x["CodeNT"] != DBNull.Value))
+                foreach (var itemT2 in itemT.Where(x => x["CodeNT"] != DBNull.Value).GroupBy(x => x["CodeNT"]).Select(x => x.First()))
                 {
                     var dtrowT2 = dtImport3.NewRow();
                     dtImport3.Rows.Add(dtrowT2);

@@ -103,12 +103,14 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                 if (de_NBD.DateTime.Date.AddDays((double)(se_BuocNhayNgay.Value)) > de_NKT.DateTime.Date)
                 {
                     MessageShower.ShowWarning("Vui lòng chọn NGÀY KẾT THÚC phù hợp với bước nhảy!", "Lưu ý");
+                    wb.EndUpdate();
                     uc_BaoCao1.PreviewSelectedIndex = 0;
                     return;
                 }
                 if (se_BuocNhayNgay.Value == 0)
                 {
                     MessageShower.ShowWarning("Vui lòng chọn BƯỚC NHẢY lớn hơn 0!", "Lưu ý");
+                    wb.EndUpdate();
                     uc_BaoCao1.PreviewSelectedIndex = 0;
                     return;
                 }
@@ -127,10 +129,10 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                         {
                             if (begin.Month != begin.AddDays((double)(se_BuocNhayNgay.Value)).Month)
                             {
-                                // For the first period the end is begin + step - 1. Step 6 from 28
-                                // Jan gives 28 Jan to 2 Feb, labelled "28-2". The rewind below
-                                // then starts the next period on 3 Feb.
-                                DateTime endOfMonth = begin.AddDays((double)(se_BuocNhayNgay.Value)).AddDays(-1);
+                                // A first period that runs into the next month is cut at the month
+                                // end, as later periods are. Step 6 from 28 Jan gives 28-31 Jan; the
+                                // rewind below then starts the next period on 1 Feb.
+                                DateTime endOfMonth = new DateTime(begin.Year, begin.Month, 1).AddMonths(1).AddDays(-1);
                                 rColumSttString[lastDa.RightColumnIndex - 1].SetValue(string.Format("{0}-{1}", begin.Day, endOfMonth.Day));
                                 rRowYear[lastDa.RightColumnIndex - 1].SetValueFromText($"{begin.Day}_{begin.Month}_{begin.Year}");
                                 dicDayStrInRange.Add($"{begin.Day}_{begin.Month}_{begin.Year}", new KeyValuePair<DateTime, DateTime>(begin, endOfMonth));
@@ -306,11 +308,8 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                 }
                 else
                 {
-                    var startOfNextMonth = new DateTime(de_ThangBD.DateTime.Year, de_ThangBD.DateTime.Month, 1).AddMonths(1);
-                    var lastDayOfTheMonth = startOfNextMonth.AddDays(-1);
-                    // The second half starts 13 days before the month end: the 18th of a 31-day
-                    // month, or the 15th of a 28-day February.
-                    beginAt = lastDayOfTheMonth.AddDays(-13);
+                    // The second half starts on the 15th, the day after the first half (1-14) ends.
+                    beginAt = new DateTime(de_ThangBD.DateTime.Year, de_ThangBD.DateTime.Month, 15);
                 }
                 if (cbbe_WeekEnd.SelectedIndex == 1)
                 {
@@ -329,15 +328,16 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                 period = 13;
                 vanityName = "W.1-2";
                 proName = "W.3-4";
-                // Only the month numbers are compared. Here at most two half-month columns come
+                // Start and end in the same month (and year): at most two half-month columns come
                 // out.
-                if (de_ThangBD.DateTime.Month == de_ThangKT.DateTime.Month)
+                if (de_ThangBD.DateTime.Month == de_ThangKT.DateTime.Month && de_ThangBD.DateTime.Year == de_ThangKT.DateTime.Year)
                 {
                     // Starting on the second half and ending on the first half of the same month
                     // is rejected.
                     if (cbbe_WeekBegin.SelectedIndex > cbbe_WeekEnd.SelectedIndex)
                     {
                         MessageShower.ShowWarning("Vui lòng chọn THÁNG KẾT THÚC hoặc TUẦN BẮT ĐẦU hoặc TUẦN KẾT THÚC phù hợp với bước nhảy!", "Lưu ý");
+                        wb.EndUpdate();
                         uc_BaoCao1.PreviewSelectedIndex = 0;
                         return;
                     }

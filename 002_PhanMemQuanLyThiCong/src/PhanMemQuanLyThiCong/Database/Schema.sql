@@ -203,3 +203,122 @@ CREATE VIEW "view_CongTacTheoDotHopDong" AS
 SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
        PL.KhoiLuongThanhToan, PL.ThanhToanDuKien, DOT.NgayBatDau, DOT.NgayKetThuc
 FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.CodeDot;
+-- Cash-flow reports (XtraForm_BaoCaoDongTienTheoNgayThangNam): route sections and the lookups the work query joins,
+-- suppliers and unit contracts, the company list (PAKT) with its daily receipts/payments and free cost tree.
+CREATE TABLE "Tbl_TDKH_PhanTuyen" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeHangMuc" TEXT REFERENCES "Tbl_ThongTinHangMuc"("Code"),
+    "ParentCode" TEXT,
+    "Ten" TEXT,
+    "CodeDienDai" TEXT,
+    "CodeGop" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_TDKH_MuiThiCong" ("Code" TEXT PRIMARY KEY NOT NULL, "Ten" TEXT);
+CREATE TABLE "Tbl_TDKH_TenDienDaiTuDo" ("Code" TEXT PRIMARY KEY NOT NULL, "Ten" TEXT);
+CREATE TABLE "Tbl_TDKH_TenGopPhanDoan" ("Code" TEXT PRIMARY KEY NOT NULL, "Ten" TEXT);
+CREATE TABLE "Tbl_TDKH_HaoPhiVatTu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeCongTac" TEXT REFERENCES "Tbl_TDKH_ChiTietCongTacTheoGiaiDoan"("Code"),
+    "LoaiVatTu" TEXT
+);
+-- An item once without route section, and once per route section (ParentCode NULL) of it.
+CREATE VIEW "view_HangMucWithPhanTuyen" AS
+SELECT HM.Code, HM.CodeCongTrinh, HM.Ten, HM.GhiChuBoSungJson, HM.SortId, NULL AS CodePhanTuyen, NULL AS TenPhanTuyen,
+       NULL AS SortIdPhanTuyen, NULL AS CodeDienDai, NULL AS CodeGop
+FROM Tbl_ThongTinHangMuc HM
+UNION ALL
+SELECT HM.Code, HM.CodeCongTrinh, HM.Ten, HM.GhiChuBoSungJson, HM.SortId, PT.Code, PT.Ten, PT.SortId, PT.CodeDienDai, PT.CodeGop
+FROM Tbl_TDKH_PhanTuyen PT JOIN Tbl_ThongTinHangMuc HM ON HM.Code = PT.CodeHangMuc
+WHERE PT.ParentCode IS NULL;
+CREATE TABLE "Tbl_ThongTinNhaCungCap" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "DienThoai" TEXT,
+    "CodeDanhSachNhaThau" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+-- Contracts of the units (main contractors, subcontractors, teams, suppliers) of a project.
+CREATE TABLE "Tbl_TaoHopDongMoi" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDonViThucHien" TEXT,
+    "GiaTriHopDong" REAL
+);
+-- The units of the projects: one row per main contractor, subcontractor and team.
+CREATE VIEW "view_DonViThucHien" AS
+SELECT Code, CodeDuAn, Ten, 'CodeNhaThau' AS ColCodeFK FROM Tbl_ThongTinNhaThau
+UNION ALL SELECT Code, CodeDuAn, Ten, 'CodeNhaThauPhu' FROM Tbl_ThongTinNhaThauPhu
+UNION ALL SELECT Code, CodeDuAn, Ten, 'CodeToDoi' FROM Tbl_ThongTinToDoiThiCong;
+-- The units and suppliers of the projects with their company (CodeDanhSachNhaThau), the column of their kind
+-- (ColCode; the kind's own column holds the Code) and the value of their contracts (GiaTri).
+CREATE VIEW "view_DonViThucHienNCC" AS
+SELECT DV.*, (SELECT SUM(HD.GiaTriHopDong) FROM Tbl_TaoHopDongMoi HD WHERE HD.CodeDonViThucHien = DV.Code) AS GiaTri
+FROM (SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeNhaThau' AS ColCode, Code AS CodeNhaThau, NULL AS CodeNhaThauPhu, NULL AS CodeToDoi, NULL AS CodeNCC FROM Tbl_ThongTinNhaThau
+      UNION ALL SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeNhaThauPhu', NULL, Code, NULL, NULL FROM Tbl_ThongTinNhaThauPhu
+      UNION ALL SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeToDoi', NULL, NULL, Code, NULL FROM Tbl_ThongTinToDoiThiCong
+      UNION ALL SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeNCC', NULL, NULL, NULL, Code FROM Tbl_ThongTinNhaCungCap) DV;
+CREATE TABLE "Tbl_PAKT_DanhSachNhaThau" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT,
+    "MaNhaThau" TEXT,
+    "Ten" TEXT,
+    "GiaTriHD" INTEGER,
+    "SoHD" TEXT,
+    "NoiDungHD" TEXT,
+    "STK" TEXT,
+    "DonViHuongThu" TEXT,
+    "ThanhToanKyNay" INTEGER,
+    "NoiDungThanhToan" TEXT,
+    "MaDVCS" TEXT,
+    "TrangThai" TEXT,
+    "DienThoai" TEXT,
+    "MaPhu" TEXT,
+    "TenKhac" TEXT,
+    "NgaySua" TEXT,
+    "GioSua" TEXT,
+    "NguoiSua" TEXT,
+    "NgayTao" TEXT,
+    "GioTao" TEXT,
+    "NguoiTao" TEXT,
+    "IsHopDongChinhAB" BOOLEAN NOT NULL DEFAULT 0,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+-- Kinds of receipts and payments; ThuChi is 'Thu' (receipt) or 'Chi' (payment).
+CREATE TABLE "Tbl_PAKT_LoaiChiPhi" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "Ten" TEXT,
+    "ThuChi" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+-- Daily receipts and payments of a unit (one of CodeNhaThau, CodeNhaThauPhu, CodeToDoi, CodeNCC).
+CREATE TABLE "Tbl_PAKT_GiaTriHangNgay" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT,
+    "Ngay" TEXT,
+    "DienGiai" TEXT,
+    "CodeNhaThau" TEXT,
+    "CodeNhaThauPhu" TEXT,
+    "CodeToDoi" TEXT,
+    "CodeNCC" TEXT,
+    "GiaTri" INTEGER,
+    "LoaiChiPhi" TEXT REFERENCES "Tbl_PAKT_LoaiChiPhi"("Code"),
+    "ThuChi" TEXT,
+    "GhiChu" TEXT,
+    "MaDuToan" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+-- Free cost tree (three levels by CodeChiPhiCha) and the companies of each cost with their planned value (PAKT).
+CREATE TABLE "Tbl_PAKT_ChiPhiTuDo" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "Ten" TEXT,
+    "CodeChiPhiCha" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_PAKT_ChiPhiInNhaThau" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeChiPhi" TEXT REFERENCES "Tbl_PAKT_ChiPhiTuDo"("Code"),
+    "CodeNhaThau" TEXT REFERENCES "Tbl_PAKT_DanhSachNhaThau"("Code"),
+    "PAKT" INTEGER,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
