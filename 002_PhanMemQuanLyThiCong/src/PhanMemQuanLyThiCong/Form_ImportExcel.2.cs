@@ -1,32 +1,4 @@
-using System;
-using System.Collections.Generic;
-using PhanMemQuanLyThiCong.Common;
-using System.Text;
-using System.Windows.Forms;
-using System.Text.Json;
-using PhanMemQuanLyThiCong.Model;
-using DevExpress.XtraEditors.Controls;
-using System.Drawing;
-using DevExpress.Utils;
-using DevExpress.XtraTreeList.Columns;
-using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraSpreadsheet;
-using PhanMemQuanLyThiCong.CungKhaiThac.DuToan_BangKeKhoiLuong.formImportExcel_CongThuc;
-using PhanMemQuanLyThiCong.CungKhaiThac.HaoPhi.formImportExcel;
-using System.Windows.Forms.VisualStyles;
-using PhanMemQuanLyThiCong.CungKhaiThac.BangNhapLieu.formImportExcel;
-using PhanMemQuanLyThiCong.ChiPhiChung.KhamSat.formKhamSat;
-using DevExpress.Spreadsheet;
-using PhanMemQuanLyThiCong.DungChung;
-using PhanMemQuanLyThiCong.CungKhaiThac.BangNhapLieu.KhaiThacVatTu;
-using PhanMemQuanLyThiCong.CungKhaiThac.BangNhapLieu.formImportExcel;
-using PhanMemQuanLyThiCong.KhauTru.DauVao.formVatTu;
 
-using System.Data;
-using PhanMemQuanLyThiCong.Views.DuThau.Model;
-using DevExpress.XtraEditors;
-using DevExpress.XtraSplashScreen;
-using log4net;
 
 namespace PhanMemQuanLyThiCong
 {

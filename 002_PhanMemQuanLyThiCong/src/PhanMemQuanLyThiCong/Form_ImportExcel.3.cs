@@ -1,36 +1,3 @@
-using System.Collections.Generic;
-using System.Data.SQLite;
-using System.Drawing;
-using System.Text.Json;
-using System.Windows.Forms;
-using DevExpress.Spreadsheet;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraSpreadsheet.API.Native;
-using DevExpress.XtraSpreadsheet.Model;
-using Dapper;
-using DevExpress.Spreadsheet.Drawings;
-using PhanMemQuanLyThiCong.Common;
-using Unity.Injection;
-using PhanMemQuanLyThiCong.Common.Enums;
-using Newtonsoft.Json;
-using System.Runtime.CompilerServices;
-using DevExpress.Mvvm.Native;
-using PhanMemQuanLyThiCong.Libraries;
-using DevExpress.Charts.Native;
-using PhanMemQuanLyThiCong.Commands.ImportExport.HaoPhi;
-using PhanMemQuanLyThiCong.Services.Library.BaoCaoKhoiLuongThucHien;
-using PhanMemQuanLyThiCong.Models.Library.BaoCaoKhoiLuongThucHien;
-using PhanMemQuanLyThiCong.Library.InterfaceADO;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
-using System.Dynamic;
-using System.Security.AccessControl;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraRichEdit.Model;
-using DevExpress.XtraTreeList;
 
 namespace PhanMemQuanLyThiCong
 {
@@ -420,7 +387,7 @@ namespace PhanMemQuanLyThiCong
             this.HaoPhi_DinhMucNC.Location = new System.Drawing.Point(521, 0);
             this.HaoPhi_DinhMucNC.Name = "HaoPhi_DinhMucNC";
             this.HaoPhi_DinhMucNC.Size = new System.Drawing.Size(601, 24);
-            this.HaoPhi_DinhMucNC.Text = "Định mức chẩn NC";
+            this.HaoPhi_DinhMucNC.Text = "Định mức chuẩn NC";
             this.HaoPhi_DinhMucNC.TextSize = new System.Drawing.Size(198, 15);
 
             // 

@@ -1,9 +1,3 @@
-using DevExpress.XtraEditors;
-using System;
-using System.Collections.Generic;
-using System.Data;
-using System.IO;
-using System.Windows.Forms;
 
 namespace PhanMemQuanLyThiCong
 {
@@ -393,7 +387,7 @@ namespace PhanMemQuanLyThiCong
             // 
             // m_openFileDialog
             // 
-            this.m_openFileDialog.FileName = "openFileDialog1";
+            this.m_openFileDialog.FileName = "";
             this.m_openFileDialog.Filter = "EXCEL (*.xls, *.xlsx,*.csv)|*.xls;*.xlsx;*.csv";
             // 
             // tabbedControlGroup1

@@ -1,14 +1,4 @@
-using System.Collections.Generic;
-using DevExpress.DataAccess.Excel;
-using DevExpress.Spreadsheet;
-using DevExpress.Utils;
-using System.Windows.Forms;
-using DevExpress.XtraDialogs;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraSpreadsheet;
-using DevExpress.XtraTreeList.Nodes;
 
 
 namespace PhanMemQuanLyThiCong

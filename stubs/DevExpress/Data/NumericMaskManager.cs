@@ -1,5 +1,7 @@
-// Stand-in for DevExpress.Data.Mask.NumericMaskManager: named by designers as a mask type only.
+// Stand-in for DevExpress.Data.Mask.NumericMaskManager and SimpleMaskManager: named by designers as mask types only.
 namespace DevExpress.Data.Mask
 {
     public class NumericMaskManager { }
+
+    public class SimpleMaskManager { }
 }

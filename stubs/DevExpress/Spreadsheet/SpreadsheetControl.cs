@@ -53,6 +53,9 @@ namespace DevExpress.XtraSpreadsheet
         public IWorkbook Document => _book;
         public Worksheet ActiveWorksheet => _book.Worksheets.ActiveWorksheet;
 
+        /// <summary>The cell the grid's cursor is on.</summary>
+        public Cell ActiveCell => _grid.CurrentCell == null ? ActiveWorksheet[0, 0] : ActiveWorksheet[_grid.CurrentCell.RowIndex, _grid.CurrentCell.ColumnIndex];
+
         public bool LoadDocument(string fileName) => _book.LoadDocument(fileName);
         public void SaveDocument(string fileName, DevExpress.Spreadsheet.DocumentFormat format) => _book.SaveDocument(fileName, format);
         public void BeginUpdate() => _book.BeginUpdate();

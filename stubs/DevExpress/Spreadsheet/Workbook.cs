@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.Spreadsheet.IWorkbook / Workbook / WorksheetCollection (a ClosedXML workbook).
+// Stand-in for DevExpress.Spreadsheet.IWorkbook / Workbook / WorksheetCollection (a ClosedXML workbook; .xls and .csv files are read with ExcelDataReader).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -57,7 +57,8 @@ namespace DevExpress.Spreadsheet
 
         public bool LoadDocument(string fileName)
         {
-            Attach(new XLWorkbook(fileName));
+            string ext = Path.GetExtension(fileName).ToLowerInvariant();
+            Attach(ext == ".xls" || ext == ".csv" ? ReadValues(fileName, ext == ".csv") : new XLWorkbook(fileName));
             Loaded?.Invoke(this, EventArgs.Empty);
             return true;
         }
@@ -67,6 +68,24 @@ namespace DevExpress.Spreadsheet
             Attach(new XLWorkbook(stream));
             Loaded?.Invoke(this, EventArgs.Empty);
             return true;
+        }
+
+        /// <summary>An .xls or .csv file read by ExcelDataReader into a new workbook (values only; a .csv is one sheet named after the file).</summary>
+        private static XLWorkbook ReadValues(string fileName, bool csv)
+        {
+            var wb = new XLWorkbook();
+            using (var stream = File.OpenRead(fileName))
+            using (var reader = csv ? ExcelDataReader.ExcelReaderFactory.CreateCsvReader(stream) : ExcelDataReader.ExcelReaderFactory.CreateBinaryReader(stream))
+            {
+                do
+                {
+                    string name = csv ? Path.GetFileNameWithoutExtension(fileName) : reader.Name;
+                    var ws = wb.AddWorksheet(name.Length > 31 ? name.Substring(0, 31) : name);
+                    for (int r = 1; reader.Read(); r++)
+                        for (int c = 0; c < reader.FieldCount; c++) ws.Cell(r, c + 1).Value = CellValue.ToXL(reader.GetValue(c));
+                } while (reader.NextResult());
+            }
+            return wb;
         }
 
         public void SaveDocument(string fileName) => XL.SaveAs(fileName);

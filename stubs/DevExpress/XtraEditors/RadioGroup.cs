@@ -14,10 +14,22 @@ namespace DevExpress.XtraEditors
 
         public event EventHandler SelectedIndexChanged;
 
+        private int index = -1;
+
+        /// <summary>The chosen item; items may share a value (e.g. all null), so the index is kept apart from EditValue.</summary>
         public int SelectedIndex
         {
-            get => Properties.Items.ToList().FindIndex(x => Equals(x.Value, EditValue));
-            set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+            get => index >= 0 && index < Properties.Items.Count && Equals(Properties.Items[index].Value, EditValue)
+                ? index : Properties.Items.ToList().FindIndex(x => Equals(x.Value, EditValue));
+            set
+            {
+                if (value == SelectedIndex) return;
+                index = value;
+                object v = value >= 0 && value < Properties.Items.Count ? Properties.Items[value].Value : null;
+                if (!Equals(v, EditValue)) { EditValue = v; return; }
+                ShowValue(v);
+                OnEditValueChanged();
+            }
         }
 
         protected override void ShowValue(object value)
@@ -36,10 +48,12 @@ namespace DevExpress.XtraEditors
         {
             base.OnPropertiesChanged();
             Inner.Controls.Clear();
-            foreach (var item in Properties.Items)
+            for (int i = 0; i < Properties.Items.Count; i++)
             {
-                var button = new RadioButton { Text = item.Description, AutoSize = true, Enabled = item.Enabled, Checked = Equals(item.Value, EditValue) };
-                button.CheckedChanged += (s, e) => { if (button.Checked) SetValueFromUser(item.Value); };
+                var item = Properties.Items[i];
+                int at = i;
+                var button = new RadioButton { Text = item.Description, AutoSize = true, Enabled = item.Enabled, Checked = at == SelectedIndex };
+                button.CheckedChanged += (s, e) => { if (button.Checked) SelectedIndex = at; };
                 Inner.Controls.Add(button);
             }
         }

@@ -6,9 +6,12 @@ namespace DevExpress.XtraEditors
 {
     public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
 
+    public enum ImageAlignToText { None, LeftTop, LeftCenter, LeftBottom, RightTop, RightCenter, RightBottom, TopLeft, TopCenter, TopRight, BottomLeft, BottomCenter, BottomRight }
+
     public class SimpleButtonImageOptions : ImageOptions
     {
         public ImageLocation Location { get; set; }
+        public ImageAlignToText ImageToTextAlignment { get; set; }
     }
 
     public class SimpleButton : Button

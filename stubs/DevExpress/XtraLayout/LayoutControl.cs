@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraLayout.LayoutControl: places each item's control (and its caption) at the
-// item's Location and Size inside Root; items with Visibility Never are hidden.
+// item's Location and Size inside Root; items with Visibility Never are hidden; a tabbed group shows its selected page.
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -23,9 +24,15 @@ namespace DevExpress.XtraLayout
 
     public class OptionsView { public bool ShareLookAndFeelWithChildren { get; set; } = true; }
 
+    public class LayoutAppearanceCollection
+    {
+        public AppearanceObject Control { get; } = new AppearanceObject();
+    }
+
     public class LayoutControl : Panel, ISupportInitialize
     {
         private readonly Dictionary<LayoutControlItem, Label> captions = new Dictionary<LayoutControlItem, Label>();
+        private readonly Dictionary<TabbedGroup, FlowLayoutPanel> tabStrips = new Dictionary<TabbedGroup, FlowLayoutPanel>();
         private int updates;
 
         public LayoutControl() { AutoScroll = true; }
@@ -35,6 +42,7 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationForm OptionsCustomizationForm { get; } = new OptionsCustomizationForm();
         public OptionsPrintControl OptionsPrint { get; } = new OptionsPrintControl();
         public OptionsView OptionsView { get; } = new OptionsView();
+        public LayoutAppearanceCollection Appearance { get; } = new LayoutAppearanceCollection();
 
         public void BeginInit() => updates++;
         public void EndInit() { updates--; Arrange(); }
@@ -56,6 +64,15 @@ namespace DevExpress.XtraLayout
                     int header = child.GroupBordersVisible && child.TextVisible ? 20 : 0;
                     foreach (var inner in Walk(child, new Point(at.X, at.Y + header), hidden || item.IsHidden)) yield return inner;
                 }
+                else if (item is TabbedGroup tabs)
+                {
+                    foreach (var page in tabs.TabPages.OfType<LayoutControlGroup>())
+                    {
+                        page.Changed -= ItemChanged;
+                        page.Changed += ItemChanged;
+                        foreach (var inner in Walk(page, new Point(at.X, at.Y + 24), hidden || item.IsHidden || page.IsHidden || page != tabs.SelectedTabPage)) yield return inner;
+                    }
+                }
             }
         }
 
@@ -67,6 +84,7 @@ namespace DevExpress.XtraLayout
             if (updates > 0 || Root == null) return;
             foreach (var (item, at, hidden) in Walk(Root, Point.Empty, false))
             {
+                if (item is TabbedGroup tabs) ArrangeTabs(tabs, at, hidden);
                 if (!(item is LayoutControlItem ci) || ci.Control == null) continue;
                 if (ci.Control.Parent != this) Controls.Add(ci.Control);
                 int textWidth = 0;
@@ -84,6 +102,29 @@ namespace DevExpress.XtraLayout
                 ci.Control.Visible = !hidden;
                 ci.Control.Enabled = ci.Enabled;
             }
+        }
+
+        /// <summary>The tab row of a tabbed group: one button per visible page, the selected one pressed.</summary>
+        private void ArrangeTabs(TabbedGroup tabs, Point at, bool hidden)
+        {
+            if (!tabStrips.TryGetValue(tabs, out var strip))
+            {
+                Controls.Add(tabStrips[tabs] = strip = new FlowLayoutPanel { WrapContents = false, Margin = Padding.Empty });
+            }
+            var pages = tabs.TabPages.OfType<LayoutGroup>().Where(x => !x.IsHidden).ToList();
+            if (strip.Controls.Count != pages.Count || pages.Where((p, i) => strip.Controls[i].Tag != p).Any())
+            {
+                strip.Controls.Clear();
+                foreach (var page in pages)
+                {
+                    var button = new CheckBox { Appearance = System.Windows.Forms.Appearance.Button, AutoSize = true, Text = page.Text, Tag = page, Margin = new Padding(0, 0, 2, 0) };
+                    button.Click += (s, e) => tabs.SelectedTabPage = page;
+                    strip.Controls.Add(button);
+                }
+            }
+            foreach (CheckBox button in strip.Controls) button.Checked = button.Tag == tabs.SelectedTabPage;
+            strip.Bounds = new Rectangle(at.X, at.Y, System.Math.Max(10, tabs.Size.Width), 24);
+            strip.Visible = !hidden;
         }
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraLayout items: BaseLayoutItem, LayoutControlItem, EmptySpaceItem, LayoutControlGroup.
+// Stand-in for DevExpress.XtraLayout items: BaseLayoutItem, LayoutControlItem, EmptySpaceItem, LayoutControlGroup (TabbedControlGroup: TabbedGroup.cs).
 using System;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -53,20 +53,26 @@ namespace DevExpress.XtraLayout
         public ContentAlignment ControlAlignment { get; set; }
     }
 
-    public class EmptySpaceItem : BaseLayoutItem { }
+    public class EmptySpaceItem : LayoutControlItem { }
 
-    public class LayoutItemCollection : Collection<BaseLayoutItem>
+    public class LayoutItemCollection : BaseItemCollection { }
+
+    public abstract class LayoutItemContainer : BaseLayoutItem
     {
-        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
+        public XtraTab.PageAppearance AppearanceTabPage { get; } = new XtraTab.PageAppearance();
     }
 
-    public class LayoutControlGroup : BaseLayoutItem
+    public abstract class LayoutGroup : LayoutItemContainer
+    {
+        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
+    }
+
+    public class LayoutControlGroup : LayoutGroup
     {
         public LayoutItemCollection Items { get; } = new LayoutItemCollection();
         public bool GroupBordersVisible { get; set; } = true;
         public DefaultBoolean EnableIndentsWithoutBorders { get; set; }
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
-        public OptionsItemText OptionsItemText { get; } = new OptionsItemText();
         public GroupElementLocation HeaderButtonsLocation { get; set; }
         public bool AllowDrawBackground { get; set; } = true;
         public GroupStyle GroupStyle { get; set; }
@@ -75,6 +81,11 @@ namespace DevExpress.XtraLayout
 
 namespace DevExpress.XtraLayout.Utils
 {
+    public class BaseItemCollection : Collection<BaseLayoutItem>
+    {
+        public void AddRange(BaseLayoutItem[] items) { foreach (var i in items) Add(i); }
+    }
+
     public enum LayoutVisibility { Always, Never, OnlyInCustomization, OnlyInRuntime }
 
     public struct Padding

@@ -203,3 +203,24 @@ CREATE VIEW "view_CongTacTheoDotHopDong" AS
 SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
        PL.KhoiLuongThanhToan, PL.ThanhToanDuKien, DOT.NgayBatDau, DOT.NgayKetThuc
 FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.CodeDot;
+-- Routes of a work item (rows "*T" … "HT*T" of an estimate) and the consumption of a work: materials,
+-- labour and machines per unit of work (norm DinhMucNguoiDung, factor HeSoNguoiDung).
+CREATE TABLE "Tbl_TDKH_PhanTuyen" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeHangMuc" TEXT REFERENCES "Tbl_ThongTinHangMuc"("Code"),
+    "ParentCode" TEXT,
+    "Ten" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_TDKH_HaoPhiVatTu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeCongTac" TEXT REFERENCES "Tbl_TDKH_ChiTietCongTacTheoGiaiDoan"("Code"),
+    "MaVatLieu" TEXT,
+    "VatTu" TEXT,
+    "DonVi" TEXT,
+    "LoaiVatTu" TEXT,
+    "DonGia" REAL,
+    "HeSoNguoiDung" REAL,
+    "DinhMucNguoiDung" REAL,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
