@@ -89,7 +89,8 @@ namespace PhanMemQuanLyThiCong
                 using (var form = new WF_SQLite.App.Controls.uc_Cost(false).CreateFormToShowControl("Quản lý chi phí")) form.ShowDialog(this);
             })));
             menuStrip.Items.Insert(1, new ToolStripMenuItem("Nhập dữ liệu", null,
-                new ToolStripMenuItem("Đọc Excel dự toán", null, (s, e) => { using (var form = new Form_ImportExcel()) form.ShowDialog(this); })));
+                new ToolStripMenuItem("Đọc Excel dự toán", null, (s, e) => { using (var form = new Form_ImportExcel()) form.ShowDialog(this); }),
+                new ToolStripMenuItem("Đọc Excel nhiều tuyến", null, (s, e) => { using (var form = new XtraForm_ImportExcelNhieuTuyen()) form.ShowDialog(this); })));
             MainMenuStrip = menuStrip;
 
             Controls.Add(tabMain);

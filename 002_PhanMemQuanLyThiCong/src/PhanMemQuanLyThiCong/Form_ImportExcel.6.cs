@@ -1,4 +1,3 @@
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using PhanMemQuanLyThiCong.Common.Helper;
 using System;
@@ -105,14 +104,6 @@ namespace PhanMemQuanLyThiCong
             dxValidationProvider.Validate((Control)sender);
         }
 
-        private static string Fcn_Cot(params TextEdit[] boxes) => boxes.Select(x => x.Text.Trim()).FirstOrDefault(x => x.Length > 0);
-
-        private Worksheet Fcn_Sheet(ComboBoxEdit cbo)
-        {
-            var sheets = spsheet_XemFile.SpreadsheetControl.Document.Worksheets;
-            return cbo.EditValue is string name && sheets.Contains(name) ? sheets[name] : null;
-        }
-
         /// <summary>
         /// "NHẬP DỮ LIỆU": checks the required columns and the row range, reads the works sheet and (unless only
         /// one sheet is read) the consumption, labour, machine and material sheets, and writes them.
@@ -120,18 +111,7 @@ namespace PhanMemQuanLyThiCong
         private void sb_ReadExcel_Click(object sender, EventArgs e)
         {
             if (!dxValidationProvider.Validate()) return;
-            if (nud_congtrinh_begin.Value > nud_congtrinh_end.Value)
-            {
-                MessageShower.ShowWarning("Dòng bắt đầu phải nhỏ hơn hoặc bằng dòng kết thúc!");
-                return;
-            }
-            var wsCongTrinh = Fcn_Sheet(cboCTtenSheet);
-            bool coSan = rg_LayDuLieu.SelectedIndex == 1;
-            if (wsCongTrinh == null || coSan && lUE_ToChucCaNhan.EditValue == null)
-            {
-                MessageShower.ShowWarning(wsCongTrinh == null ? "Chọn sheet công trình!" : "Chọn công trình để lấy dữ liệu vào!");
-                return;
-            }
+            if (!Fcn_KiemTra(nud_congtrinh_begin, nud_congtrinh_end, spsheet_XemFile, cboCTtenSheet, rg_LayDuLieu, lUE_ToChucCaNhan, out var wsCongTrinh, out var codeCongTrinh)) return;
             var dongs = Fcn_DocCongTac(wsCongTrinh, (int)nud_congtrinh_begin.Value, (int)nud_congtrinh_end.Value, new CotCongTac
             {
                 STT = txt_congtrinh_stt.Text, MaHieu = txtCTMaDuToan.Text, Ten = txtCTTenCongTac.Text, TenTrienKhai = CongTrinh_TenCongTacTrienKhai.Text,
@@ -146,36 +126,20 @@ namespace PhanMemQuanLyThiCong
             var vatTus = new List<VatTuDocVao>();
             if (!ce_LayMotSheet.Checked)
             {
-                var ws = Fcn_Sheet(cboHPVTtenSheet);
+                var ws = Fcn_Sheet(spsheet_XemFile, cboHPVTtenSheet);
                 if (ws != null)
                 {
                     vatTus.AddRange(Fcn_DocHaoPhi(ws, txtHPVTSTT.Text, txtHPVTMaCongTac.Text, Fcn_Cot(te_MaVatTuHaoPhi, txtHPVTMaCongTac), Fcn_Cot(te_TenVatTuHaoPhi, txtHPVTTenCongTac),
                         txtHPVTDonVi.Text, txtHPVTHS.Text, (VatLieu, txtHPVTDMCHUAN.Text, Te_DonGiaVL.Text), (NhanCong, txtHPVTHS_NhanCong.Text, Te_DonGiaNC.Text),
                         (MayThiCong, txtHPVTHS_MTC.Text, Te_DonGiaMay.Text)));
                 }
-                foreach (var (cbo, loai, cot) in new[]
-                {
+                vatTus.AddRange(Fcn_DocVatTuTabs(spsheet_XemFile,
                     (cbb_NC_Tensheet, NhanCong, new[] { txt_NC_STT, txt_NC_Mahieu, txt_NC_Tenvattu, txt_NC_Donvi, txt_NC_Khoiluong, txt_NC_Dongia }),
                     (cbb_MTC_Tensheet, MayThiCong, new[] { txt_MTC_STT, txt_MTC_Mahieu, txt_MTC_Tenvatlieu, txt_MTC_Donvi, txt_MTC_Khoiluong, txt_MTC_Dongia }),
-                    (cbb_VL_tensheet, VatLieu, new[] { txt_VT_STT, txt_VL_Mahieu, txt_VL_TenVL, txt_VL_Donvi, txt_VL_Khoiluong, txt_VL_Dongia }),
-                })
-                {
-                    ws = Fcn_Sheet(cbo);
-                    if (ws != null) vatTus.AddRange(Fcn_DocVatTu(ws, loai, cot[0].Text, cot[1].Text, cot[2].Text, cot[3].Text, cot[4].Text, cot[5].Text));
-                }
+                    (cbb_VL_tensheet, VatLieu, new[] { txt_VT_STT, txt_VL_Mahieu, txt_VL_TenVL, txt_VL_Donvi, txt_VL_Khoiluong, txt_VL_Dongia })));
             }
-            try
-            {
-                Fcn_GhiDuToan(SharedControls.slke_ThongTinDuAn?.EditValue as string, coSan ? lUE_ToChucCaNhan.EditValue as string : null,
-                    Path.GetFileNameWithoutExtension(hLE_File.Text), wsCongTrinh.Name, De_Begin.DateTime, De_End.DateTime,
-                    SharedControls.ctrl_DonViThucHienDuAnTDKH?.SelectedDVTH, dongs, vatTus);
-            }
-            catch (InvalidOperationException ex)
-            {
-                MessageShower.ShowWarning(ex.Message);
-                return;
-            }
-            MessageShower.ShowInformation($"Đã nhập {dongs.Count(x => x.Loai == LoaiDong.CongTac)} công tác và {vatTus.Count} vật tư, hao phí!");
+            if (!Fcn_NhapDuToan(codeCongTrinh, Path.GetFileNameWithoutExtension(hLE_File.Text), wsCongTrinh.Name,
+                De_Begin.DateTime, De_End.DateTime, dongs, vatTus)) return;
             DialogResult = DialogResult.OK;
             Close();
         }

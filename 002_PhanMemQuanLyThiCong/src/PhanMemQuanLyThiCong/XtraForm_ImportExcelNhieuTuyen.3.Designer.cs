@@ -1,6 +1,3 @@
-using DevExpress.XtraEditors;
-using System.Drawing;
-using System.Windows.Forms;
 
 namespace PhanMemQuanLyThiCong
 {
@@ -153,7 +150,7 @@ namespace PhanMemQuanLyThiCong
             this.HaoPhi_DinhMucNC.Location = new System.Drawing.Point(587, 0);
             this.HaoPhi_DinhMucNC.Name = "HaoPhi_DinhMucNC";
             this.HaoPhi_DinhMucNC.Size = new System.Drawing.Size(682, 24);
-            this.HaoPhi_DinhMucNC.Text = "Định mức chẩn NC";
+            this.HaoPhi_DinhMucNC.Text = "Định mức chuẩn NC";
             this.HaoPhi_DinhMucNC.TextSize = new System.Drawing.Size(122, 15);
             this.HaoPhi_DinhMucMTC.AppearanceItemCaption.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.HaoPhi_DinhMucMTC.AppearanceItemCaption.ForeColor = System.Drawing.Color.DarkGreen;

@@ -1,8 +1,4 @@
-using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace PhanMemQuanLyThiCong

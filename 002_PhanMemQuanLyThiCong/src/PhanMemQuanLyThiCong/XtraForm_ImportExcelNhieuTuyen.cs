@@ -1,18 +1,4 @@
-using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Layout;
-using PhanMemQuanLyThiCong.Common;
-using PhanMemQuanLyThiCong.Common.Objects;
-using PhanMemQuanLyThiCong.Common.Objects.ObjectAdd;
-using PhanMemQuanLyThiCong.Controls.CustomControl;
-using PhanMemQuanLyThiCong.DataContext;
-using PhanMemQuanLyThiCong.Forms.ImportData.Hepler;
-using PhanMemQuanLyThiCong.Forms.MauNhatKyGPM;
-using PhanMemQuanLyThiCong.Forms.Warning;
-using System.Collections.Generic;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace PhanMemQuanLyThiCong

@@ -213,7 +213,7 @@ namespace PhanMemQuanLyThiCong
             spsheet_XemFile.Size = new System.Drawing.Size(1464, 153);
             spsheet_XemFile.TabIndex = 0;
             spsheet_XemFile.Text = "S";
-            m_openFileDialog.FileName = "openFileDialog1";
+            m_openFileDialog.FileName = "";
             AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             ClientSize = new System.Drawing.Size(1464, 605);

@@ -141,6 +141,40 @@ namespace PhanMemQuanLyThiCong.Common.Helper
             return result;
         }
 
+        /// <summary>
+        /// The works once per group of columns (from, to, unit-price and consumption-price column letters), each group
+        /// a route named by its first cell in row dongTen (1-based; else "Nhóm k"): a work's or group's quantity is the
+        /// sum of its row over the group's columns (the price columns left out), its prices those of the group's price
+        /// columns where they hold a number. The sheet's own route markers are dropped. Null when a group's columns are
+        /// not "from ≤ to" letters.
+        /// </summary>
+        public static List<DongDuToan> Fcn_TheoNhom(Worksheet ws, List<DongDuToan> dongs, int dongTen, params (string tu, string den, string donGia, string donGiaHaoPhi)[] nhoms)
+        {
+            var result = new List<DongDuToan>();
+            for (int k = 0; k < nhoms.Length; k++)
+            {
+                var (tu, den, donGia, donGiaHaoPhi) = nhoms[k];
+                int from = Fcn_CotIndex(tu), to = Fcn_CotIndex(den);
+                if (from < 0 || to < from) return null;
+                var cots = Enumerable.Range(from, to - from + 1).Except(new[] { Fcn_CotIndex(donGia), Fcn_CotIndex(donGiaHaoPhi) }).Select(c => ws.Columns[c].Heading).ToList();
+                result.Add(new DongDuToan { Loai = LoaiDong.PhanTuyen, Ten = (dongTen > 0 ? Fcn_Text(ws, dongTen - 1, tu) : null) ?? $"Nhóm {k + 1}" });
+                foreach (var d in dongs.Where(x => x.Loai != LoaiDong.PhanTuyen && x.Loai != LoaiDong.KetThucTuyen))
+                {
+                    var copy = d.Clone();
+                    if (d.Loai == LoaiDong.CongTac || d.Loai == LoaiDong.Nhom)
+                    {
+                        copy.KhoiLuong = cots.Sum(c => Fcn_Number(ws, d.Row, c) ?? 0);
+                        copy.KhoiLuongDocVao = null;
+                        copy.DonGia = Fcn_Number(ws, d.Row, donGia) ?? d.DonGia;
+                        copy.DonGiaThiCong = Fcn_Number(ws, d.Row, donGiaHaoPhi) ?? d.DonGiaThiCong;
+                    }
+                    result.Add(copy);
+                }
+                result.Add(new DongDuToan { Loai = LoaiDong.KetThucTuyen });
+            }
+            return result;
+        }
+
         /// <summary>A labour, machine or material sheet: each row with a name and a numeric quantity (and an
         /// STT when that column is mapped).</summary>
         public static List<VatTuDocVao> Fcn_DocVatTu(Worksheet ws, string loai, string cotSTT, string cotMa, string cotTen, string cotDonVi, string cotKhoiLuong, string cotDonGia)
@@ -296,6 +330,39 @@ namespace PhanMemQuanLyThiCong.Common.Helper
             return codeCongTrinh;
         }
 
+        /// <summary>Checks the row range, the works sheet and, for "Lấy vào công trình đã có", the chosen site; tells
+        /// the user what is missing. ws: the works sheet; codeCongTrinh: the chosen site (null: a new one).</summary>
+        public static bool Fcn_KiemTra(SpinEdit dongDau, SpinEdit dongCuoi, CustomSpreadsheetControl spsheet, ComboBoxEdit cboSheet, RadioGroup rg_LayDuLieu,
+            LookUpEdit lUE_CongTrinh, out Worksheet ws, out string codeCongTrinh)
+        {
+            ws = Fcn_Sheet(spsheet, cboSheet);
+            codeCongTrinh = rg_LayDuLieu.SelectedIndex == 1 ? lUE_CongTrinh.EditValue as string : null;
+            string loi = dongDau.Value > dongCuoi.Value ? "Dòng bắt đầu phải nhỏ hơn hoặc bằng dòng kết thúc!"
+                : ws == null ? "Chọn sheet công trình!"
+                : rg_LayDuLieu.SelectedIndex == 1 && codeCongTrinh == null ? "Chọn công trình để lấy dữ liệu vào!" : null;
+            if (loi != null) MessageShower.ShowWarning(loi);
+            return loi == null;
+        }
+
+        /// <summary>Writes the rows (Fcn_GhiDuToan) for the project and unit chosen in the main window and tells the
+        /// user how many works and materials were written, or why nothing was.</summary>
+        public static bool Fcn_NhapDuToan(string codeCongTrinh, string tenCongTrinh, string tenHangMuc, DateTime ngayBatDau, DateTime ngayKetThuc,
+            List<DongDuToan> dongs, List<VatTuDocVao> vatTus)
+        {
+            try
+            {
+                Fcn_GhiDuToan(SharedControls.slke_ThongTinDuAn?.EditValue as string, codeCongTrinh, tenCongTrinh, tenHangMuc, ngayBatDau, ngayKetThuc,
+                    SharedControls.ctrl_DonViThucHienDuAnTDKH?.SelectedDVTH, dongs, vatTus);
+            }
+            catch (InvalidOperationException ex)
+            {
+                MessageShower.ShowWarning(ex.Message);
+                return false;
+            }
+            MessageShower.ShowInformation($"Đã nhập {dongs.Count(x => x.Loai == LoaiDong.CongTac)} công tác và {vatTus.Count} vật tư, hao phí!");
+            return true;
+        }
+
         /// <summary>The sites of project codeDuAn for the "existing site" lookup (fields ID, CongTrinh) and the
         /// project's dates (today when it has none) for the plan dates.</summary>
         public static void Fcn_NapDuAn(string codeDuAn, LookUpEdit lUE_CongTrinh, DateEdit de_Begin, DateEdit de_End)
@@ -325,11 +392,34 @@ namespace PhanMemQuanLyThiCong.Common.Helper
             sheetCombos[0].EditValue = spsheet.SpreadsheetControl.ActiveWorksheet.Name;
         }
 
+        /// <summary>The first filled column box.</summary>
+        public static string Fcn_Cot(params TextEdit[] boxes) => boxes.Select(x => x.Text.Trim()).FirstOrDefault(x => x.Length > 0);
+
+        /// <summary>The sheet chosen in a sheet combo (null: none).</summary>
+        public static Worksheet Fcn_Sheet(CustomSpreadsheetControl spsheet, ComboBoxEdit cbo)
+        {
+            var sheets = spsheet.SpreadsheetControl.Document.Worksheets;
+            return cbo.EditValue is string name && sheets.Contains(name) ? sheets[name] : null;
+        }
+
+        /// <summary>The labour, machine and material tabs whose sheet is chosen; cot: the STT, code, name, unit,
+        /// quantity and price boxes.</summary>
+        public static List<VatTuDocVao> Fcn_DocVatTuTabs(CustomSpreadsheetControl spsheet, params (ComboBoxEdit cbo, string loai, TextEdit[] cot)[] tabs)
+        {
+            var result = new List<VatTuDocVao>();
+            foreach (var (cbo, loai, cot) in tabs)
+            {
+                var ws = Fcn_Sheet(spsheet, cbo);
+                if (ws != null) result.AddRange(Fcn_DocVatTu(ws, loai, cot[0].Text, cot[1].Text, cot[2].Text, cot[3].Text, cot[4].Text, cot[5].Text));
+            }
+            return result;
+        }
+
         /// <summary>Shows the sheet chosen in a sheet combo.</summary>
         public static void Fcn_XemSheet(CustomSpreadsheetControl spsheet, ComboBoxEdit cbo)
         {
-            var sheets = spsheet.SpreadsheetControl.Document.Worksheets;
-            if (cbo.EditValue is string name && sheets.Contains(name)) sheets.ActiveWorksheet = sheets[name];
+            var ws = Fcn_Sheet(spsheet, cbo);
+            if (ws != null) spsheet.SpreadsheetControl.Document.Worksheets.ActiveWorksheet = ws;
         }
     }
 }
