@@ -203,6 +203,8 @@ CREATE VIEW "view_CongTacTheoDotHopDong" AS
 SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
        PL.KhoiLuongThanhToan, PL.ThanhToanDuKien, DOT.NgayBatDau, DOT.NgayKetThuc
 FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.CodeDot;
+-- Consumption of a work (Tbl_TDKH_HaoPhiVatTu): materials, labour and machines per unit of work (norm
+-- DinhMucNguoiDung, factor HeSoNguoiDung); routes of an item (rows "*T" … "HT*T" of an estimate).
 -- Cash-flow reports (XtraForm_BaoCaoDongTienTheoNgayThangNam): route sections and the lookups the work query joins,
 -- suppliers and unit contracts, the company list (PAKT) with its daily receipts/payments and free cost tree.
 CREATE TABLE "Tbl_TDKH_PhanTuyen" (
@@ -220,7 +222,14 @@ CREATE TABLE "Tbl_TDKH_TenGopPhanDoan" ("Code" TEXT PRIMARY KEY NOT NULL, "Ten" 
 CREATE TABLE "Tbl_TDKH_HaoPhiVatTu" (
     "Code" TEXT PRIMARY KEY NOT NULL,
     "CodeCongTac" TEXT REFERENCES "Tbl_TDKH_ChiTietCongTacTheoGiaiDoan"("Code"),
-    "LoaiVatTu" TEXT
+    "MaVatLieu" TEXT,
+    "VatTu" TEXT,
+    "DonVi" TEXT,
+    "LoaiVatTu" TEXT,
+    "DonGia" REAL,
+    "HeSoNguoiDung" REAL,
+    "DinhMucNguoiDung" REAL,
+    "SortId" INTEGER NOT NULL DEFAULT 0
 );
 -- An item once without route section, and once per route section (ParentCode NULL) of it.
 CREATE VIEW "view_HangMucWithPhanTuyen" AS
