@@ -6,6 +6,8 @@ using PhanMemQuanLyThiCong.Controls;
 using PhanMemQuanLyThiCong.Controls.KiemSoat;
 using Newtonsoft.Json;
 using PhanMemQuanLyThiCong.Model;
+using PhanMemQuanLyThiCong.Model.TDKH;
+using System.Data.SQLite;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,6 +45,7 @@ namespace PhanMemQuanLyThiCong
         private readonly XtraTabControl xtraTabQLVC = new XtraTabControl { Dock = DockStyle.Fill };
         private readonly SaveFileDialog saveFileDialog = new SaveFileDialog();
         private readonly Ctrl_KiemSoatSanLuongAllDuAn ctrl_KiemSoatSanLuongAllDuAn = new Ctrl_KiemSoatSanLuongAllDuAn { Dock = DockStyle.Fill };
+        private readonly Ctrl_KiemSoatOffline ctrl_KiemSoatOffline = new Ctrl_KiemSoatOffline { Dock = DockStyle.Fill };
 
         public BaseFrom()
         {
@@ -52,7 +55,14 @@ namespace PhanMemQuanLyThiCong
 
             slke_ThongTinDuAn.Properties.ValueMember = nameof(ThongTinDuAnExtensionViewModel.Code);
             slke_ThongTinDuAn.Properties.DisplayMember = nameof(ThongTinDuAnExtensionViewModel.TenDuAn);
-            slke_ThongTinDuAn.EditValueChanged += (s, e) => DuAnHelper.GetDonViThucHiens(ctrl_DonViThucHienDuAnTDKH);
+            slke_ThongTinDuAn.EditValueChanged += (s, e) =>
+            {
+                DuAnHelper.GetDonViThucHiens(ctrl_DonViThucHienDuAnTDKH);
+                Fcn_LoadGiaiDoan();
+            };
+            cbb_DBKH_ChonDot.DisplayMember = nameof(GiaiDoanThucHien.Ten);
+            cbb_DBKH_ChonDot.ValueMember = nameof(GiaiDoanThucHien.Code);
+            cbb_DBKH_ChonDot.SelectedIndexChanged += (s, e) => IsLoadKsDuAn = true;
             pn_Chon.Controls.AddRange(new Control[]
             {
                 new LabelControl { Text = "Dự án:", Margin = new Padding(3, 6, 3, 3) }, slke_ThongTinDuAn,
@@ -66,12 +76,21 @@ namespace PhanMemQuanLyThiCong
             qlvc.Controls.Add(xtraTabQLVC);
             var sanLuongAll = new XtraTabPage("Sản lượng các dự án") { AccessibleName = "KiemSoatSanLuongAllDuAn" };
             sanLuongAll.Controls.Add(ctrl_KiemSoatSanLuongAllDuAn);
-            tabMain.TabPages.AddRange(new[] { nhanCong, qlvc, sanLuongAll });
-            // The page reloads when shown after the projects changed; "Chi tiết" chooses that project.
-            tabMain.SelectedPageChanged += (s, e) => { if (e.Page == sanLuongAll && IsLoadKiemSoatSanLuongAll) ctrl_KiemSoatSanLuongAllDuAn.Fcn_LoadData(); };
+            var ksDuAn = new XtraTabPage("Kiểm soát dự án") { AccessibleName = "KiemSoatDuAn" };
+            ksDuAn.Controls.Add(ctrl_KiemSoatOffline);
+            tabMain.TabPages.AddRange(new[] { nhanCong, qlvc, sanLuongAll, ksDuAn });
+            // The all-projects page reloads when shown after the projects changed, the project dashboard after the
+            // project or the stage changed; "Chi tiết" chooses that project and shows its dashboard.
+            tabMain.SelectedPageChanged += (s, e) =>
+            {
+                if (e.Page == sanLuongAll && IsLoadKiemSoatSanLuongAll) ctrl_KiemSoatSanLuongAllDuAn.Fcn_LoadData();
+                if (e.Page == ksDuAn && IsLoadKsDuAn) ctrl_KiemSoatOffline.Fcn_TongHopHangMuc();
+            };
             ctrl_KiemSoatSanLuongAllDuAn.sb_xemchitiet_Click += (s, e) =>
             {
-                if (ctrl_KiemSoatSanLuongAllDuAn._CodeDuAn != null) slke_ThongTinDuAn.EditValue = ctrl_KiemSoatSanLuongAllDuAn._CodeDuAn;
+                if (ctrl_KiemSoatSanLuongAllDuAn._CodeDuAn == null) return;
+                slke_ThongTinDuAn.EditValue = ctrl_KiemSoatSanLuongAllDuAn._CodeDuAn;
+                tabMain.SelectedTabPage = ksDuAn;
             };
 
             var help = new ToolStripMenuItem("Trợ giúp");
@@ -122,6 +141,17 @@ namespace PhanMemQuanLyThiCong
                 }
             }
             AnHien(tabMain);
+        }
+
+        /// <summary>
+        /// Lists the stages of the chosen project in the stage picker (the first one chosen).
+        /// </summary>
+        public void Fcn_LoadGiaiDoan()
+        {
+            cbb_DBKH_ChonDot.DataSource = DataProvider.InstanceTHDA.ExecuteQueryModel<GiaiDoanThucHien>(
+                "SELECT * FROM Tbl_TDKH_GiaiDoanThucHien WHERE CodeDuAn = @CodeDuAn ORDER BY SortId, Ten",
+                new SQLiteParameter("@CodeDuAn", slke_ThongTinDuAn.EditValue));
+            IsLoadKsDuAn = true;
         }
 
         /// <summary>

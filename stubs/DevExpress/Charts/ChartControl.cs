@@ -6,16 +6,23 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors.CustomEditor;
 
 namespace DevExpress.XtraCharts
 {
-    public class ChartControl : Control, ISupportInitialize
+    public class ChartControl : Control, ISupportInitialize, IAnyControlEdit
     {
         private static readonly Color[] Palette = { Color.SteelBlue, Color.Orange, Color.SeaGreen, Color.MediumPurple, Color.IndianRed, Color.Goldenrod, Color.Teal, Color.SlateGray };
         private object dataSource;
         private Diagram diagram;
+        private object editValue;
+        private Size? cellSize;
+
+        /// <summary>The size drawn into: the grid cell's while drawing into one, else the control's.</summary>
+        private Size Area => cellSize ?? Size;
 
         public ChartControl()
         {
@@ -54,6 +61,25 @@ namespace DevExpress.XtraCharts
         public event CustomDrawSeriesEventHandler CustomDrawSeries;
         public event CustomDrawSeriesPointEventHandler CustomDrawSeriesPoint;
         public event BoundDataChangedEventHandler BoundDataChanged;
+        public event CustomDrawAxisLabelEventHandler CustomDrawAxisLabel;
+
+        /// <summary>As the editor of a grid cell: the cell's value becomes the one row the series show.</summary>
+        object IAnyControlEdit.EditValue
+        {
+            get => editValue;
+            set { editValue = value; DataSource = value == null ? null : new[] { value }; }
+        }
+
+        /// <summary>Draws the chart into a grid cell.</summary>
+        void IAnyControlEdit.Draw(Graphics g, Rectangle bounds)
+        {
+            var state = g.Save();
+            g.TranslateTransform(bounds.X, bounds.Y);
+            g.SetClip(new Rectangle(Point.Empty, bounds.Size));
+            cellSize = bounds.Size;
+            try { Render(g); }
+            finally { cellSize = null; g.Restore(state); }
+        }
 
         public void BeginInit() { }
         public void EndInit() { }
@@ -80,21 +106,37 @@ namespace DevExpress.XtraCharts
 
         private static double ToDouble(object v) => v == null || v is DBNull ? 0 : Convert.ToDouble(v);
 
-        internal Rectangle PlotBounds => new Rectangle(45, 40, Math.Max(1, Width - 60), Math.Max(1, Height - 75));
+        /// <summary>The plot area; a chart without legend or axis labels (a chart in a grid cell) uses nearly all of itself.</summary>
+        internal Rectangle PlotBounds
+        {
+            get
+            {
+                var xy = Diagram as XYDiagram;
+                int left = xy?.AxisY.Visibility == DefaultBoolean.False ? 4 : 45, bottom = xy?.AxisX.Visibility == DefaultBoolean.False ? 4 : 35;
+                int top = Legend.Visibility == DefaultBoolean.False && Titles.Count == 0 ? 14 : 40;
+                return new Rectangle(left, top, Math.Max(1, Area.Width - left - 15), Math.Max(1, Area.Height - top - bottom));
+            }
+        }
 
         internal List<string> Arguments() =>
             Series.Where(s => s.Visible).SelectMany(s => s.Points).Select(p => p.Argument).Distinct().ToList();
 
-        internal double MaxValue()
+        internal double MaxValue(Axis axis = null)
         {
-            var all = Series.Where(s => s.Visible).SelectMany(s => s.Points).SelectMany(p => p.Values).ToList();
+            var all = Series.Where(s => s.Visible && (axis == null || AxisOf(s) == axis)).SelectMany(s => s.Points).SelectMany(p => p.Values).ToList();
             return all.Count == 0 ? 0 : all.Max();
         }
+
+        private Axis AxisOf(Series s) => (s.View as LineSeriesView)?.AxisY ?? (Diagram as XYDiagram)?.AxisY;
 
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            var g = e.Graphics;
+            Render(e.Graphics);
+        }
+
+        private void Render(Graphics g)
+        {
             var font = Font;
             string title = Titles.FirstOrDefault(t => t.Visibility != DefaultBoolean.False)?.Text;
             if (Diagram is XYDiagram xy && xy.DefaultPane.Title.Visibility == DefaultBoolean.True) title = xy.DefaultPane.Title.Text;
@@ -111,11 +153,18 @@ namespace DevExpress.XtraCharts
             g.DrawLine(Pens.Gray, plot.Left, plot.Top, plot.Left, plot.Bottom);
             g.DrawLine(Pens.Gray, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
             if (xy != null) g.DrawString(xy.AxisY.Title.Text, Font, Brushes.DimGray, 2, 20);
+            var secondary = xy?.SecondaryAxesY.FirstOrDefault();
+            if (secondary != null) g.DrawString(secondary.Title.Text, Font, Brushes.DimGray, plot.Right - 40, 20);
             var args = Arguments();
-            double max = MaxValue();
             float slot = plot.Width / (float)Math.Max(1, args.Count);
-            for (int i = 0; i < args.Count; i++)
-                g.DrawString(args[i], Font, Brushes.Black, new RectangleF(plot.Left + i * slot, plot.Bottom + 2, slot, 30), new StringFormat { Alignment = StringAlignment.Center });
+            for (int i = 0; i < args.Count && xy?.AxisX.Visibility != DefaultBoolean.False; i++)
+            {
+                var argument = visible.SelectMany(s => s.Points).First(p => p.Argument == args[i]).ArgumentValue;
+                var label = new CustomDrawAxisLabelEventArgs(new AxisLabelItem(xy?.AxisX, Format(xy?.AxisX.Label.TextPattern, argument)));
+                CustomDrawAxisLabel?.Invoke(this, label);
+                g.DrawString(label.Item.Text, Font, Brushes.Black, new RectangleF(plot.Left + i * slot, plot.Bottom + 2, slot, 45), new StringFormat { Alignment = StringAlignment.Center });
+            }
+            var bars = visible.Where(x => x.View is BarSeriesView && !(x.View is OverlappedRangeBarSeriesView)).ToList();
             float legendX = plot.Left;
             for (int si = 0; si < visible.Count; si++)
             {
@@ -129,11 +178,12 @@ namespace DevExpress.XtraCharts
                     g.DrawString(s.Name, Font, Brushes.Black, legendX + 12, 20);
                     legendX += 16 + g.MeasureString(s.Name, Font).Width;
                 }
-                double width = (s.View as BarSeriesView)?.BarWidth ?? 0.6;
+                double width = (s.View as BarSeriesView)?.BarWidth ?? 0.6, max = MaxValue(AxisOf(s));
+                PointF? last = null;
                 foreach (var p in s.Points)
                 {
                     var options = new RangeBarDrawOptions { Color = args0.SeriesDrawOptions.Color };
-                    string low = p.Values.Length > 0 ? p.Values[0].ToString("N3") : "";
+                    string low = p.Values.Length > 0 ? Format(Pattern(s, "{V:N3}"), p.Values[0]) : "";
                     string high = p.Values.Length > 1 ? p.Values[p.Values.Length - 1].ToString("N3") : "";
                     var pe = new CustomDrawSeriesPointEventArgs(s, p, options, low, high);
                     CustomDrawSeriesPoint?.Invoke(this, pe);
@@ -141,25 +191,43 @@ namespace DevExpress.XtraCharts
                     double v0 = p.Values.Length > 1 ? p.Values[0] : 0, v1 = p.Values[p.Values.Length - 1];
                     float x = plot.Left + (args.IndexOf(p.Argument) + 0.5f) * slot;
                     float w = (float)(slot * width);
+                    if (s.View is LineSeriesView)
+                    {
+                        var at = new PointF(x, plot.Bottom - (float)(v1 / max * plot.Height));
+                        using (var pen = new Pen(options.Color, 2)) if (last != null) g.DrawLine(pen, last.Value, at);
+                        last = at;
+                        continue;
+                    }
+                    if (bars.Count > 1) { w /= bars.Count; x += (bars.IndexOf(s) - (bars.Count - 1) / 2f) * w; }
                     float y1 = plot.Bottom - (float)(Math.Max(v0, v1) / max * plot.Height);
                     float y0 = plot.Bottom - (float)(Math.Min(v0, v1) / max * plot.Height);
                     using (var b = new SolidBrush(options.Color)) g.FillRectangle(b, x - w / 2, y1, w, Math.Max(1, y0 - y1));
                     if (!string.IsNullOrEmpty(pe.SecondLabelText)) g.DrawString(pe.SecondLabelText, Font, Brushes.Black, x - w / 2, y1 - 14);
+                    else if (p.Values.Length == 1 && s.LabelsVisibility == DefaultBoolean.True) g.DrawString(pe.LabelText, Font, Brushes.Black, x - w / 2, y1 - 14);
                 }
             }
         }
+
+        /// <summary>A value shown by a text pattern: each "{V}" / "{V:format}" in it is the value (no pattern: its own text).</summary>
+        internal static string Format(string pattern, object value)
+        {
+            if (string.IsNullOrEmpty(pattern)) return value?.ToString() ?? "";
+            return Regex.Replace(pattern, @"\{V(?::([^}]*))?\}", m => value is IFormattable f && m.Groups[1].Success ? f.ToString(m.Groups[1].Value, null) : value?.ToString() ?? "");
+        }
+
+        private static string Pattern(Series s, string standard) => string.IsNullOrEmpty(s.Label?.TextPattern) ? standard : s.Label.TextPattern;
 
         private void DrawPie(Graphics g, Series s)
         {
             var pts = s.Points.Where(p => p.Values.Length > 0 && p.Values[0] > 0).ToList();
             double total = pts.Sum(p => p.Values[0]);
-            int d = Math.Max(1, Math.Min(Width / 2, Height - 30));
+            int d = Math.Max(1, Math.Min(Area.Width / 2, Area.Height - 30));
             var rect = new Rectangle(8, 24, d - 16, d - 16);
             float start = (s.View as PieSeriesView)?.Rotation ?? 0;
             for (int i = 0; i < pts.Count; i++)
             {
                 var options = new PieDrawOptions { Color = Palette[i % Palette.Length] };
-                var pe = new CustomDrawSeriesPointEventArgs(s, pts[i], options, pts[i].Values[0].ToString("0.0%"), "");
+                var pe = new CustomDrawSeriesPointEventArgs(s, pts[i], options, Format(Pattern(s, "{V:0.0%}"), pts[i].Values[0]), "");
                 CustomDrawSeriesPoint?.Invoke(this, pe);
                 float sweep = (float)(pts[i].Values[0] / total * 360);
                 using (var b = new SolidBrush(options.Color))

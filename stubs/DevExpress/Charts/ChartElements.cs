@@ -54,6 +54,7 @@ namespace DevExpress.XtraCharts
     }
 
     public class RangeBarSeriesLabel : SeriesLabelBase { }
+    public class SideBySideBarSeriesLabel : SeriesLabelBase { }
 
     public class PieSeriesLabel : SeriesLabelBase
     {
@@ -69,6 +70,9 @@ namespace DevExpress.XtraCharts
     public class BarSeriesView : SeriesViewBase { public double BarWidth { get; set; } = 0.6; }
     public class RangeBarSeriesView : BarSeriesView { }
     public class OverlappedRangeBarSeriesView : RangeBarSeriesView { }
+
+    /// <summary>A line through the points, measured on AxisY (a secondary axis, or null for the diagram's own).</summary>
+    public class LineSeriesView : SeriesViewBase { public AxisY AxisY { get; set; } }
 
     public class PieSeriesView : SeriesViewBase
     {

@@ -18,10 +18,18 @@ namespace DevExpress.XtraCharts
         public AxisLabel Label { get; } = new AxisLabel();
         public AxisTitle Title { get; } = new AxisTitle();
         public string VisibleInPanesSerializable { get; set; } = "";
+        public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default;
     }
 
-    public class AxisX : Axis { }
+    public class DateTimeScaleOptions { public double GridSpacing { get; set; } = 1; }
+
+    public class AxisX : Axis { public DateTimeScaleOptions DateTimeScaleOptions { get; } = new DateTimeScaleOptions(); }
     public class AxisY : Axis { }
+    public class SecondaryAxisY : AxisY
+    {
+        public SecondaryAxisY(string name) { Name = name; }
+        public string Name { get; }
+    }
 
     public class XYDiagramPane { public PaneTitle Title { get; } = new PaneTitle(); }
 
@@ -36,6 +44,7 @@ namespace DevExpress.XtraCharts
         public AxisX AxisX { get; } = new AxisX();
         public AxisY AxisY { get; } = new AxisY();
         public XYDiagramPane DefaultPane { get; } = new XYDiagramPane();
+        public System.Collections.ObjectModel.Collection<SecondaryAxisY> SecondaryAxesY { get; } = new System.Collections.ObjectModel.Collection<SecondaryAxisY>();
 
         /// <summary>Screen point of an argument/value pair in the chart's plot area.</summary>
         public ControlCoordinates DiagramToPoint(object argument, double value)

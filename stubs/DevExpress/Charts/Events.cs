@@ -25,6 +25,20 @@ namespace DevExpress.XtraCharts
         public string SecondLabelText { get; set; }
     }
 
+    public class AxisLabelItem
+    {
+        public AxisLabelItem(Axis axis, string text) { Axis = axis; Text = text; }
+        public Axis Axis { get; }
+        public string Text { get; set; }
+    }
+
+    public class CustomDrawAxisLabelEventArgs : EventArgs
+    {
+        public CustomDrawAxisLabelEventArgs(AxisLabelItem item) { Item = item; }
+        public AxisLabelItem Item { get; }
+    }
+
+    public delegate void CustomDrawAxisLabelEventHandler(object sender, CustomDrawAxisLabelEventArgs e);
     public delegate void CustomDrawSeriesEventHandler(object sender, CustomDrawSeriesEventArgs e);
     public delegate void CustomDrawSeriesPointEventHandler(object sender, CustomDrawSeriesPointEventArgs e);
     public delegate void BoundDataChangedEventHandler(object sender, EventArgs e);

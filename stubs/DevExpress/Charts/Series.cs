@@ -10,9 +10,12 @@ namespace DevExpress.XtraCharts
         public SeriesPoint(object argument, params double[] values)
         {
             Argument = argument?.ToString() ?? "";
+            ArgumentValue = argument;
             Values = values;
         }
         public string Argument { get; set; }
+        /// <summary>The argument as bound (e.g. a DateTime), for the axis label's text pattern.</summary>
+        internal object ArgumentValue { get; }
         public double[] Values { get; set; }
     }
 

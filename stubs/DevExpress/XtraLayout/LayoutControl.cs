@@ -25,7 +25,7 @@ namespace DevExpress.XtraLayout
 
     public class LayoutControl : Panel, ISupportInitialize
     {
-        private readonly Dictionary<LayoutControlItem, Label> captions = new Dictionary<LayoutControlItem, Label>();
+        private readonly Dictionary<BaseLayoutItem, Label> captions = new Dictionary<BaseLayoutItem, Label>();
         private int updates;
 
         public LayoutControl() { AutoScroll = true; }
@@ -67,6 +67,13 @@ namespace DevExpress.XtraLayout
             if (updates > 0 || Root == null) return;
             foreach (var (item, at, hidden) in Walk(Root, Point.Empty, false))
             {
+                if (item is LayoutControlGroup group && group.GroupBordersVisible && group.TextVisible && group.Text.Length > 0)
+                {
+                    if (!captions.TryGetValue(group, out var header)) Controls.Add(captions[group] = header = new Label { AutoSize = false, BackColor = SystemColors.ControlLight });
+                    header.Text = group.Text;
+                    header.Bounds = new Rectangle(at.X, at.Y, System.Math.Max(10, group.Size.Width), 19);
+                    header.Visible = !hidden;
+                }
                 if (!(item is LayoutControlItem ci) || ci.Control == null) continue;
                 if (ci.Control.Parent != this) Controls.Add(ci.Control);
                 int textWidth = 0;

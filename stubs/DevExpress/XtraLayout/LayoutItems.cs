@@ -37,7 +37,8 @@ namespace DevExpress.XtraLayout
         public Utils.Padding Padding { get; set; }
         public Utils.Padding Spacing { get; set; }
         public bool AllowHotTrack { get; set; }
-        public bool Enabled { get; set; } = true;
+        private bool enabled = true;
+        public bool Enabled { get => enabled; set { enabled = value; OnChanged(); } }
         public LayoutVisibility Visibility { get => visibility; set { visibility = value; OnChanged(); } }
         public bool IsHidden => Visibility == LayoutVisibility.Never || Visibility == LayoutVisibility.OnlyInCustomization;
         public void BeginInit() { }

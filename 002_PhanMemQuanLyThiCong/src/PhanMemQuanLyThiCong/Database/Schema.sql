@@ -163,6 +163,7 @@ CREATE TABLE "Tbl_TDKH_KHVT_VatTu" (
     "CodeNhaThau" TEXT,
     "CodeNhaThauPhu" TEXT,
     "CodeToDoi" TEXT,
+    "CodeGiaoThau" TEXT,
     "MaVatLieu" TEXT,
     "VatTu" TEXT,
     "DonVi" TEXT,
@@ -203,3 +204,44 @@ CREATE VIEW "view_CongTacTheoDotHopDong" AS
 SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
        PL.KhoiLuongThanhToan, PL.ThanhToanDuKien, DOT.NgayBatDau, DOT.NgayKetThuc
 FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.CodeDot;
+-- Project dashboard: the units of a project (view_DonViThucHien; with suppliers view_DonViThucHienNCC; ColCode
+-- names the column of the work tables that points at the unit), the materials of the plan
+-- (view_VatTuKeHoachThiCong; a row handed over by the main contractor names its row in CodeGiaoThau),
+-- daily incomes and expenses with their cost types (ThuChi 'Thu' = income, else expense).
+CREATE TABLE IF NOT EXISTS "Tbl_ThongTinNhaCungCap" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "DienThoai" TEXT,
+    "CodeDanhSachNhaThau" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE VIEW IF NOT EXISTS "view_DonViThucHien" AS
+SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeNhaThau' AS ColCode FROM Tbl_ThongTinNhaThau
+UNION ALL SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeNhaThauPhu' FROM Tbl_ThongTinNhaThauPhu
+UNION ALL SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeToDoi' FROM Tbl_ThongTinToDoiThiCong;
+CREATE VIEW IF NOT EXISTS "view_DonViThucHienNCC" AS
+SELECT * FROM view_DonViThucHien
+UNION ALL SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeNcc' FROM Tbl_ThongTinNhaCungCap;
+CREATE VIEW IF NOT EXISTS "view_VatTuKeHoachThiCong" AS SELECT * FROM Tbl_TDKH_KHVT_VatTu;
+CREATE TABLE IF NOT EXISTS "Tbl_PAKT_LoaiChiPhi" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "Ten" TEXT,
+    "ThuChi" TEXT NOT NULL DEFAULT 'Thu',
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS "Tbl_PAKT_GiaTriHangNgay" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "DienGiai" TEXT,
+    "Ngay" TEXT,
+    "CodeNhaThau" TEXT,
+    "CodeNhaThauPhu" TEXT,
+    "CodeToDoi" TEXT,
+    "CodeNcc" TEXT,
+    "GiaTri" INTEGER,
+    "LoaiChiPhi" TEXT REFERENCES "Tbl_PAKT_LoaiChiPhi"("Code"),
+    "ThuChi" TEXT,
+    "GhiChu" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);

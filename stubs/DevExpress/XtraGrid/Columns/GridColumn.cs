@@ -22,6 +22,8 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get; set; } = 75;
         public int VisibleIndex { get; set; } = -1;
         public bool Visible { get => VisibleIndex >= 0; set => VisibleIndex = value ? Math.Max(VisibleIndex, 0) : -1; }
+        /// <summary>Grouping level (-1: not grouped); the grid view orders its rows by grouped columns.</summary>
+        public int GroupIndex { get; set; } = -1;
         public RepositoryItem ColumnEdit { get; set; }
         public Type UnboundDataType { get; set; }
         public Data.UnboundColumnType UnboundType { get; set; }

@@ -1,27 +1,20 @@
 using DevExpress.Spreadsheet;
-using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using PhanMemQuanLyThiCong.Common.Enums;
 using PhanMemQuanLyThiCong.Common.ViewModel.KLHN;
-using PhanMemQuanLyThiCong.Forms.KhoiLuongHangNgay;
-using PhanMemQuanLyThiCong.Forms.KiemSoat;
-using PhanMemQuanLyThiCong.Forms.PhuongAnKyThuat;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
-using static PhanMemQuanLyThiCong.Common.Constant.ModelConstant;
 using DevExpress.XtraGrid.Columns;
 using PhanMemQuanLyThiCong.Model.DuAn;
 using PhanMemQuanLyThiCong.Common;
 using PhanMemQuanLyThiCong.Model;
 using FireSharp.Interfaces;
-using static PhanMemQuanLyThiCong.Controls.BaoCao.Ctrl_BiaHoSo;
 
 namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 {
@@ -29,8 +22,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
     {
         private void Fcn_LoadGiaTriNT()
         {
-            string query = @"SELECT DVTH.Code,SUM(PLHD.DonGia*PLHD.KyNayHopDongNghiemThu) AS GiaTriNghiemThuTC,SUM(PLHD.DonGia*PLHD.NghiemThuDuKien) AS GiaTriNghiemThuKH,SUM(PLHD.DonGia*PLHD.KhoiLuongThanhToan) AS GiaTriThanhToanTC,SUM(PLHD.DonGia*PLHD.ThanhToanDuKien) AS GiaTriThanhToanKH,ROUND(Sum(cttk.KhoiLuongHopDongChiTiet*cttk.DonGia),0) as HopDong,ROUND(Sum(cttk.KhoiLuongToanBo*cttk.DonGia),0) as KeHoach " +
-                    $" FROM view_DonViThucHien DVTH LEFT JOIN Tbl_TDKH_ChiTietCongTacTheoGiaiDoan cttk\r\nON COALESCE(cttk.CodeNhaThauPhu, cttk.CodeToDoi, cttk.CodeNhaThau) = DVTH.Code\r\nLEFT JOIN view_CongTacTheoDotHopDong PLHD\r\nON PLHD.CodeCongTac = cttk.Code WHERE DVTH.CodeDuAn='{SharedControls.slke_ThongTinDuAn.EditValue}' GROUP BY DVTH.Code ";
+            string query = @"SELECT DVTH.Code,SUM(PLHD.GiaTriNghiemThuTC) AS GiaTriNghiemThuTC,SUM(PLHD.GiaTriNghiemThuKH) AS GiaTriNghiemThuKH,SUM(PLHD.GiaTriThanhToanTC) AS GiaTriThanhToanTC,SUM(PLHD.GiaTriThanhToanKH) AS GiaTriThanhToanKH,ROUND(Sum(cttk.KhoiLuongHopDongChiTiet*cttk.DonGia),0) as HopDong,ROUND(Sum(cttk.KhoiLuongToanBo*cttk.DonGia),0) as KeHoach " +
+                    $" FROM view_DonViThucHien DVTH LEFT JOIN Tbl_TDKH_ChiTietCongTacTheoGiaiDoan cttk\r\nON COALESCE(cttk.CodeNhaThauPhu, cttk.CodeToDoi, cttk.CodeNhaThau) = DVTH.Code\r\nLEFT JOIN (SELECT CodeCongTac,SUM(DonGia*KyNayHopDongNghiemThu) AS GiaTriNghiemThuTC,SUM(DonGia*NghiemThuDuKien) AS GiaTriNghiemThuKH,SUM(DonGia*KhoiLuongThanhToan) AS GiaTriThanhToanTC,SUM(DonGia*ThanhToanDuKien) AS GiaTriThanhToanKH FROM view_CongTacTheoDotHopDong GROUP BY CodeCongTac) PLHD\r\nON PLHD.CodeCongTac = cttk.Code WHERE DVTH.CodeDuAn='{SharedControls.slke_ThongTinDuAn.EditValue}' GROUP BY DVTH.Code ";
             var dt = DataProvider.InstanceTHDA.ExecuteQuery(query);
             var lstDVTH = SharedControls.ctrl_DonViThucHienDuAnTDKH.DataSource;
             var lstNT = new List<GiaTriNhaThau>();
@@ -212,7 +205,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                     var miniunit = (int)length % 5;
                     (cc_HangNgay.Diagram as XYDiagram).AxisX.DateTimeScaleOptions.GridSpacing = 1;
                     var Last = NKT.AddDays(-miniunit);
-                    for (var i = NBD.Date; i < Last.Date; i = i.AddDays(quotient))
+                    for (var i = NBD.Date; i <= Last.Date; i = i.AddDays(quotient))
                     {
                         var LastDate = i.AddDays(quotient - 1).Date;
                         var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date <= LastDate && x.Ngay >= i).Sum(x => x.KhoiLuongKeHoach.Value));
@@ -223,7 +216,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                         var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date == NKT).Sum(x => x.KhoiLuongKeHoach.Value));
                         dicData.Add(NKT.ToString("dd/MM/yyyy") + "" + "", data);
                     }
-                    else
+                    else if (miniunit > 1)
                     {
                         var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date <= NKT && x.Ngay >= Last.AddDays(1).Date).Sum(x => x.KhoiLuongKeHoach.Value));
                         dicData.Add(Last.AddDays(1).Date.ToString("dd/MM/yyyy") + "-" + NKT.ToString("dd/MM/yyyy"), data);

@@ -1,33 +1,17 @@
 using DevExpress.Spreadsheet;
 using PhanMemQuanLyThiCong.Common.Constant;
 using PhanMemQuanLyThiCong.Common.Helper;
-using PhanMemQuanLyThiCong.Models.DuAn.KHLCNT;
 using PhanMemQuanLyThiCong.Model;
-using PhanMemQuanLyThiCong.Model.File;
-using PhanMemQuanLyThiCong.Models.Initializers;
-using PhanMemQuanLyThiCong.Models.DuAn;
-using PhanMemQuanLyThiCong.Models.File;
-using PhanMemQuanLyThiCong.Services.Services.File;
-using PhanMemQuanLyThiCong.Utils.File;
 using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using MoreLinq;
-using System.Runtime.Caching;
-using PhanMemQuanLyThiCong.Common.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraCharts;
 using DevExpress.XtraEditors.CustomEditor;
 using PhanMemQuanLyThiCong.Model.DuAn;
-using PhanMemQuanLyThiCong.Models.TuDien;
 using Unity;
-using PhanMemQuanLyThiCong.Services.Services.DuAn.KHLCNT;
-using PhanMemQuanLyThiCong.Utils.Helper;
 using Newtonsoft.Json;
-using PhanMemQuanLyThiCong.Services.Services;
-using NCalc;
-using PhanMemQuanLyThiCong.Common.Utils.Helper;
 using PhanMemQuanLyThiCong.Common;
 using PhanMemQuanLyThiCong.Controls.KiemSoat.KPPT;
 
@@ -182,8 +166,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
         private void sb_XemChiTiet_Click(object sender, EventArgs e)
         {
 
-            // isHide is true when the user answers No and false when they answer Yes.
-            var isHide = MessageShower.ShowYesNoQuestion("Bạn có muốn ẩn nhà thầu chưa có giá trị hợp đồng không????", "Lựa chọn") == DialogResult.Yes ? false : true;
+            // isHide is true when the user answers Yes (hide the units without a contract value).
+            var isHide = MessageShower.ShowYesNoQuestion("Bạn có muốn ẩn nhà thầu chưa có giá trị hợp đồng không????", "Lựa chọn") == DialogResult.Yes;
             Uc_ChiTietThuChiOffline uC_ChiTiet = new Uc_ChiTietThuChiOffline() { Dock = DockStyle.Fill };
             // Both totals are parsed from the text boxes with the current culture, so an empty or
             // non-numeric value throws FormatException here. Only the date part of each bound is

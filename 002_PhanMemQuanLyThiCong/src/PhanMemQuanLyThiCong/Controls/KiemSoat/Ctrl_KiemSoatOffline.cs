@@ -4,18 +4,8 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSpreadsheet.Layout;
-using PhanMemQuanLyThiCong.Common.Utilities;
-using PhanMemQuanLyThiCong.Common.WinForm;
-using PhanMemQuanLyThiCong.Initialization;
-using PhanMemQuanLyThiCong.Model.Connect;
 using PhanMemQuanLyThiCong.Model.DuAn;
-using PhanMemQuanLyThiCong.Model.ThongKeBaoCao;
 using PhanMemQuanLyThiCong.Services;
-using PhanMemQuanLyThiCong.Services.DuAn;
-using PhanMemQuanLyThiCong.Services.KiemSoat;
-using PhanMemQuanLyThiCong.Services.ThongKeBaoCao;
-using PhanMemQuanLyThiCong.Temp;
 using System.Collections.Generic;
 using System.ComponentModel;
 

@@ -7,5 +7,6 @@ namespace PhanMemQuanLyThiCong.Model.TDKH
     {
         public string Code { get; set; }
         public string CodeDuAn { get; set; }
+        public string Ten { get; set; }
     }
 }

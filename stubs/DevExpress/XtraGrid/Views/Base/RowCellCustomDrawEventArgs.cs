@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraGrid.Views.Base.RowCellCustomDrawEventArgs: a grid cell about to be painted.
+// Stand-in for DevExpress.XtraGrid.Views.Base custom-draw and sort event arguments (cells, row objects, column sort).
 using System;
 using System.Drawing;
 using DevExpress.Utils;
@@ -23,4 +23,16 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
+    /// <summary>A row (a group row) about to be painted.</summary>
+    public class RowObjectCustomDrawEventArgs : EventArgs
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+
+    public delegate void RowObjectCustomDrawEventHandler(object sender, RowObjectCustomDrawEventArgs e);
+
+    public class CustomColumnSortEventArgs : EventArgs { }
+
+    public delegate void CustomColumnSortEventHandler(object sender, CustomColumnSortEventArgs e);
 }

@@ -22,6 +22,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridOptionsSelection { public bool MultiSelect { get; set; } }
 
+    public class RowHeightEventArgs : EventArgs
+    {
+        public RowHeightEventArgs(int rowHandle, int rowHeight) { RowHandle = rowHandle; RowHeight = rowHeight; }
+        public int RowHandle { get; }
+        public int RowHeight { get; set; }
+    }
+
+    public delegate void RowHeightEventHandler(object sender, RowHeightEventArgs e);
+
     public class GridView : ColumnView
     {
         private DataGridView grid;
@@ -30,10 +39,21 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        /// <summary>Height of the data rows (-1: the default).</summary>
+        public int RowHeight { get; set; } = -1;
+
+        public event RowHeightEventHandler CalcRowHeight;
+        /// <summary>Group rows are not drawn (rows are ordered by their group columns), so these are not raised.</summary>
+        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
+        public event CustomColumnSortEventHandler CustomColumnSort;
+
+        public void ExpandAllGroups() { }
 
         protected override Control CreateDisplay()
         {
-            grid = new DataGridView { AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill };
+            // Columns fill the width, so only the vertical scroll bar is needed (with both, Mono's grid can
+            // show and hide them in turn for ever when the rows just about fit).
+            grid = new DataGridView { AllowUserToAddRows = false, AllowUserToDeleteRows = false, RowHeadersVisible = false, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, ScrollBars = ScrollBars.Vertical };
             grid.CellValueChanged += (s, e) =>
             {
                 if (filling || e.RowIndex < 0) return;
@@ -49,12 +69,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var dummy = Display;
             LoadRows();
+            foreach (var g in Columns.Where(x => x.GroupIndex >= 0).OrderByDescending(x => x.GroupIndex))
+                Rows = Rows.OrderBy(r => XtraEditors.LookUpEditBase.GetMember(r, g.FieldName)?.ToString()).ToList();
             filling = true;
             try
             {
                 grid.Columns.Clear();
                 grid.MultiSelect = OptionsSelection.MultiSelect;
-                shown = Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex).ToArray();
+                if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
+                shown = Columns.Where(x => x.Visible || x.GroupIndex >= 0).OrderBy(x => x.GroupIndex >= 0 ? x.GroupIndex - 1000 : x.VisibleIndex).ToArray();
                 foreach (var column in shown)
                 {
                     var cell = new DataGridViewColumn(new DataGridViewTextBoxCell())
@@ -66,7 +89,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                     };
                     grid.Columns.Add(cell);
                 }
-                for (int i = 0; i < Rows.Count; i++) grid.Rows.Add(shown.Select(c => GetRowCellValue(i, c)).ToArray());
+                for (int i = 0; i < Rows.Count; i++)
+                {
+                    grid.Rows.Add(shown.Select(c => GetRowCellValue(i, c)).ToArray());
+                    if (CalcRowHeight == null) continue;
+                    var height = new RowHeightEventArgs(i, grid.Rows[i].Height);
+                    CalcRowHeight(this, height);
+                    grid.Rows[i].Height = height.RowHeight;
+                }
                 ShowFocus();
             }
             finally { filling = false; }
@@ -98,7 +128,16 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         private void PaintCell(DataGridViewCellPaintingEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0 || CustomDrawCell == null) return;
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (shown[e.ColumnIndex].ColumnEdit is XtraEditors.CustomEditor.RepositoryItemAnyControl any && any.Control != null)
+            {
+                e.PaintBackground(e.CellBounds, false);
+                any.Control.EditValue = GetRowCellValue(e.RowIndex, shown[e.ColumnIndex]);
+                any.Control.Draw(e.Graphics, Rectangle.Inflate(e.CellBounds, -1, -1));
+                e.Handled = true;
+                return;
+            }
+            if (CustomDrawCell == null) return;
             var args = new RowCellCustomDrawEventArgs(new Utils.Drawing.GraphicsCache(e.Graphics), e.CellBounds, new Utils.AppearanceObject { BackColor = e.CellStyle.BackColor }, e.RowIndex, shown[e.ColumnIndex]);
             CustomDrawCell(this, args);
             e.Handled = args.Handled;
