@@ -31,7 +31,8 @@ namespace DevExpress.XtraLayout
 
     public class LayoutControl : Panel, ISupportInitialize
     {
-        private readonly Dictionary<LayoutControlItem, Label> captions = new Dictionary<LayoutControlItem, Label>();
+        private readonly HashSet<Control> disabledByItem = new HashSet<Control>();
+        private readonly Dictionary<BaseLayoutItem, Label> captions = new Dictionary<BaseLayoutItem, Label>();
         private readonly Dictionary<TabbedGroup, FlowLayoutPanel> tabStrips = new Dictionary<TabbedGroup, FlowLayoutPanel>();
         private int updates;
 
@@ -85,6 +86,13 @@ namespace DevExpress.XtraLayout
             foreach (var (item, at, hidden) in Walk(Root, Point.Empty, false))
             {
                 if (item is TabbedGroup tabs) ArrangeTabs(tabs, at, hidden);
+                if (item is LayoutControlGroup group && group.GroupBordersVisible && group.TextVisible && group.Text.Length > 0)
+                {
+                    if (!captions.TryGetValue(group, out var header)) Controls.Add(captions[group] = header = new Label { AutoSize = false, BackColor = SystemColors.ControlLight });
+                    header.Text = group.Text;
+                    header.Bounds = new Rectangle(at.X, at.Y, System.Math.Max(10, group.Size.Width), 19);
+                    header.Visible = !hidden;
+                }
                 if (!(item is LayoutControlItem ci) || ci.Control == null) continue;
                 if (ci.Control.Parent != this) Controls.Add(ci.Control);
                 int textWidth = 0;
@@ -100,7 +108,9 @@ namespace DevExpress.XtraLayout
                 var size = ci.Size.IsEmpty ? ci.Control.Size : ci.Size;
                 ci.Control.Bounds = new Rectangle(at.X + textWidth + 2, at.Y + 2, System.Math.Max(10, size.Width - textWidth - 4), System.Math.Max(10, size.Height - 4));
                 ci.Control.Visible = !hidden;
-                if (!ci.Enabled) ci.Control.Enabled = false;
+                // a disabled item disables its control; enabled again, it gives back only what it took
+                if (!ci.Enabled && ci.Control.Enabled) { disabledByItem.Add(ci.Control); ci.Control.Enabled = false; }
+                else if (ci.Enabled && disabledByItem.Remove(ci.Control)) ci.Control.Enabled = true;
             }
         }
 

@@ -163,6 +163,7 @@ CREATE TABLE "Tbl_TDKH_KHVT_VatTu" (
     "CodeNhaThau" TEXT,
     "CodeNhaThauPhu" TEXT,
     "CodeToDoi" TEXT,
+    "CodeGiaoThau" TEXT,
     "MaVatLieu" TEXT,
     "VatTu" TEXT,
     "DonVi" TEXT,
@@ -254,11 +255,12 @@ CREATE TABLE "Tbl_TaoHopDongMoi" (
     "CodeDonViThucHien" TEXT,
     "GiaTriHopDong" REAL
 );
--- The units of the projects: one row per main contractor, subcontractor and team.
+-- The units of the projects: one row per main contractor, subcontractor and team (ColCodeFK names the column of
+-- the work tables that points at the unit).
 CREATE VIEW "view_DonViThucHien" AS
-SELECT Code, CodeDuAn, Ten, 'CodeNhaThau' AS ColCodeFK FROM Tbl_ThongTinNhaThau
-UNION ALL SELECT Code, CodeDuAn, Ten, 'CodeNhaThauPhu' FROM Tbl_ThongTinNhaThauPhu
-UNION ALL SELECT Code, CodeDuAn, Ten, 'CodeToDoi' FROM Tbl_ThongTinToDoiThiCong;
+SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeNhaThau' AS ColCodeFK FROM Tbl_ThongTinNhaThau
+UNION ALL SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeNhaThauPhu' FROM Tbl_ThongTinNhaThauPhu
+UNION ALL SELECT Code, CodeDuAn, Ten, CodeDanhSachNhaThau, 'CodeToDoi' FROM Tbl_ThongTinToDoiThiCong;
 -- The units and suppliers of the projects with their company (CodeDanhSachNhaThau), the column of their kind
 -- (ColCode; the kind's own column holds the Code) and the value of their contracts (GiaTri).
 CREATE VIEW "view_DonViThucHienNCC" AS
@@ -331,3 +333,5 @@ CREATE TABLE "Tbl_PAKT_ChiPhiInNhaThau" (
     "PAKT" INTEGER,
     "SortId" INTEGER NOT NULL DEFAULT 0
 );
+-- The materials of the plan (a row handed over by the main contractor names its row in CodeGiaoThau).
+CREATE VIEW IF NOT EXISTS "view_VatTuKeHoachThiCong" AS SELECT * FROM Tbl_TDKH_KHVT_VatTu;
