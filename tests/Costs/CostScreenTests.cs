@@ -51,10 +51,10 @@ namespace Tests.Costs
             edit.DataBindings[0].WriteValue();
         }
 
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        internal static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         /// <summary>Runs start (which opens modal windows); each visible window is handed to onForm from a timer until start returns.</summary>
-        private static void WithDialogs(Action start, Func<Form, bool> onForm)
+        internal static void WithDialogs(Action start, Func<Form, bool> onForm)
         {
             bool busy = false;
             using (var timer = new Timer { Interval = 100 })

@@ -41,7 +41,7 @@ namespace Tests.KiemSoat
                     var menu = (ToolStripMenuItem)main.MainMenuStrip.Items.Cast<ToolStripItem>().Single(x => x.Text == "Cài đặt");
                     menu.DropDownItems.Cast<ToolStripItem>().Single(x => x.Text == "Ẩn/hiện các trang").PerformClick();
 
-                    Assert.Equal(new[] { "NhanCong", "QLVC", "KiemSoatSanLuongAllDuAn" }, listed);
+                    Assert.Equal(new[] { "NhanCong", "QLVC", "KiemSoatSanLuongAllDuAn", "DanhSachNhaThau" }, listed);
                     Assert.Equal("Đã cập nhật các trang ẩn hiện", XtraMessageBox.LastText);
                     Assert.False(page.PageVisible);
                     Assert.False(((TabControl)SharedControls.tabMain).TabPages.Contains(page));

@@ -4,6 +4,7 @@ using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Common.ViewModel;
 using PhanMemQuanLyThiCong.Controls;
 using PhanMemQuanLyThiCong.Controls.KiemSoat;
+using PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau;
 using Newtonsoft.Json;
 using PhanMemQuanLyThiCong.Model;
 using System;
@@ -43,6 +44,7 @@ namespace PhanMemQuanLyThiCong
         private readonly XtraTabControl xtraTabQLVC = new XtraTabControl { Dock = DockStyle.Fill };
         private readonly SaveFileDialog saveFileDialog = new SaveFileDialog();
         private readonly Ctrl_KiemSoatSanLuongAllDuAn ctrl_KiemSoatSanLuongAllDuAn = new Ctrl_KiemSoatSanLuongAllDuAn { Dock = DockStyle.Fill };
+        private readonly Uc_DanhSachNhaThau uc_DanhSachNhaThau = new Uc_DanhSachNhaThau { Dock = DockStyle.Fill };
 
         public BaseFrom()
         {
@@ -67,6 +69,11 @@ namespace PhanMemQuanLyThiCong
             var sanLuongAll = new XtraTabPage("Sản lượng các dự án") { AccessibleName = "KiemSoatSanLuongAllDuAn" };
             sanLuongAll.Controls.Add(ctrl_KiemSoatSanLuongAllDuAn);
             tabMain.TabPages.AddRange(new[] { nhanCong, qlvc, sanLuongAll });
+            // The contractor lists follow the project chosen in the picker.
+            var danhSachNhaThau = new XtraTabPage("Danh sách nhà thầu") { AccessibleName = "DanhSachNhaThau" };
+            danhSachNhaThau.Controls.Add(uc_DanhSachNhaThau);
+            tabMain.TabPages.Add(danhSachNhaThau);
+            slke_ThongTinDuAn.EditValueChanged += (s, e) => uc_DanhSachNhaThau.Fcn_LoadDuLieu();
             // The page reloads when shown after the projects changed; "Chi tiết" chooses that project.
             tabMain.SelectedPageChanged += (s, e) => { if (e.Page == sanLuongAll && IsLoadKiemSoatSanLuongAll) ctrl_KiemSoatSanLuongAllDuAn.Fcn_LoadData(); };
             ctrl_KiemSoatSanLuongAllDuAn.sb_xemchitiet_Click += (s, e) =>

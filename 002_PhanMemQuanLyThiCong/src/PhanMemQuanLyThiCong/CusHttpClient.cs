@@ -32,7 +32,8 @@ namespace PhanMemQuanLyThiCong
             return SendAsync<T>(new HttpRequestMessage(HttpMethod.Get, GetUri(route)), ct);
         }
 
-        private static Uri GetUri(string route) => new Uri(new Uri(Settings.Default.ApiBaseAddress), route);
+        /// <summary>A route relative to ApiBaseAddress, or an absolute address (another server's).</summary>
+        private static Uri GetUri(string route) => Uri.TryCreate(route, UriKind.Absolute, out var uri) ? uri : new Uri(new Uri(Settings.Default.ApiBaseAddress), route);
 
         private async Task<ResultMessage<T>> SendAsync<T>(HttpRequestMessage request, CancellationToken ct)
         {

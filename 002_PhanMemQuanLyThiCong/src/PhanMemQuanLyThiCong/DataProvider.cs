@@ -79,6 +79,30 @@ namespace PhanMemQuanLyThiCong
             return ExecuteQuery($"PRAGMA table_info(\"{table}\")").Rows.Cast<DataRow>().Select(x => x["name"].ToString()).ToList();
         }
 
+        /// <summary>
+        /// Writes the rows of dt into table: Added rows are inserted, Modified rows updated by their Code;
+        /// columns of dt the table does not have (STT, Chon, …) are left out. The flag is accepted as the
+        /// callers pass it and changes nothing.
+        /// </summary>
+        public void UpdateDataTableFromSqliteSource(DataTable dt, string table, bool flag = false)
+        {
+            var columns = GetColumnNames(table).Intersect(dt.Columns.Cast<DataColumn>().Select(x => x.ColumnName), StringComparer.OrdinalIgnoreCase).ToList();
+            string insert = $"INSERT INTO \"{table}\" ({string.Join(",", columns.Select(x => $"\"{x}\""))}) VALUES ({string.Join(",", columns.Select((x, i) => "@p" + i))})";
+            string update = $"UPDATE \"{table}\" SET {string.Join(",", columns.Select((x, i) => $"\"{x}\"=@p{i}"))} WHERE \"Code\"=@Code";
+            using (var transaction = Connection.BeginTransaction())
+            {
+                foreach (DataRow row in dt.Rows)
+                {
+                    if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
+                    var parameters = columns.Select((x, i) => new SQLiteParameter("@p" + i, row[x])).ToList();
+                    if (row.RowState == DataRowState.Modified) parameters.Add(new SQLiteParameter("@Code", row["Code", DataRowVersion.Original]));
+                    ExecuteNonQuery(row.RowState == DataRowState.Added ? insert : update, parameters.ToArray());
+                }
+                transaction.Commit();
+            }
+            dt.AcceptChanges();
+        }
+
         public int ExecuteNonQuery(string query, params SQLiteParameter[] parameters)
         {
             using (var command = CreateCommand(query, parameters))

@@ -34,6 +34,13 @@ namespace DevExpress.Spreadsheet
         void BeginUpdate();
         void EndUpdate();
         DevExpress.Office.DocumentUnit Unit { get; set; }
+        DocumentHistory History { get; }
+    }
+
+    /// <summary>The undo history switch; the stand-in keeps no undo history.</summary>
+    public class DocumentHistory
+    {
+        public bool IsEnabled { get; set; } = true;
     }
 
     public class Workbook : IWorkbook
@@ -43,6 +50,7 @@ namespace DevExpress.Spreadsheet
         internal XLWorkbook XL { get; private set; }
         public WorksheetCollection Worksheets { get; private set; }
         public DevExpress.Office.DocumentUnit Unit { get; set; }
+        public DocumentHistory History { get; } = new DocumentHistory();
 
         /// <summary>The culture numbers, dates and formulas are typed in (SpreadsheetControl.Options.Culture).</summary>
         internal CultureInfo Culture { get; set; } = CultureInfo.CurrentCulture;

@@ -47,10 +47,20 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        /// <summary>Reloads the view from the data source, except when Windows Forms repaints the grid because
+        /// its window was enabled or disabled (a modal dialog): that keeps the selection.</summary>
         public override void Refresh()
         {
-            mainView?.Populate();
+            if (!enabling) mainView?.Populate();
             base.Refresh();
+        }
+
+        private bool enabling;
+
+        protected override void OnEnabledChanged(System.EventArgs e)
+        {
+            enabling = true;
+            try { base.OnEnabledChanged(e); } finally { enabling = false; }
         }
 
         public void RefreshDataSource() => mainView?.Populate();

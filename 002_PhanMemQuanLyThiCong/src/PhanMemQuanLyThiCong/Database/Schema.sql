@@ -203,3 +203,47 @@ CREATE VIEW "view_CongTacTheoDotHopDong" AS
 SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
        PL.KhoiLuongThanhToan, PL.ThanhToanDuKien, DOT.NgayBatDau, DOT.NgayKetThuc
 FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.CodeDot;
+-- Contractor lists: the company-wide list (each row may name the project it was entered for), the
+-- suppliers of a project, and the contracts of a project's units.
+CREATE TABLE IF NOT EXISTS "Tbl_PAKT_DanhSachNhaThau" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "MaNhaThau" TEXT,
+    "Ten" TEXT,
+    "DienThoai" TEXT,
+    "DiaChi" TEXT,
+    "MaSoThue" TEXT,
+    "GiaTriHD" REAL,
+    "SoHD" TEXT,
+    "NoiDungHD" TEXT,
+    "STK" TEXT,
+    "DonViHuongThu" TEXT,
+    "ThanhToanKyNay" REAL,
+    "NoiDungThanhToan" TEXT,
+    "MaDVCS" TEXT,
+    "TrangThai" TEXT,
+    "MaPhu" TEXT,
+    "TenKhac" TEXT,
+    "NgayTao" TEXT,
+    "GioTao" TEXT,
+    "NguoiTao" TEXT,
+    "NgaySua" TEXT,
+    "GioSua" TEXT,
+    "NguoiSua" TEXT,
+    "IsHopDongChinhAB" BOOLEAN DEFAULT 0,
+    "IsDoanhThuKhac" BOOLEAN DEFAULT 0,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS "Tbl_ThongTinNhaCungCap" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "DienThoai" TEXT,
+    "CodeDanhSachNhaThau" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS "Tbl_TaoHopDongMoi" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDonViThucHien" TEXT,
+    "GiaTriHopDong" REAL
+);

@@ -9,6 +9,16 @@ namespace PhanMemQuanLyThiCong.Properties
     {
         public static Settings Default { get; } = (Settings)Synchronized(new Settings());
 
+        /// <summary>
+        /// Mono's settings provider writes a setting not set since the start as empty (its default is
+        /// lost), so each one is set to its value before saving.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (SettingsProperty property in Properties) this[property.Name] = this[property.Name];
+            base.Save();
+        }
+
         [UserScopedSetting, DefaultSettingValue("")]
         public string TokenSYVILIO
         {
@@ -41,6 +51,16 @@ namespace PhanMemQuanLyThiCong.Properties
         {
             get => (string)this[nameof(ApiBaseAddress)];
             set => this[nameof(ApiBaseAddress)] = value;
+        }
+
+        /// <summary>
+        /// Address of the licence server the registration window (Frm_FormBase) asks.
+        /// </summary>
+        [UserScopedSetting, DefaultSettingValue("http://localhost:5081/")]
+        public string LicenceServerAddress
+        {
+            get => (string)this[nameof(LicenceServerAddress)];
+            set => this[nameof(LicenceServerAddress)] = value;
         }
     }
 }

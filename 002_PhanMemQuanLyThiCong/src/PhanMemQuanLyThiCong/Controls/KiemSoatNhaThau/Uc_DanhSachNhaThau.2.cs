@@ -20,8 +20,10 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
     {
         private void sb_CapNhapTenNhaThau_Click(object sender, EventArgs e)
         {
-            if (MessageShower.ShowYesNoQuestion("Bạn có muốn cập nhập lại Tên nhà thầu trong dự án bằng Tên nhà thầu trong danh sách công ty không????") == DialogResult.No) return;
-            var TblSoure = xtraTabControl1.SelectedTabPage == xtraTabPage_NCC ? "Tbl_ThongTinNhaCungCap" : xtraTabControl1.SelectedTabPage == xtraTabPage_NhaThauPhu ? "Tbl_ThongTinNhaThauPhu" : "Tbl_ThongTinToDoiThiCong";
+            var TblSoure = xtraTabControl1.SelectedTabPage == xtraTabPage_NCC ? "Tbl_ThongTinNhaCungCap" : xtraTabControl1.SelectedTabPage == xtraTabPage_NhaThauPhu ? "Tbl_ThongTinNhaThauPhu"
+                : xtraTabControl1.SelectedTabPage == xtraTab_ThauChinh ? "Tbl_ThongTinNhaThau" : xtraTabControl1.SelectedTabPage == xtraTabPage_ToDoi ? "Tbl_ThongTinToDoiThiCong" : null;
+            // The company-list tab has no unit table of the project to rename.
+            if (TblSoure == null || MessageShower.ShowYesNoQuestion("Bạn có muốn cập nhập lại Tên nhà thầu trong dự án bằng Tên nhà thầu trong danh sách công ty không????") == DialogResult.No) return;
             var sql = $"SELECT NT.*,DS.Ten as TenNT FROM {TblSoure} NT LEFT JOIN Tbl_PAKT_DanhSachNhaThau DS ON DS.Code=NT.CodeDanhSachNhaThau" +
                 $"  WHERE NT.CodeDuAn='{SharedControls.slke_ThongTinDuAn.EditValue}' ORDER BY NT.SortId ASC";
             var dt = DataProvider.InstanceTHDA.ExecuteQuery(sql);
@@ -303,7 +305,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             spreadsheet.Document.Worksheets["Tổng hợp (Lọc PAKT)"].Visible = false;
             spreadsheet.Document.Worksheets["Nguồn - Nhập"].Visible = false;
             spreadsheet.Document.History.IsEnabled = true;
-            spreadsheet.SaveDocument(excelFile, DocumentFormat.Xlsx);
+            spreadsheet.SaveDocument(excelFile, DevExpress.Spreadsheet.DocumentFormat.Xlsx);
             WaitFormHelper.CloseWaitForm();
             MessageShower.ShowInformation("Xuất File thành công!");
             if (XtraMessageBox.Show("[" + tenFile + "] thành công. Bạn có muốn mở file không???", "QUẢN LÝ THI CÔNG - THÔNG BÁO", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

@@ -1,4 +1,3 @@
-using DevExpress.DataProcessing;
 using PhanMemQuanLyThiCong.Common.Classess;
 using PhanMemQuanLyThiCong.Common.Helper;
 using System;
@@ -219,8 +218,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
                 // In grouped mode, the first SELECT folds all rows with the same MaNhaThau into
                 // one grid row. It sums GiaTriHD and ThanhToanKyNay and joins phone, contract
                 // number and content with ';'. Rows without a MaNhaThau come from the second
-                // SELECT. ROW_NUMBER needs an SQLite build with window function support.
-                query = $@"SELECT ROW_NUMBER( ) OVER (ORDER BY SortId ) STT,'False' as Chon,SUM(NT.GiaTriHD) AS GiaTriHD,SUM(NT.ThanhToanKyNay) AS ThanhToanKyNay,GROUP_CONCAT( NT.DienThoai,';') AS DienThoai,GROUP_CONCAT( NT.Code) AS CodeTongHop,GROUP_CONCAT( NT.SoHD,';') AS SoHD,GROUP_CONCAT( NT.NoiDungHD,';') AS NoiDungHD ,GROUP_CONCAT( NT.NoiDungThanhToan,';') AS NoiDungThanhToan ,NT.* FROM Tbl_PAKT_DanhSachNhaThau NT  WHERE NT.MaNhaThau NOT NULL GROUP BY NT.MaNhaThau UNION ALL SELECT ROW_NUMBER( ) OVER (ORDER BY SortId ) STT,'False' as Chon,NT.GiaTriHD,NT.ThanhToanKyNay,NT.DienThoai,GROUP_CONCAT( NT.Code) AS CodeTongHop,NT.SoHD,NT.NoiDungHD ,NT.NoiDungThanhToan ,NT.* FROM Tbl_PAKT_DanhSachNhaThau NT  WHERE NT.MaNhaThau IS NULL  ORDER BY SortId ASC ";
+                // SELECT, one grid row each. ROW_NUMBER needs an SQLite build with window function support.
+                query = $@"SELECT ROW_NUMBER( ) OVER (ORDER BY SortId ) STT,'False' as Chon,SUM(NT.GiaTriHD) AS GiaTriHD,SUM(NT.ThanhToanKyNay) AS ThanhToanKyNay,GROUP_CONCAT( NT.DienThoai,';') AS DienThoai,GROUP_CONCAT( NT.Code) AS CodeTongHop,GROUP_CONCAT( NT.SoHD,';') AS SoHD,GROUP_CONCAT( NT.NoiDungHD,';') AS NoiDungHD ,GROUP_CONCAT( NT.NoiDungThanhToan,';') AS NoiDungThanhToan ,NT.* FROM Tbl_PAKT_DanhSachNhaThau NT  WHERE NT.MaNhaThau NOT NULL GROUP BY NT.MaNhaThau UNION ALL SELECT ROW_NUMBER( ) OVER (ORDER BY SortId ) STT,'False' as Chon,NT.GiaTriHD,NT.ThanhToanKyNay,NT.DienThoai,GROUP_CONCAT( NT.Code) AS CodeTongHop,NT.SoHD,NT.NoiDungHD ,NT.NoiDungThanhToan ,NT.* FROM Tbl_PAKT_DanhSachNhaThau NT  WHERE NT.MaNhaThau IS NULL GROUP BY NT.Code ORDER BY SortId ASC ";
                 var dt = DataProvider.InstanceTHDA.ExecuteQuery(query);
                 gc_DanhSachNhaThau.DataSource = dt;
             }
@@ -245,7 +244,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             // to the master list has an empty Code, which gv_NTP_CellValueChanged checks. GROUP BY
             // NT.Code gives one row per entry, with HDTongHop summing all its contracts.
             // Subcontractors are limited to those with no CodeTongThau.
-            string query = $"SELECT 'False' as Chon,ROW_NUMBER( ) OVER (ORDER BY NT.SortID ) STT,DS.Ten, NT.Ten as TenNhaThau,COALESCE(NT.DienThoai, DS.DienThoai) as Ten,DS.*,NT.Code as CodeNhaThau,SUM(HD.GiaTriHopDong) AS HDTongHop FROM {Tbl} NT LEFT JOIN Tbl_PAKT_DanhSachNhaThau DS ON DS.Code=NT.CodeDanhSachNhaThau   LEFT JOIN Tbl_TaoHopDongMoi HD ON NT.Code=HD.CodeDonViThucHien  " +
+            string query = $"SELECT 'False' as Chon,ROW_NUMBER( ) OVER (ORDER BY NT.SortID ) STT,DS.Ten, NT.Ten as TenNhaThau,COALESCE(NT.DienThoai, DS.DienThoai) as DienThoai,DS.*,NT.Code as CodeNhaThau,SUM(HD.GiaTriHopDong) AS HDTongHop FROM {Tbl} NT LEFT JOIN Tbl_PAKT_DanhSachNhaThau DS ON DS.Code=NT.CodeDanhSachNhaThau   LEFT JOIN Tbl_TaoHopDongMoi HD ON NT.Code=HD.CodeDonViThucHien  " +
                  $"WHERE NT.CodeDuAn='{EscapeSql(SharedControls.slke_ThongTinDuAn.EditValue)}' " + ((Tbl == "Tbl_ThongTinNhaThauPhu") ? " AND NT.CodeTongThau IS NULL" : "") + " GROUP BY NT.Code ORDER BY NT.SortId ASC";
             var dt = DataProvider.InstanceTHDA.ExecuteQuery(query);
             GC.DataSource = dt;
@@ -487,8 +486,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             // Unchanged; only the new row is in the Added state.
             var query = $@"SELECT * FROM Tbl_PAKT_DanhSachNhaThau ORDER BY SortId DESC LIMIT 1";
             var dt = DataProvider.InstanceTHDA.ExecuteQuery(query);
-            // Stays 1 when the table is empty. A SortId that does not parse leaves it at 0.
-            int sortID = 1;
+            // The new row follows the highest SortId (1 when the table is empty or it does not parse).
+            int sortID = 0;
             if (dt.Rows.Count == 1)
             {
                 int.TryParse(dt.Rows[0]["SortId"].ToString(), out sortID);
@@ -499,10 +498,10 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             // here use as the key.
             newRow["Code"] = Guid.NewGuid();
             newRow["CodeDuAn"] = SharedControls.slke_ThongTinDuAn.EditValue;
-            newRow["SortId"] = sortID;
+            newRow["SortId"] = sortID + 1;
             newRow["Ten"] = "Nhà thầu mới";
             newRow["NgayTao"] = DateTime.Now.Date.ToString("yyyy-MM-dd HH:mm:ss.fff");
-            newRow["GioTao"] = DateTime.Now.ToString("HH: mm:ss");
+            newRow["GioTao"] = DateTime.Now.ToString("HH:mm:ss");
             newRow["NguoiTao"] = BaseFrom.BanQuyenKeyInfo.FullName;
 
             DataProvider.InstanceTHDA.UpdateDataTableFromSqliteSource(dt, TableNames.Tbl_PAKT_DanhSachNhaThau, false);

@@ -1,5 +1,6 @@
 // Stand-in for DevExpress.XtraGrid.Views.Grid.GridView: the rows in a DataGridView, one column per visible GridColumn.
 using System;
+using System.ComponentModel;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -37,9 +38,18 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellValueChanged += (s, e) =>
             {
                 if (filling || e.RowIndex < 0) return;
+                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, shown[e.ColumnIndex], grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
                 SetRowCellValue(e.RowIndex, shown[e.ColumnIndex], grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
             };
-            grid.CurrentCellChanged += (s, e) => { if (!filling && grid.CurrentCell != null) FocusedRowHandle = grid.CurrentCell.RowIndex; };
+            grid.CurrentCellChanged += (s, e) => { if (!filling && grid.CurrentCell != null) { FocusedRowHandle = grid.CurrentCell.RowIndex; FocusedColumn = shown[grid.CurrentCell.ColumnIndex]; } };
+            grid.CellBeginEdit += (s, e) =>
+            {
+                FocusedColumn = shown[e.ColumnIndex];
+                var args = new CancelEventArgs();
+                ShowingEditor?.Invoke(this, args);
+                e.Cancel = args.Cancel;
+            };
+            grid.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Right) ShowPopupMenu(e.RowIndex, grid.PointToClient(Cursor.Position)); };
             grid.CellPainting += (s, e) => PaintCell(e);
             grid.CellClick += (s, e) => ClickCell(e);
             return grid;
@@ -52,16 +62,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             filling = true;
             try
             {
+                // Leaving the current cell first: Mono's grid fails clearing columns under a cell being edited.
+                grid.CurrentCell = null;
                 grid.Columns.Clear();
                 grid.MultiSelect = OptionsSelection.MultiSelect;
+                grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 shown = Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex).ToArray();
                 foreach (var column in shown)
                 {
-                    var cell = new DataGridViewColumn(new DataGridViewTextBoxCell())
+                    // A button editor without its text box shows a button.
+                    bool button = (column.ColumnEdit as XtraEditors.Repository.RepositoryItemButtonEdit)?.TextEditStyle == XtraEditors.Controls.TextEditStyles.HideTextEditor;
+                    var cell = new DataGridViewColumn(button ? new DataGridViewButtonCell() : (DataGridViewCell)new DataGridViewTextBoxCell())
                     {
                         HeaderText = column.GetCaption(),
-                        ReadOnly = !OptionsBehavior.Editable || column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit,
+                        ReadOnly = !OptionsBehavior.Editable || column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit || button,
                         MinimumWidth = 20,
+                        Width = column.Width,
                         DefaultCellStyle = { Format = column.DisplayFormat.FormatString },
                     };
                     grid.Columns.Add(cell);
@@ -82,10 +98,46 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override void ShowFocus()
         {
-            if (grid == null || !IsValidRowHandle(FocusedRowHandle) || grid.Columns.Count == 0 || FocusedRowHandle >= grid.Rows.Count) return;
+            // A current cell already on the row (a click, which may add to the selection) stays.
+            if (grid == null || !IsValidRowHandle(FocusedRowHandle) || grid.Columns.Count == 0 || FocusedRowHandle >= grid.Rows.Count || grid.CurrentCell?.RowIndex == FocusedRowHandle) return;
             bool was = filling;
             filling = true;
             try { grid.CurrentCell = grid.Rows[FocusedRowHandle].Cells[0]; } finally { filling = was; }
+        }
+
+        public GridColumn FocusedColumn { get; set; }
+
+        /// <summary>Raised before a cell is edited; Cancel keeps the cell as it is.</summary>
+        public event CancelEventHandler ShowingEditor;
+
+        public event CellValueChangedEventHandler CellValueChanging;
+
+        /// <summary>Raised on a right click; the items added to Menu are shown as a context menu.</summary>
+        public event PopupMenuShowingEventHandler PopupMenuShowing;
+
+        /// <summary>The handle of the first row whose fieldName equals value, else InvalidRowHandle.</summary>
+        public int LocateByValue(string fieldName, object value)
+        {
+            for (int i = 0; i < Rows.Count; i++) if (Equals(GetRowCellValue(i, fieldName)?.ToString(), value?.ToString())) return i;
+            return InvalidRowHandle;
+        }
+
+        public ViewInfo.GridHitInfo CalcHitInfo(Point point)
+        {
+            var hit = grid?.HitTest(point.X, point.Y);
+            return new ViewInfo.GridHitInfo
+            {
+                Column = hit != null && hit.ColumnIndex >= 0 ? shown[hit.ColumnIndex] : null,
+                RowHandle = hit != null && hit.RowIndex >= 0 ? hit.RowIndex : InvalidRowHandle,
+            };
+        }
+
+        private void ShowPopupMenu(int rowIndex, Point point)
+        {
+            if (rowIndex >= 0) FocusedRowHandle = rowIndex;
+            var args = new PopupMenuShowingEventArgs(rowIndex >= 0 ? GridMenuType.Row : GridMenuType.Column, point);
+            PopupMenuShowing?.Invoke(this, args);
+            if (args.Menu.Items.Count > 0) args.Menu.ToContextMenu().Show(grid, point);
         }
 
         public int[] GetSelectedRows() => grid == null ? new int[0] : grid.SelectedCells.Cast<DataGridViewCell>().Select(x => x.RowIndex).Distinct().OrderBy(x => x).ToArray();
@@ -104,12 +156,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             e.Handled = args.Handled;
         }
 
-        /// <summary>A click on a cell whose column edits with a hyperlink raises the link's Click (the row is focused first).</summary>
+        /// <summary>A click on a cell whose column edits with a hyperlink or button editor raises its Click (the row is focused first).</summary>
         private void ClickCell(DataGridViewCellEventArgs e)
         {
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             FocusedRowHandle = e.RowIndex;
-            (shown[e.ColumnIndex].ColumnEdit as XtraEditors.Repository.RepositoryItemHyperLinkEdit)?.RaiseClick(this);
+            (shown[e.ColumnIndex].ColumnEdit as XtraEditors.Repository.RepositoryItemButtonEdit)?.RaiseClick(this);
         }
     }
 }

@@ -1,0 +1,10 @@
+namespace PhanMemQuanLyThiCong.Common.Enums
+{
+    /// <summary>
+    /// Which page Frm_FormBase shows.
+    /// </summary>
+    public enum TypeUserControl
+    {
+        DANGKYBANQUYEN
+    }
+}
