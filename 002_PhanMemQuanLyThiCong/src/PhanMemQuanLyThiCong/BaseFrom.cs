@@ -4,6 +4,7 @@ using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Common.ViewModel;
 using PhanMemQuanLyThiCong.Controls;
 using PhanMemQuanLyThiCong.Controls.KiemSoat;
+using PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau;
 using Newtonsoft.Json;
 using PhanMemQuanLyThiCong.Model;
 using PhanMemQuanLyThiCong.Model.TDKH;
@@ -46,6 +47,7 @@ namespace PhanMemQuanLyThiCong
         private readonly SaveFileDialog saveFileDialog = new SaveFileDialog();
         private readonly Ctrl_KiemSoatSanLuongAllDuAn ctrl_KiemSoatSanLuongAllDuAn = new Ctrl_KiemSoatSanLuongAllDuAn { Dock = DockStyle.Fill };
         private readonly Ctrl_KiemSoatOffline ctrl_KiemSoatOffline = new Ctrl_KiemSoatOffline { Dock = DockStyle.Fill };
+        private readonly Uc_DanhSachNhaThau uc_DanhSachNhaThau = new Uc_DanhSachNhaThau { Dock = DockStyle.Fill };
 
         public BaseFrom()
         {
@@ -86,6 +88,11 @@ namespace PhanMemQuanLyThiCong
                 if (e.Page == sanLuongAll && IsLoadKiemSoatSanLuongAll) ctrl_KiemSoatSanLuongAllDuAn.Fcn_LoadData();
                 if (e.Page == ksDuAn && IsLoadKsDuAn) ctrl_KiemSoatOffline.Fcn_TongHopHangMuc();
             };
+            // The contractor lists follow the project chosen in the picker.
+            var danhSachNhaThau = new XtraTabPage("Danh sách nhà thầu") { AccessibleName = "DanhSachNhaThau" };
+            danhSachNhaThau.Controls.Add(uc_DanhSachNhaThau);
+            tabMain.TabPages.Add(danhSachNhaThau);
+            slke_ThongTinDuAn.EditValueChanged += (s, e) => uc_DanhSachNhaThau.Fcn_LoadDuLieu();
             ctrl_KiemSoatSanLuongAllDuAn.sb_xemchitiet_Click += (s, e) =>
             {
                 if (ctrl_KiemSoatSanLuongAllDuAn._CodeDuAn == null) return;

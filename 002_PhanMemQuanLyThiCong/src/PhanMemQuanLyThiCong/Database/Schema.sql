@@ -207,7 +207,8 @@ FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.Co
 -- Consumption of a work (Tbl_TDKH_HaoPhiVatTu): materials, labour and machines per unit of work (norm
 -- DinhMucNguoiDung, factor HeSoNguoiDung); routes of an item (rows "*T" … "HT*T" of an estimate).
 -- Cash-flow reports (XtraForm_BaoCaoDongTienTheoNgayThangNam): route sections and the lookups the work query joins,
--- suppliers and unit contracts, the company list (PAKT) with its daily receipts/payments and free cost tree.
+-- suppliers and unit contracts, the company list (PAKT; each row may name the project it was entered for) with
+-- its daily receipts/payments and free cost tree.
 CREATE TABLE "Tbl_TDKH_PhanTuyen" (
     "Code" TEXT PRIMARY KEY NOT NULL,
     "CodeHangMuc" TEXT REFERENCES "Tbl_ThongTinHangMuc"("Code"),
@@ -274,25 +275,28 @@ CREATE TABLE "Tbl_PAKT_DanhSachNhaThau" (
     "CodeDuAn" TEXT,
     "MaNhaThau" TEXT,
     "Ten" TEXT,
-    "GiaTriHD" INTEGER,
+    "GiaTriHD" REAL,
     "SoHD" TEXT,
     "NoiDungHD" TEXT,
     "STK" TEXT,
     "DonViHuongThu" TEXT,
-    "ThanhToanKyNay" INTEGER,
+    "ThanhToanKyNay" REAL,
     "NoiDungThanhToan" TEXT,
     "MaDVCS" TEXT,
     "TrangThai" TEXT,
     "DienThoai" TEXT,
     "MaPhu" TEXT,
     "TenKhac" TEXT,
+    "DiaChi" TEXT,
+    "MaSoThue" TEXT,
     "NgaySua" TEXT,
     "GioSua" TEXT,
     "NguoiSua" TEXT,
     "NgayTao" TEXT,
     "GioTao" TEXT,
     "NguoiTao" TEXT,
-    "IsHopDongChinhAB" BOOLEAN NOT NULL DEFAULT 0,
+    "IsHopDongChinhAB" BOOLEAN DEFAULT 0,
+    "IsDoanhThuKhac" BOOLEAN DEFAULT 0,
     "SortId" INTEGER NOT NULL DEFAULT 0
 );
 -- Kinds of receipts and payments; ThuChi is 'Thu' (receipt) or 'Chi' (payment).
