@@ -88,6 +88,8 @@ namespace PhanMemQuanLyThiCong
             {
                 using (var form = new WF_SQLite.App.Controls.uc_Cost(false).CreateFormToShowControl("Quản lý chi phí")) form.ShowDialog(this);
             })));
+            menuStrip.Items.Insert(1, new ToolStripMenuItem("Báo cáo", null, new ToolStripMenuItem("Xuất báo cáo vật liệu", null,
+                (s, e) => new XtraForm_XuatBaoCaoVatLieu().Show(this))));
             MainMenuStrip = menuStrip;
 
             Controls.Add(tabMain);

@@ -1,39 +1,17 @@
-using DevExpress.Data;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraScheduler;
-using DevExpress.XtraSpreadsheet;
 using PhanMemQuanLyThiCong.Common;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Model;
-using PhanMemQuanLyThiCong.Controls.BaoCao;
-using PhanMemQuanLyThiCong.Controls;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using PhanMemQuanLyThiCong.Belt;
-using DevExpress.Utils;
-using DevExpress.Utils.Extensions;
 using DevExpress.Spreadsheet;
 
 namespace PhanMemQuanLyThiCong
 {
     public partial class XtraForm_XuatBaoCaoVatLieu : XtraForm
     {
-        private PhanMemQuanLyThiCong.Controls.BaoCao.uc_BaoCao uc_BaoCao1;
-        private SearchLookUpEdit slke_ThongTinDuAn;
-        private DateEdit de_begin;
-        private RadioGroup rg_XuatTheo;
-        private ComboBoxEdit cbe_DotKetThuc;
-        private ComboBoxEdit cbe_DotBatDau;
-        private Ctrl_DonViThucHienDuAn ctrl_DonViThucHienDuAn;
-
         /// <summary>
         /// Builds the materials report: picks the current and earlier batches, sums received and
         /// issued quantities per material, adds three columns per current batch to the template
@@ -148,84 +126,38 @@ namespace PhanMemQuanLyThiCong
             qr = string.Format("SELECT \"Code\" FROM {0} WHERE \"CodeDuAn\"='{1}'", MyConstant.Tbl_TDKH_GiaiDoanThucHien, slke_ThongTinDuAn.EditValue);
             DataTable dtGiaiDoanThucHien = DataProvider.InstanceTHDA.ExecuteQuery(qr);
             // Each batch reaches requests by two paths: directly via CodeVatTuTheoDot, and through
-            // the plan table via CodeTDKH. The "KT" joins repeat both paths for the earlier
-            // batches. COALESCE(...,0) makes a missing joined row add zero. Combine keys a
-            // material by code (KHONGMA when null), name, unit and price joined with ';'. The
-            // ORDER BY fixes the site, work item and material order that the GroupBy calls below
-            // keep.
-            qr = "SELECT "
-                    + " VTTheoDot.CodeDotKHVT "
-                    + " AS CodeDotVT, "
-                    + " SUM(COALESCE(NVTHNLKKT.KhoiLuong,0)+COALESCE(NVTHNLKKT1.KhoiLuong,0)+COALESCE(QLVCKT.ThucTeVanChuyen,0)+COALESCE(QLVCKT1.ThucTeVanChuyen,0)) AS LKNhapKyTruoc, "
-                    + " SUM(COALESCE(NVTHNLK.KhoiLuong,0)+COALESCE(NVTHNLK1.KhoiLuong,0)+COALESCE(QLVC.ThucTeVanChuyen,0)+COALESCE(QLVC1.ThucTeVanChuyen,0)) AS LKNhapKyNay, "
-                    + " SUM(COALESCE(XVTHNLK.KhoiLuong,0)+COALESCE(XVTHNLK1.KhoiLuong,0)) AS LKXuatKyNay, "
+            // the plan table via CodeTDKH. YC holds one row per request of the current and earlier
+            // batches (CodeDotVT NULL for an earlier batch), NHAP and XUAT the received (daily
+            // quantities and transports) and issued quantities of each request, so that no
+            // quantity is counted once per row of another table. A material without request keeps
+            // one row. Combine keys a material by code (KHONGMA when null), name, unit and price
+            // joined with ';'. The ORDER BY fixes the site, work item and material order that the
+            // GroupBy calls below keep.
+            qr = "SELECT YC.CodeDotVT, "
+                    + " SUM(CASE WHEN YC.CodeDotVT IS NULL THEN COALESCE(NHAP.KhoiLuong,0) ELSE 0 END) AS LKNhapKyTruoc, "
+                    + " SUM(CASE WHEN YC.CodeDotVT IS NULL THEN 0 ELSE COALESCE(NHAP.KhoiLuong,0) END) AS LKNhapKyNay, "
+                    + " SUM(CASE WHEN YC.CodeDotVT IS NULL THEN 0 ELSE COALESCE(XUAT.KhoiLuong,0) END) AS LKXuatKyNay, "
                     + "VT.*"
                     + ",HM.Ten as TenHangMuc,CTR.Ten as TenCongTrinh,CTR.Code as CodeCongTrinh,"
                     + " COALESCE (VT.MaVatLieu,'KHONGMA') || ';' || VT.VatTu || ';' || VT.DonVi || ';' || VT.DonGia AS Combine"
                     + " FROM Tbl_TDKH_KHVT_VatTu VT"
-                    + " LEFT JOIN Tbl_TDKH_KHVT_VatTuTheoDot VTTheoDot"
-                    + " ON VTTheoDot.CodeKHVT=VT.Code "
-                    + " AND VTTheoDot.CodeDotKHVT IN (" + MyFunction.fcn_Array2listQueryCondition(codesDotBatDau) + ")"
-                    + " LEFT JOIN Tbl_QLVT_YeuCauVatTu YCVT"
-                    + " ON YCVT.CodeVatTuTheoDot=VTTheoDot.Code "
-                    + " LEFT JOIN Tbl_QLVT_Nhapvattu NVT"
-                    + " ON NVT.CodeDeXuat=YCVT.Code "
-                    + " LEFT JOIN Tbl_QLVT_XuatVatTu XVT"
-                    + " ON XVT.CodeDeXuat=YCVT.Code"
-                    + " LEFT JOIN Tbl_QLVT_NhapVattu_KhoiLuongHangNgay NVTHNLK"
-                    + " ON NVTHNLK.CodeCha=NVT.Code"
-                    + " LEFT JOIN Tbl_QLVT_QLVanChuyen QLVC"
-                    + " ON QLVC.CodeNhapVT=NVT.Code"
-                    + " LEFT JOIN Tbl_QLVT_XuatVatTu_KhoiLuongHangNgay XVTHNLK"
-                    + " ON XVTHNLK.CodeCha=XVT.Code "
-                    + " LEFT JOIN Tbl_QLVT_KeHoachVatTu KHVT"
-                    + " ON KHVT.CodeKHVTTheoDot=VTTheoDot.Code"
-                    + " LEFT JOIN Tbl_QLVT_YeuCauVatTu YCVT1"
-                    + " ON YCVT1.CodeTDKH=KHVT.Code "
-                    + " LEFT JOIN Tbl_QLVT_Nhapvattu NVT1"
-                    + " ON NVT1.CodeDeXuat=YCVT1.Code "
-                    + " LEFT JOIN Tbl_QLVT_XuatVatTu XVT1"
-                    + " ON XVT1.CodeDeXuat=YCVT1.Code"
-                    + " LEFT JOIN Tbl_QLVT_NhapVattu_KhoiLuongHangNgay NVTHNLK1"
-                    + " ON NVTHNLK1.CodeCha=NVT1.Code"
-                    + " LEFT JOIN Tbl_QLVT_QLVanChuyen QLVC1"
-                    + " ON QLVC1.CodeNhapVT=NVT1.Code"
-                    + " LEFT JOIN Tbl_QLVT_XuatVatTu_KhoiLuongHangNgay XVTHNLK1"
-                    + " ON XVTHNLK1.CodeCha=XVT1.Code"
-                    + " LEFT JOIN Tbl_TDKH_KHVT_VatTuTheoDot VTTheoDotKT"
-                    + " ON VTTheoDotKT.CodeKHVT=VT.Code "
-                    + " AND VTTheoDotKT.CodeDotKHVT IN (" + MyFunction.fcn_Array2listQueryCondition(codesDotKetThuc) + ")"
-                    + " LEFT JOIN Tbl_QLVT_YeuCauVatTu YCVTKT"
-                    + " ON YCVTKT.CodeVatTuTheoDot=VTTheoDotKT.Code "
-                    + " LEFT JOIN Tbl_QLVT_Nhapvattu NVTKT"
-                    + " ON NVTKT.CodeDeXuat=YCVTKT.Code "
-                    + " LEFT JOIN Tbl_QLVT_XuatVatTu XVTKT"
-                    + " ON XVTKT.CodeDeXuat=YCVTKT.Code"
-                    + " LEFT JOIN Tbl_QLVT_NhapVattu_KhoiLuongHangNgay NVTHNLKKT"
-                    + " ON NVTHNLKKT.CodeCha=NVTKT.Code"
-                    + " LEFT JOIN Tbl_QLVT_QLVanChuyen QLVCKT"
-                    + " ON QLVCKT.CodeNhapVT=NVTKT.Code"
-                    + " LEFT JOIN Tbl_QLVT_XuatVatTu_KhoiLuongHangNgay XVTHNLKKT"
-                    + " ON XVTHNLKKT.CodeCha=XVTKT.Code "
-                    + " LEFT JOIN Tbl_QLVT_KeHoachVatTu KHVTKT"
-                    + " ON KHVTKT.CodeKHVTTheoDot=VTTheoDotKT.Code"
-                    + " LEFT JOIN Tbl_QLVT_YeuCauVatTu YCVTKT1"
-                    + " ON YCVTKT1.CodeTDKH=KHVTKT.Code "
-                    + " LEFT JOIN Tbl_QLVT_Nhapvattu NVTKT1"
-                    + " ON NVTKT1.CodeDeXuat=YCVTKT1.Code "
-                    + " LEFT JOIN Tbl_QLVT_XuatVatTu XVTKT1"
-                    + " ON XVTKT1.CodeDeXuat=YCVTKT1.Code"
-                    + " LEFT JOIN Tbl_QLVT_NhapVattu_KhoiLuongHangNgay NVTHNLKKT1"
-                    + " ON NVTHNLKKT1.CodeCha=NVTKT1.Code"
-                    + " LEFT JOIN Tbl_QLVT_QLVanChuyen QLVCKT1"
-                    + " ON QLVCKT1.CodeNhapVT=NVTKT1.Code"
-                    + " LEFT JOIN Tbl_QLVT_XuatVatTu_KhoiLuongHangNgay XVTHNLKKT1"
-                    + " ON XVTHNLKKT1.CodeCha=XVTKT1.Code"
+                    + " LEFT JOIN (SELECT VTTheoDot.CodeKHVT, YCVT.Code AS CodeYeuCau,"
+                    + " CASE WHEN VTTheoDot.CodeDotKHVT IN (" + MyFunction.fcn_Array2listQueryCondition(codesDotBatDau) + ") THEN VTTheoDot.CodeDotKHVT END AS CodeDotVT"
+                    + " FROM Tbl_TDKH_KHVT_VatTuTheoDot VTTheoDot"
+                    + " JOIN Tbl_QLVT_YeuCauVatTu YCVT ON YCVT.CodeVatTuTheoDot=VTTheoDot.Code"
+                    + " OR YCVT.CodeTDKH IN (SELECT KHVT.Code FROM Tbl_QLVT_KeHoachVatTu KHVT WHERE KHVT.CodeKHVTTheoDot=VTTheoDot.Code)"
+                    + " WHERE VTTheoDot.CodeDotKHVT IN (" + MyFunction.fcn_Array2listQueryCondition(codesDotBatDau.Concat(codesDotKetThuc)) + ")) YC"
+                    + " ON YC.CodeKHVT=VT.Code"
+                    + " LEFT JOIN (SELECT NVT.CodeDeXuat, SUM((SELECT TOTAL(NVTHNLK.KhoiLuong) FROM Tbl_QLVT_NhapVattu_KhoiLuongHangNgay NVTHNLK WHERE NVTHNLK.CodeCha=NVT.Code)"
+                    + " + (SELECT TOTAL(QLVC.ThucTeVanChuyen) FROM Tbl_QLVT_QLVanChuyen QLVC WHERE QLVC.CodeNhapVT=NVT.Code)) AS KhoiLuong"
+                    + " FROM Tbl_QLVT_Nhapvattu NVT GROUP BY NVT.CodeDeXuat) NHAP ON NHAP.CodeDeXuat=YC.CodeYeuCau"
+                    + " LEFT JOIN (SELECT XVT.CodeDeXuat, TOTAL(XVTHNLK.KhoiLuong) AS KhoiLuong FROM Tbl_QLVT_XuatVatTu XVT"
+                    + " JOIN Tbl_QLVT_XuatVatTu_KhoiLuongHangNgay XVTHNLK ON XVTHNLK.CodeCha=XVT.Code GROUP BY XVT.CodeDeXuat) XUAT ON XUAT.CodeDeXuat=YC.CodeYeuCau"
                     + " LEFT JOIN Tbl_ThongTinHangMuc HM ON HM.Code=VT.CodeHangMuc "
                     + " LEFT JOIN Tbl_ThongTinCongTrinh CTR ON CTR.Code=HM.CodeCongTrinh "
                     + string.Format(" WHERE VT.CodeGiaiDoan='{0}' ", dtGiaiDoanThucHien.Rows[0][0])
                     + "AND VT.LoaiVatTu='Vật liệu' "
-                    + "GROUP BY COALESCE(YCVT.Code,YCVTKT1.Code,YCVTKT.Code,YCVTKT1.Code) "
+                    + "GROUP BY VT.Code, YC.CodeYeuCau "
                     + " ORDER BY CTR.SortId,HM.SortId,VT.SortId";
 
             var dtVatLieu = DataProvider.InstanceTHDA.ExecuteQuery(qr);
@@ -299,7 +231,7 @@ namespace PhanMemQuanLyThiCong
                 drCTR["MaHieuCongTac"] = "CTR";
                 drCTR["TenCongTac"] = CongTrinhGroup.FirstOrDefault()["TenCongTrinh"];
                 drCTR["TypeRow"] = "CTR";
-                indexRow = rangeDot.TopRowIndex + 1 + dt.Rows.Count;
+                indexRow = rangeDot.TopRowIndex + dt.Rows.Count;
 
                 foreach (var CongViecHangMucGroup in CongTrinhGroup.GroupBy(x => x["CodeHangMuc"].ToString()))
                 {
@@ -313,7 +245,7 @@ namespace PhanMemQuanLyThiCong
                     //group theo vật tư và xuất nhập
                     var CongViecGOupList = CongViecHangMucGroup.GroupBy(x => x["Combine"].ToString());
                     int STT = 1;
-                    indexRow = rangeDot.TopRowIndex + 1 + dt.Rows.Count;
+                    indexRow = rangeDot.TopRowIndex + dt.Rows.Count;
                     foreach (var CongViecVatTuGroup in CongViecGOupList)
                     {
                         // Received quantities from the earlier batches. Null sums are skipped, and
@@ -383,7 +315,7 @@ namespace PhanMemQuanLyThiCong
             // Re-read so that formula replacement and row formatting cover the imported rows.
             rangeDot = sheetDot.Range["Data"];
             rangeDot.ReplaceAllFormulaAfterImport();
-            rangeDot.FormatRowsInRange(dicCount["TypeRow"], dicCount["Code"], mnngCol1Str: dicCount["MaHieuCongTac"], isRmvEmty: true);
+            rangeDot.FormatRowsInRange(dicCount["TypeRow"], dicCount["Code"], maHieuCongTac: dicCount["MaHieuCongTac"]);
             book.EndUpdate();
             WaitFormHelper.CloseWaitForm();
         }

@@ -1,27 +1,9 @@
 using DevExpress.Spreadsheet;
-using DevExpress.XtraSpreadsheet;
-using MoreLinq;
 using PhanMemQuanLyThiCong.Common.Constant;
 using PhanMemQuanLyThiCong.Common.Enums;
 using PhanMemQuanLyThiCong.Common.Helper;
-using PhanMemQuanLyThiCong.Common.ImportExoprtExcel;
-using PhanMemQuanLyThiCong.Common.Log;
-using PhanMemQuanLyThiCong.Common.Threading;
 using PhanMemQuanLyThiCong.Controls;
 using PhanMemQuanLyThiCong.Controls.BaoCao;
-using PhanMemQuanLyThiCong.Controls.ThiCong;
-using PhanMemQuanLyThiCong.Controls.ThongKeTongHop;
-using PhanMemQuanLyThiCong.Models.Data;
-using PhanMemQuanLyThiCong.Models.Data.All;
-using PhanMemQuanLyThiCong.Models.Data.Dapper.All;
-using PhanMemQuanLyThiCong.Models.Data.Dapper.Model_Connect;
-using PhanMemQuanLyThiCong.Models.Data.Dapper.Model_Dapper;
-using PhanMemQuanLyThiCong.Models.PhanMemThiCong;
-using PhanMemQuanLyThiCong.Models.Security;
-using PhanMemQuanLyThiCong.Services.Model;
-using PhanMemQuanLyThiCong.Services.ThongKeTongHop;
-using PhanMemQuanLyThiCong.SupportForm;
-using PMTCModel.Services;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -339,7 +321,7 @@ $"LEFT JOIN {Tbl_TDKH_KHVT_VatTu.NameTable} hpnt\r\n" +
             rangeData = MyWorkSheet_ChoVaoBaoCao.Range["Data"];
             SpreadsheetHelper.ReplaceAllFormulaAfterImport(rangeData);
             //Format màu sắc kiểu
-            SpreadsheetHelper.FormatRowsInRange(rangeData, dataDic["TypeRow"], dataDic["Code"], formatRow: dataDic["MaHieuCongTac"], isTheeLevelTree: true);
+            SpreadsheetHelper.FormatRowsInRange(rangeData, dataDic["TypeRow"], dataDic["Code"], maHieuCongTac: dataDic["MaHieuCongTac"]);
             //Thêm thông tin tên dự án, công trình
             MyWorkSheet_ChoVaoBaoCao.Rows[5]["A"].SetValueFromText($"DỰ ÁN: {slke_ThongTinDuAn.Text}");
             // Rows[6] is Excel row 7, which the merge below spans.

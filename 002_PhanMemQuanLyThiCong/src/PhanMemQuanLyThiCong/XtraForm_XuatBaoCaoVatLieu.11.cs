@@ -1,7 +1,5 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Views.Grid;
-using MoreLinq.Experimental;
 using PhanMemQuanLyThiCong.Common.Enums;
 using PhanMemQuanLyThiCong.Common.Helper;
 using StackExchange.Profiling.Internal;
@@ -72,10 +70,8 @@ namespace PhanMemQuanLyThiCong
                     // Only the amount column of each month joins the totals list. Parent rows
                     // therefore sum monthly amounts but leave monthly quantities empty.
                     lstThonKeCuoiKy.Add($"TT_{sDate.Month}_{sDate.Year}");
-                    // The window always takes the month of sDate in the year chosen in de_Nam, not
-                    // the year of sDate. With de_Nam set to 2025 and sDate in March 2024, it reads
-                    // 1–31 March 2025.
-                    var sDateCheckRange = new DateTime(KHNamCu + 1, sDate.Month, 1);
+                    // The window is the month of sDate, in the year of sDate.
+                    var sDateCheckRange = new DateTime(sDate.Year, sDate.Month, 1);
                     // This is the last day of the month. February 2024 gives 29 February.
                     var eDateCheckRange = sDateCheckRange.AddMonths(1).AddDays(-1);
                     // Each sDate is a distinct first-of-month, so Add never meets a duplicate key.
@@ -110,7 +106,7 @@ namespace PhanMemQuanLyThiCong
                 dataTbl.Rows.Add(DuAnRow);
                 // Right after Add, TopRowIndex + 1 + Count is the sheet row number the new row
                 // will have once it is imported one row below TopRowIndex.
-                var DuAnRowIndex = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
+                var DuAnRowIndex = analysisStringID = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
                 int RowIndex;
                 DuAnRow["Stt"] = lstDuAnID++;
                 DuAnRow["TenCongTac"] = DuAn.FirstOrDefault()["TenDuAn"];
@@ -227,7 +223,7 @@ namespace PhanMemQuanLyThiCong
                             RowIndex = starting = dataRange.TopRowIndex + dataTbl.Rows.Count;
                             foreach (var KLHNvt in lstThonKeCuoiKy)
                             {
-                                addr = TDKHHelper.GetFormulaSumChild(indexNguoiThucHien, RowIndex, dicColumnNameBinding[KLHNvt], dicColumnNameBinding["RowCha"]);
+                                addr = TDKHHelper.GetFormulaSumChild(indexNguoiThucHien + 1, RowIndex, dicColumnNameBinding[KLHNvt], dicColumnNameBinding["RowCha"]);
                                 HMRow[KLHNvt] = SYVILIOFormula + addr;
                             }
                         }
@@ -264,7 +260,7 @@ namespace PhanMemQuanLyThiCong
             sheet.Columns[dicColumnNameBinding["TenCongTac"]].Alignment.WrapText = true;
             dataRange = sheet.Range["Data"];
             SpreadsheetHelper.ReplaceAllFormulaAfterImport(dataRange);
-            dataRange.FormatRowsInRange(rowTypeName: dicColumnNameBinding["TypeRow"], CodeName: dicColumnNameBinding["Code"], maHieuCongTac: dicColumnNameBinding["MaHieuCongTac"]);
+            dataRange.FormatRowsInRange(typeRow: dicColumnNameBinding["TypeRow"], code: dicColumnNameBinding["Code"], maHieuCongTac: dicColumnNameBinding["MaHieuCongTac"]);
 
             for (int i = ngayBDKHTH.Year; i <= ngayKTKHTH.Year; i++)
             {

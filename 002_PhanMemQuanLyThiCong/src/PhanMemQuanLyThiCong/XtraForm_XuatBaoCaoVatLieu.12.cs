@@ -1,8 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
-using DevExpress.XtraRichEdit.Import.Rtf;
 using PhanMemQuanLyThiCong.Common;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Controls.BaoCao;
@@ -169,10 +167,11 @@ namespace PhanMemQuanLyThiCong
                         dr_Header["MaHieuCongTac"] = "Tong";
                         dr_Header["TenCongTac"] = itemTD.FirstOrDefault()["TenTD"];
                         dr_Header["TypeRow"] = "Tong";
-                        // Header top plus 1 plus the rows added so far. For example, with
-                        // TopRowIndex 10 and 3 rows added, this gives 14, and the formula text
-                        // becomes "SYVILIOFormulaROW(A15)".
-                        startDataRow = dataInRange_Header.TopRowIndex + 1 + dt_ExportData.Rows.Count;
+                        // Header top minus 1 plus the rows added so far: the last added row's
+                        // index, as the rows go in from TopRowIndex. For example, with TopRowIndex
+                        // 10 and 3 rows added, this gives 12, and the formula text becomes
+                        // "SYVILIOFormulaROW(A13)".
+                        startDataRow = dataInRange_Header.TopRowIndex - 1 + dt_ExportData.Rows.Count;
                         var result_Ctr = itemTD.AsEnumerable().GroupBy(x => x["CodeCongTrinh"]);
                         foreach (var itemCtr in result_Ctr)
                         {
@@ -182,7 +181,7 @@ namespace PhanMemQuanLyThiCong
                             dr_HeaderCtr["MaHieuCongTac"] = "CTR";
                             dr_HeaderCtr["TenCongTac"] = itemCtr.FirstOrDefault()["TenCongTrinh"];
                             dr_HeaderCtr["TypeRow"] = "CTR";
-                            startDataRow = dataInRange_Header.TopRowIndex + 1 + dt_ExportData.Rows.Count;
+                            startDataRow = dataInRange_Header.TopRowIndex - 1 + dt_ExportData.Rows.Count;
                             var result_Hm = itemCtr.AsEnumerable().GroupBy(x => x["CodeHangMuc"].ToString());
                             foreach (var itemHM in result_Hm)
                             {
@@ -201,7 +200,7 @@ namespace PhanMemQuanLyThiCong
                                 int i = 1;
                                 // Recomputed after the item header is added. Every work item in
                                 // this item shares the same RowCha.
-                                startDataRow = dataInRange_Header.TopRowIndex + 1 + dt_ExportData.Rows.Count;
+                                startDataRow = dataInRange_Header.TopRowIndex - 1 + dt_ExportData.Rows.Count;
                                 foreach (var item in result_Hm2)
                                 {
                                     DataRow dr_Ct1 = item.First();

@@ -1,11 +1,6 @@
-using DevExpress.Office;
 using DevExpress.Spreadsheet;
-using DevExpress.Spreadsheet.Functions;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.API.Native;
-using DevExpress.XtraRichEdit.Commands;
 using PhanMemQuanLyThiCong.Common.Helper;
-using PhanMemQuanLyThiCong.Controls.BaoCao;
 using PhanMemQuanLyThiCong.Model;
 using System;
 using System.Data;
@@ -16,10 +11,6 @@ namespace PhanMemQuanLyThiCong
 {
     public partial class XtraForm_XuatBaoCaoVatLieu : DevExpress.XtraEditors.XtraForm
     {
-        uc_BaoCao uc_BaoCao1;
-        SearchLookUpEdit slke_ChonMauBaoCao;
-        SearchLookUpEdit slke_ThongTinDuAn;
-
         /// <summary>
         /// Refills the newly active sheet of the selected template with project data. Rows are
         /// grouped by building, work item and material, or by team first for the schedule sheets.
@@ -111,10 +102,10 @@ namespace PhanMemQuanLyThiCong
                         dr1["TenCongTac"] = group1.FirstOrDefault()["TenCongTrinh"];
                         dr1["TypeRow"] = "CTR";
                         // rowstart is recomputed after each parent row is added, so the children
-                        // below refer to a row number derived from their parent's position. With
-                        // TopRowIndex 10 and one row in dtData, rowstart is 12 and a work-item row
-                        // gets ROW(A13).
-                        rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                        // below refer to their parent's row (the rows go in from TopRowIndex). With
+                        // TopRowIndex 10 and one row in dtData, rowstart is 10 and a work-item row
+                        // gets ROW(A11).
+                        rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                         foreach (var group2 in group1.GroupBy(x => x["CodeHangMuc"].ToString()))
                         {
                             var dr2 = dtData.NewRow(); dtData.Rows.Add(dr2);
@@ -133,7 +124,7 @@ namespace PhanMemQuanLyThiCong
                             // Recomputed after the work-item row so material rows point at it, not
                             // at the building. All work-item rows of one building share the value
                             // set when the building row was added.
-                            rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                            rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                             foreach (var group3 in gr3)
                             {
                                 var first_group3 = group3.First();
@@ -198,7 +189,7 @@ namespace PhanMemQuanLyThiCong
                         dr1["MaHieuCongTac"] = "CTR";
                         dr1["TenCongTac"] = group1.FirstOrDefault()["TenCongTrinh"];
                         dr1["TypeRow"] = "CTR";
-                        rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                        rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                         foreach (var group2 in group1.GroupBy(x => x["CodeHangMuc"].ToString()))
                         {
                             var dr2 = dtData.NewRow(); dtData.Rows.Add(dr2);
@@ -211,12 +202,12 @@ namespace PhanMemQuanLyThiCong
                             var gr3 = group2.GroupBy(x => x["Code"].ToString());
                             int stt = 1;
 
-                            rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                            rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                             foreach (var group3 in gr3)
                             {
                                 var first_group3 = group3.First();
                                 var dr3 = dtData.NewRow(); dtData.Rows.Add(dr3);
-                                // Zero-based row index of this detail row, computed after Add, so
+                                // Row number (1-based) of this detail row, computed after Add, so
                                 // it includes the row itself.
                                 int rowcur = rangeData.TopRowIndex + dtData.Rows.Count;
                                 dr3["Code"] = group3.Key;
@@ -229,8 +220,8 @@ namespace PhanMemQuanLyThiCong
                                 dr3["KhoiLuongKeHoach"] = dr3["KhoiLuongHopDong"] = first_group3["KhoiLuongKeHoach"];
                                 // Row total is planned quantity times unit price on the same row.
                                 // With TopRowIndex 10 and three rows in dtData, rowcur is 13 and
-                                // both operands use row 14 of their columns.
-                                dr3["TT"] = $"{SYVILIO}{dic["KhoiLuongKeHoach"]}{rowcur + 1}*{dic["DonGia"]}{rowcur + 1}";
+                                // both operands use row 13 of their columns.
+                                dr3["TT"] = $"{SYVILIO}{dic["KhoiLuongKeHoach"]}{rowcur}*{dic["DonGia"]}{rowcur}";
                             }
                         }
                     }
@@ -272,7 +263,7 @@ namespace PhanMemQuanLyThiCong
                         dr1["MaHieuCongTac"] = "CTR";
                         dr1["TenCongTac"] = group1.FirstOrDefault()["TenCongTrinh"];
                         dr1["TypeRow"] = "CTR";
-                        rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                        rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                         foreach (var group2 in group1.GroupBy(x => x["CodeHangMuc"].ToString()))
                         {
                             var dr2 = dtData.NewRow(); dtData.Rows.Add(dr2);
@@ -285,7 +276,7 @@ namespace PhanMemQuanLyThiCong
                             var gr3 = group2.GroupBy(x => x["Code"].ToString());
                             int stt = 1;
 
-                            rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                            rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                             foreach (var group3 in gr3)
                             {
                                 var first_group3 = group3.First();
@@ -299,7 +290,7 @@ namespace PhanMemQuanLyThiCong
                                 dr3["DonGia"] = first_group3["DonGia"];
                                 dr3["RowCha"] = $"{SYVILIO}ROW(A{rowstart + 1})"; ;
                                 dr3["KhoiLuongKeHoach"] = dr3["KhoiLuongHopDong"] = first_group3["KhoiLuongKeHoach"];
-                                dr3["TT"] = $"{SYVILIO}{dic["KhoiLuongKeHoach"]}{rowcur + 1}*{dic["DonGia"]}{rowcur + 1}";
+                                dr3["TT"] = $"{SYVILIO}{dic["KhoiLuongKeHoach"]}{rowcur}*{dic["DonGia"]}{rowcur}";
                             }
                         }
                     }
@@ -343,7 +334,7 @@ namespace PhanMemQuanLyThiCong
                             dr1["MaHieuCongTac"] = "Tong";
                             dr1["TenCongTac"] = group1.FirstOrDefault()["TenTD"];
                             dr1["TypeRow"] = "Tong";
-                            rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                            rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                             foreach (var group2 in group1.AsEnumerable().GroupBy(x => x["CodeCongTrinh"]))
                             {
                                 var dr2 = dtData.NewRow(); dtData.Rows.Add(dr2);
@@ -351,7 +342,7 @@ namespace PhanMemQuanLyThiCong
                                 dr2["MaHieuCongTac"] = "CTR";
                                 dr2["TenCongTac"] = group2.FirstOrDefault()["TenCongTrinh"];
                                 dr2["TypeRow"] = "CTR";
-                                rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                                rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                                 foreach (var group3 in group2.GroupBy(x => x["CodeHangMuc"].ToString()))
                                 {
                                     var dr3 = dtData.NewRow(); dtData.Rows.Add(dr3);
@@ -366,7 +357,7 @@ namespace PhanMemQuanLyThiCong
                                     var gr4 = group3.GroupBy(x => x["Code"].ToString());
                                     int stt = 1;
 
-                                    rowstart = rangeData.TopRowIndex + 1 + dtData.Rows.Count;
+                                    rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                                     foreach (var group4 in gr4)
                                     {
                                         var first_group4 = group4.First();

@@ -13,18 +13,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpreadsheet;
 using DevExpress.XtraSpreadsheet.Menu;
-using DevExpress.XtraGrid.Views.Grid;
 using PhanMemQuanLyThiCong.Common.Constant;
 using PhanMemQuanLyThiCong.Common.Constant.Enum;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Controls;
 using PhanMemQuanLyThiCong.Controls.BaoCao;
-using PhanMemQuanLyThiCong.Items;
 using PhanMemQuanLyThiCong.Model;
 using WF_SQLite.App.Controls;
 using MessageBoxButtons = System.Windows.Forms.MessageBoxButtons;
-using DevExpress.XtraEditors.Controls;
-using PhanMemQuanLyThiCong.Model.CauHinhDuAn;
 using PhanMemQuanLyThiCong.Common.DataTableColumn;
 
 #endregion

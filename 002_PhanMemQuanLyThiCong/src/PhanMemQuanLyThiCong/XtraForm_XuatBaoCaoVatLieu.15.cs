@@ -1,9 +1,6 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
-using DevExpress.XtraSpreadsheet;
 using PhanMemQuanLyThiCong.Common.Enums;
-using PhanMemQuanLyThiCong.Common.Extensions;
-using PhanMemQuanLyThiCong.Common.LayerPresentation.Windows;
 using PhanMemQuanLyThiCong.Common.ViewModel;
 using System;
 using System.Collections.Generic;
@@ -54,6 +51,8 @@ namespace PhanMemQuanLyThiCong
                         name = name.Remove(29, name.Length - 30);
                     }
                 }
+                // With its "{n}." prefix the sheet name must still fit in 31 characters.
+                name = name.Substring(0, Math.Min(name.Length, 30 - iSheet.ToString().Length));
 
                 // The running number prefix keeps sheet names distinct when two projects shorten
                 // to the same initials. It is incremented here, so the lookups below use iSheet -
@@ -192,7 +191,7 @@ namespace PhanMemQuanLyThiCong
                 // This is the 1-based sheet row of this project, which the Tong formula uses.
                 rowIndex = range.TopRowIndex + tmp1.Rows.Count;
 
-                if (item.NgayBatDau.Month == item.NgayKetThuc.Month)
+                if (item.NgayBatDau.Month == item.NgayKetThuc.Month && item.NgayBatDau.Year == item.NgayKetThuc.Year)
                 {
                     // Days are counted inclusively. For example, the 3rd to the 12th is 10 days
                     // times the project's machine total.

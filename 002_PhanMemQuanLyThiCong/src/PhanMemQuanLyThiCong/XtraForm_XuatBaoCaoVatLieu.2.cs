@@ -1,20 +1,13 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using PhanMemQuanLyThiCong.Common.Enums;
-using PhanMemQuanLyThiCong.Common.Extension;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Common.ViewModel.KLHN;
-using PhanMemQuanLyThiCong.Config.Localization;
-using PhanMemQuanLyThiCong.Controls.BaoCao;
-using PhanMemQuanLyThiCong.Controls.ControlBase;
-using PhanMemQuanLyThiCong.Datasets;
 using PhanMemQuanLyThiCong.Model;
-using PhanMemQuanLyThiCong.Repository;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace PhanMemQuanLyThiCong
 {
@@ -204,12 +197,10 @@ namespace PhanMemQuanLyThiCong
             // Row styling is driven by the TypeRow, Code and MaHieuCongTac values written above.
             // The checkbox decides whether task detail is shown.
             SpreadsheetHelper.FormatRowsInRange(cellRangeData,
-                columnTypeRow: dictColumn["TypeRow"],
-                columnCode: dictColumn["Code"],
-                columnMaHieu: dictColumn["MaHieuCongTac"],
-                markCurrency: true,
-                markBorder: true,
-                hienChiTiet: ce_HienChiTiet.Checked);
+                typeRow: dictColumn["TypeRow"],
+                code: dictColumn["Code"],
+                maHieuCongTac: dictColumn["MaHieuCongTac"],
+                showChildRow: ce_HienChiTiet.Checked);
 
             uc_BaoCao1.SpreadSheet.EndUpdate();
             WaitFormHelper.CloseWaitForm();
@@ -336,12 +327,10 @@ namespace PhanMemQuanLyThiCong
 
             SpreadsheetHelper.ReplaceAllFormulaAfterImport(cellRangeData);
             SpreadsheetHelper.FormatRowsInRange(cellRangeData,
-                columnTypeRow: dictColumn["TypeRow"],
-                columnCode: dictColumn["Code"],
-                columnMaHieu: dictColumn["MaHieuCongTac"],
-                markCurrency: true,
-                markBorder: true,
-                hienChiTiet: ce_HienChiTiet.Checked);
+                typeRow: dictColumn["TypeRow"],
+                code: dictColumn["Code"],
+                maHieuCongTac: dictColumn["MaHieuCongTac"],
+                showChildRow: ce_HienChiTiet.Checked);
 
             uc_BaoCao1.SpreadSheet.EndUpdate();
             WaitFormHelper.CloseWaitForm();

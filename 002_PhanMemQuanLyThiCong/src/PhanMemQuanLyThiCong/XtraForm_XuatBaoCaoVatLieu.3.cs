@@ -1,14 +1,11 @@
 using DevExpress.Spreadsheet;
-using PhanMemQuanLyThiCong.Common.Commons;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Interface.Costs;
 using PhanMemQuanLyThiCong.Model;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using SYVILIO.Application.Dtos.Jobs;
 
 namespace PhanMemQuanLyThiCong
 {

@@ -1,16 +1,9 @@
-using DevExpress.Data.Filtering;
 using DevExpress.Spreadsheet;
-using PhanMemQuanLyThiCong.Common.CustomException;
-using PhanMemQuanLyThiCong.Common.Handle;
 using PhanMemQuanLyThiCong.Common.Helper;
-using PhanMemQuanLyThiCong.Common.ThongBao;
-using PhanMemQuanLyThiCong.EF;
 using PhanMemQuanLyThiCong.Model;
-using PhanMemQuanLyThiCong.UserControls;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SQLite;
 using System.Linq;
 
 namespace PhanMemQuanLyThiCong

@@ -1,6 +1,4 @@
 using DevExpress.Spreadsheet;
-using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
 using PhanMemQuanLyThiCong.Common;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Model;
@@ -8,10 +6,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 using PhanMemQuanLyThiCong.Common.ViewModel.KLHN;
 using PhanMemQuanLyThiCong.Common.Enums;
-using DevExpress.Utils;
 using PhanMemQuanLyThiCong.Common.ViewModel;
 
 namespace PhanMemQuanLyThiCong
@@ -426,9 +422,9 @@ namespace PhanMemQuanLyThiCong
             SpreadsheetHelper.ReplaceAllFormulaAfterImport(Data);
             // Formatting and child-row visibility rely on the TypeRow, RowCha, Code and
             // MaHieuCongTac columns filled above.
-            SpreadsheetHelper.FormatRowsInRange(Data, typeRow: dicColSign["TypeRow"], RowCha: dicColSign["RowCha"], Code: dicColSign["Code"]
-                     , MaHieuCongTac: dicColSign["MaHieuCongTac"], HasColorHeader: true,
-                     ShowChildRow: ce_HienChiTiet.Checked);
+            SpreadsheetHelper.FormatRowsInRange(Data, typeRow: dicColSign["TypeRow"], rowCha: dicColSign["RowCha"], code: dicColSign["Code"]
+                     , maHieuCongTac: dicColSign["MaHieuCongTac"],
+                     showChildRow: ce_HienChiTiet.Checked);
             uc_BaoCao1.SpreadSheet.EndUpdate();
             Common.Helper.WaitFormHelper.CloseWaitForm("Fcn_LoadVatTuCungUng");
         }

@@ -1,22 +1,12 @@
 using DevExpress.Spreadsheet;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraSplashScreen;
-using DevExpress.XtraTreeList.Data;
-using DevExpress.XtraTreeList.Nodes;
-using PhanMemQuanLyThiCong.Common.Dictionarys;
 using PhanMemQuanLyThiCong.Common.Enums;
 using PhanMemQuanLyThiCong.Common.Helper;
-using PhanMemQuanLyThiCong.Common.ViewModel.DbTable;
 using PhanMemQuanLyThiCong.Common.ViewModel.KLHN;
-using PhanMemQuanLyThiCong.Controls.BaoCao;
 using PhanMemQuanLyThiCong.Model;
-using PhanMemQuanLyThiCong.Report;
-using PhanMemQuanLyThiCong.View;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Windows.Forms;
 
 namespace PhanMemQuanLyThiCong
 {
@@ -188,11 +178,11 @@ namespace PhanMemQuanLyThiCong
             //Reaplce formula ThanhTien
             SpreadsheetHelper.ReplaceAllFormulaAfterImport(dataRange);
             SpreadsheetHelper.FormatRowsInRange(range: dataRange,
-                sTypeRow: dicColumnName["TypeRow"],
-                sFormulaParentRow: dicColumnName["RowCha"],
-                sCodeField: dicColumnName["Code"],
-                sMahieuCongTac: dicColumnName["MaHieuCongTac"],
-                isAutoExpandGroup: true, isExpandGr: ce_HienChiTiet.Checked);
+                typeRow: dicColumnName["TypeRow"],
+                rowCha: dicColumnName["RowCha"],
+                code: dicColumnName["Code"],
+                maHieuCongTac: dicColumnName["MaHieuCongTac"],
+                showChildRow: ce_HienChiTiet.Checked);
             uc_BaoCao1.SpreadSheet.EndUpdate();
             WaitFormHelper.CloseWaitForm(nameof(Fcn_LoadVatTuCungUngCTR));
         }
@@ -315,11 +305,11 @@ namespace PhanMemQuanLyThiCong
             //Reaplce formula ThanhTien
             SpreadsheetHelper.ReplaceAllFormulaAfterImport(dataRange);
             SpreadsheetHelper.FormatRowsInRange(range: dataRange,
-                sTypeRow: dicColumnName["TypeRow"],
-                sFormulaParentRow: dicColumnName["RowCha"],
-                sCodeField: dicColumnName["Code"],
-                sMahieuCongTac: dicColumnName["MaHieuCongTac"],
-                isAutoExpandGroup: true, isExpandGr: ce_HienChiTiet.Checked);
+                typeRow: dicColumnName["TypeRow"],
+                rowCha: dicColumnName["RowCha"],
+                code: dicColumnName["Code"],
+                maHieuCongTac: dicColumnName["MaHieuCongTac"],
+                showChildRow: ce_HienChiTiet.Checked);
             uc_BaoCao1.SpreadSheet.EndUpdate();
 
             WaitFormHelper.CloseWaitForm(nameof(Fcn_LoadVatTuCungUngDA));

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using DevExpress.XtraSpreadsheet;
-using PhanMemQuanLyThiCong.Forms;
 using DevExpress.XtraEditors;
-using PhanMemQuanLyThiCong.Common.UIHelper.Forms;
 using DevExpress.Spreadsheet;
-using PhanMemQuanLyThiCong.UIHelper.Controls.Shared;
 using PhanMemQuanLyThiCong.Model;
 using PhanMemQuanLyThiCong.Common.Helper;
 

@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using PhanMemQuanLyThiCong.Common.Enums;
 using PhanMemQuanLyThiCong.Common.Helper;
 using PhanMemQuanLyThiCong.Common.ViewModel;
-using PhanMemQuanLyThiCong.Common.ViewModel.KLHN;
 using PhanMemQuanLyThiCong.Controls;
 using PhanMemQuanLyThiCong.Controls.BaoCao;
 using PhanMemQuanLyThiCong.Interface.Costs;
@@ -14,7 +13,6 @@ using System.ComponentModel;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Windows.Forms;
 using Unity;
 
 namespace PhanMemQuanLyThiCong

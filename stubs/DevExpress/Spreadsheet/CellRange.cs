@@ -7,7 +7,7 @@ using ClosedXML.Excel;
 
 namespace DevExpress.Spreadsheet
 {
-    public class CellRange
+    public partial class CellRange
     {
         internal CellRange(Worksheet sheet, int top, int left, int bottom, int right)
         {

@@ -6,10 +6,10 @@ using ClosedXML.Excel;
 
 namespace DevExpress.Spreadsheet
 {
-    public enum RowFormatMode { None, FormatAsPrevious, FormatAsNext, FormatClear }
+    public enum RowFormatMode { None, FormatAsPrevious, FormatAsNext, FormatClear, FormatAsPrevRow = FormatAsPrevious }
     public enum ColumnFormatMode { None, FormatAsPrevious, FormatAsNext, FormatClear, FormatAsPrevColumn = FormatAsPrevious }
 
-    public class Worksheet
+    public partial class Worksheet
     {
         internal Worksheet(IWorkbook workbook, IXLWorksheet sheet)
         {

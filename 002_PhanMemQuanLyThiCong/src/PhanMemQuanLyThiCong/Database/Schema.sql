@@ -203,3 +203,99 @@ CREATE VIEW "view_CongTacTheoDotHopDong" AS
 SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
        PL.KhoiLuongThanhToan, PL.ThanhToanDuKien, DOT.NgayBatDau, DOT.NgayKetThuc
 FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.CodeDot;
+-- Material report (XtraForm_XuatBaoCaoVatLieu): material batches of a unit (KHVT_DotThucHien) and the
+-- materials planned in each (KHVT_VatTuTheoDot); requests (QLVT_YeuCauVatTu, of a batch row directly or
+-- through a plan row QLVT_KeHoachVatTu), their receipts and issues with daily quantities and transports;
+-- material groups; suppliers; machines of the projects. view_VatTuKeHoachThiCong adds to each planned
+-- material the sum of its daily planned quantities (KhoiLuongTong, NULL without days).
+CREATE TABLE IF NOT EXISTS "Tbl_TDKH_KHVT_DotThucHien" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "CodeNhaThau" TEXT,
+    "CodeNhaThauPhu" TEXT,
+    "CodeToDoi" TEXT,
+    "Ten" TEXT,
+    "NgayBatDau" TEXT,
+    "NgayKetThuc" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS "Tbl_TDKH_KHVT_VatTuTheoDot" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDotKHVT" TEXT REFERENCES "Tbl_TDKH_KHVT_DotThucHien"("Code"),
+    "CodeKHVT" TEXT REFERENCES "Tbl_TDKH_KHVT_VatTu"("Code"),
+    "KhoiLuongThiCong" REAL,
+    "DonGia" REAL
+);
+CREATE TABLE IF NOT EXISTS "Tbl_QLVT_KeHoachVatTu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeKHVTTheoDot" TEXT REFERENCES "Tbl_TDKH_KHVT_VatTuTheoDot"("Code")
+);
+CREATE TABLE IF NOT EXISTS "Tbl_QLVT_YeuCauVatTu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeVatTuTheoDot" TEXT REFERENCES "Tbl_TDKH_KHVT_VatTuTheoDot"("Code"),
+    "CodeTDKH" TEXT REFERENCES "Tbl_QLVT_KeHoachVatTu"("Code")
+);
+CREATE TABLE IF NOT EXISTS "Tbl_QLVT_Nhapvattu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDeXuat" TEXT REFERENCES "Tbl_QLVT_YeuCauVatTu"("Code")
+);
+CREATE TABLE IF NOT EXISTS "Tbl_QLVT_NhapVattu_KhoiLuongHangNgay" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeCha" TEXT REFERENCES "Tbl_QLVT_Nhapvattu"("Code"),
+    "Ngay" TEXT,
+    "KhoiLuong" REAL
+);
+CREATE TABLE IF NOT EXISTS "Tbl_QLVT_QLVanChuyen" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeNhapVT" TEXT REFERENCES "Tbl_QLVT_Nhapvattu"("Code"),
+    "ThucTeVanChuyen" REAL
+);
+CREATE TABLE IF NOT EXISTS "Tbl_QLVT_XuatVatTu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDeXuat" TEXT REFERENCES "Tbl_QLVT_YeuCauVatTu"("Code")
+);
+CREATE TABLE IF NOT EXISTS "Tbl_QLVT_XuatVatTu_KhoiLuongHangNgay" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeCha" TEXT REFERENCES "Tbl_QLVT_XuatVatTu"("Code"),
+    "Ngay" TEXT,
+    "KhoiLuong" REAL
+);
+CREATE TABLE IF NOT EXISTS "Tbl_TDKH_TenGopVatTu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "DonVi" TEXT,
+    "MaHieu" TEXT,
+    "CodeGopVatTu" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS "Tbl_ThongTinNhaCungCap" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "DienThoai" TEXT,
+    "CodeDanhSachNhaThau" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS "Tbl_MTC_DanhSachMay" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "Ten" TEXT,
+    "SoMay" TEXT,
+    "BienSo" TEXT,
+    "NhanHieu" TEXT,
+    "No" TEXT,
+    "ThongSoKyThuat" TEXT,
+    "NamSanXuat" TEXT,
+    "DonVi" TEXT,
+    "GiaCaMayDA" REAL,
+    "HaoPhi" REAL,
+    "NgayBatDau" TEXT,
+    "NgayKetThuc" TEXT,
+    "GhiChu" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE VIEW IF NOT EXISTS "view_DanhSachMay" AS SELECT * FROM Tbl_MTC_DanhSachMay;
+CREATE VIEW IF NOT EXISTS "view_VatTuKeHoachThiCong" AS
+SELECT VT.*, (SELECT SUM(KH.KhoiLuongKeHoach) FROM Tbl_TDKH_KHVT_KhoiLuongHangNgay KH WHERE KH.CodeVatTu = VT.Code) AS KhoiLuongTong
+FROM Tbl_TDKH_KHVT_VatTu VT;
