@@ -226,8 +226,11 @@ namespace PhanMemQuanLyThiCong
                         int _topRowHM = _topRow = rangeDataTong.TopRowIndex + dataRestfulTongHop.Rows.Count;
                         //group theo Gop (Phan Tuyen)
                         var GroupByGroupGop = itemGroupHM.GroupBy(x => x[CommonTable.TDKH_KHVT_VatTu_ColCodeGopVatTuFK].ToString());
+                        // A group already written in this item (with its parent group) is not written again.
+                        ListGop.Clear();
                         foreach (var GroupGop in GroupByGroupGop)
                         {
+                            if (ListGop.Contains(GroupGop.Key)) continue;
                             bool CoGop = !string.IsNullOrEmpty(GroupGop.Key);
                             int? _topRowPhanTuyen = null;
                             int? _topRowGopCha = null;
@@ -263,7 +266,7 @@ namespace PhanMemQuanLyThiCong
                                                 : "'*T_VT";
                                     dataRowDotChaPhanTuyen["TenCongTac"] = gopRow["TenGop"];
                                     dataRowDotChaPhanTuyen["DonVi"] = gopRow["DonViGop"];
-                                    dataRowDotChaPhanTuyen["RowCha"] = $"{FormulaPattern}ROW(A{_topRowHM + 1})";
+                                    dataRowDotChaPhanTuyen["RowCha"] = $"{FormulaPattern}ROW(A{_topRowGopCha + 1})";
                                     dataRowDotChaPhanTuyen["TypeRow"] = "Nhom";
 
                                     var GroupByPhanTuyenCode = GroupGop.GroupBy(x => x[CommonTable.TDKH_KHVT_VatTu_ColCode]);
@@ -329,7 +332,7 @@ namespace PhanMemQuanLyThiCong
                                         dataRowDotChaPhanTuyen[item] = FormulaPattern + ReplaceText;
                                     }
 
-                                    var ArrayGopCungCha = DtCount.AsEnumerable().Where(x => x["CodeGopCha"].ToString() == GopCha.Code).ToArray();
+                                    var ArrayGopCungCha = DtCount.AsEnumerable().Where(x => x["CodeGopCha"].ToString() == GopCha.Code && x[CommonTable.TDKH_KHVT_VatTu_ColCodeGopVatTuFK].ToString() != GroupGop.Key).ToArray();
                                     if (ArrayGopCungCha.Any())
                                     {
                                         foreach (IGrouping<string, DataRow> itemGop in ArrayGopCungCha.GroupBy(x => x[CommonTable.TDKH_KHVT_VatTu_ColCodeGopVatTuFK].ToString()))
