@@ -90,7 +90,7 @@ namespace PhanMemQuanLyThiCong
             this.navigationPane1.Dock = System.Windows.Forms.DockStyle.Right;
             this.navigationPane1.Name = "navigationPane1";
             this.navigationPane1.Pages.AddRange(new DevExpress.XtraBars.Navigation.NavigationPageBase[] { this.navigationPage1, this.navigationPage2 });
-            this.navigationPane1.RegularSize = new System.Drawing.Size(330, 700);
+            this.navigationPane1.RegularSize = new System.Drawing.Size(340, 700);
             this.navigationPane1.State = DevExpress.XtraBars.Navigation.NavigationPaneState.Expanded;
             // 
             // navigationPage1
@@ -219,7 +219,7 @@ namespace PhanMemQuanLyThiCong
             this.lci_HienChiTiet, this.lci_LayTheoCongTrinh, this.lci_LayTheoThauPhu, this.lci_VatTu, this.lci_NhanCong, this.lci_OtherCost, this.lci_CostSynthetic});
             this.Item(this.lci_HienChiTiet, this.ce_HienChiTiet, "", 0);
             this.Item(this.lci_LayTheoCongTrinh, this.rg_ExportMode, "Lấy theo", 1);
-            this.lci_LayTheoCongTrinh.Size = new System.Drawing.Size(320, 56);
+            this.lci_LayTheoCongTrinh.Size = new System.Drawing.Size(296, 56);
             this.Item(this.lci_LayTheoThauPhu, this.ce_LayTheoCungUngTP, "", 3);
             this.Item(this.lci_VatTu, this.sb_GopVatTu, "", 4);
             this.Item(this.lci_NhanCong, this.sb_GopNC, "", 5);
@@ -254,7 +254,7 @@ namespace PhanMemQuanLyThiCong
             item.TextVisible = text.Length > 0;
             item.TextSize = new System.Drawing.Size(100, 13);
             if (item.Location.IsEmpty) item.Location = new System.Drawing.Point(0, row * 28);
-            if (item.Size.IsEmpty) item.Size = new System.Drawing.Size(320, 28);
+            if (item.Size.IsEmpty) item.Size = new System.Drawing.Size(296, 28);
         }
 
         #endregion
