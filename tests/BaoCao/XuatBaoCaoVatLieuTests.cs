@@ -109,7 +109,8 @@ INSERT INTO Tbl_MTC_DanhSachMay(Code, CodeDuAn, Ten, No, DonVi, GiaCaMayDA, HaoP
         public void MenuOpensTheFormWhichListsPreviewsTemplatesAndShowsTheirOptions()
         {
             var templates = ((List<FileViewModel>)F<SearchLookUpEdit>("slke_ChonMauBaoCao").Properties.DataSource).Select(x => x.FileName).ToList();
-            Assert.Equal(6, templates.Count);
+            Assert.Contains("_OFFLINE_ Biểu mẫu TaltaTro - Nam đỊnh 2025.xlsx", templates);
+            Assert.DoesNotContain(templates, x => x.StartsWith("_ONLINE_"));
             Assert.Equal("_OFFLINE_Báo cáo vật tư theo đợt.xlsx", templates[0]);
             Assert.Equal("Vật tư theo đợt", Book.Worksheets[0].Name);
             Assert.Equal(LayoutVisibility.Always, F<LayoutControlGroup>("lcg_KyNay").Visibility);
