@@ -118,6 +118,29 @@ namespace PhanMemQuanLyThiCong
             return result;
         }
 
+        /// <summary>
+        /// Writes the changes of dt (rows read from table, keyed by Code) back: added rows are inserted, changed rows
+        /// updated, deleted rows deleted. Only dt's columns that the table has are written. flag is passed by some
+        /// callers; their code does not show its meaning, and it changes nothing.
+        /// </summary>
+        public void UpdateDataTableFromSqliteSource(DataTable dt, string table, bool flag = true)
+        {
+            var tableColumns = GetColumnNames(table);
+            var columns = dt.Columns.Cast<DataColumn>().Select(x => x.ColumnName).Where(x => tableColumns.Contains(x, StringComparer.OrdinalIgnoreCase)).ToList();
+            SQLiteParameter[] Values(DataRow row) => columns.Select((x, i) => new SQLiteParameter("@p" + i, row[x])).ToArray();
+            foreach (DataRow row in dt.Rows)
+            {
+                if (row.RowState == DataRowState.Added)
+                    ExecuteNonQuery($"INSERT INTO \"{table}\" ({string.Join(",", columns.Select(x => $"\"{x}\""))}) VALUES ({string.Join(",", columns.Select((x, i) => "@p" + i))})", Values(row));
+                else if (row.RowState == DataRowState.Modified)
+                    ExecuteNonQuery($"UPDATE \"{table}\" SET {string.Join(",", columns.Select((x, i) => $"\"{x}\"=@p{i}"))} WHERE \"Code\"=@code",
+                        Values(row).Concat(new[] { new SQLiteParameter("@code", row["Code", DataRowVersion.Original]) }).ToArray());
+                else if (row.RowState == DataRowState.Deleted)
+                    ExecuteNonQuery($"DELETE FROM \"{table}\" WHERE \"Code\"=@code", new SQLiteParameter("@code", row["Code", DataRowVersion.Original]));
+            }
+            dt.AcceptChanges();
+        }
+
         public static object ConvertValue(object value, Type type)
         {
             Type target = Nullable.GetUnderlyingType(type) ?? type;

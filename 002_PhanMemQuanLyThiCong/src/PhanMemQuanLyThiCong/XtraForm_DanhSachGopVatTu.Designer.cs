@@ -351,6 +351,7 @@ namespace PhanMemQuanLyThiCong
             this.treeListColumn19.Caption = "Tên hạng mục";
             this.treeListColumn19.FieldName = "TenHangMuc";
             this.treeListColumn19.Name = "treeListColumn19";
+            this.treeListColumn19.OptionsColumn.ReadOnly = true;
             this.treeListColumn19.Visible = true;
             this.treeListColumn19.VisibleIndex = 3;
             this.treeListColumn19.Width = 349;

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using PhanMemQuanLyThiCong.Common.Constant;
 using PhanMemQuanLyThiCong.Common.Helper;
-using PhanMemQuanLyThiCong.Common.MyProvider;
 using PhanMemQuanLyThiCong.Model;
 using PhanMemQuanLyThiCong.Model.ThuChiTamUng;
 using StackExchange.Profiling.Internal;
@@ -310,14 +309,14 @@ namespace PhanMemQuanLyThiCong
                             string CodeTam = $"{VL.Key}_{hangmuc.Key}";
                             if (arr.Contains(VL.Key.ToString()))
                             {
-                                if (!lstCodeAdd.Contains(VL.Key.ToString()))
+                                if (!lstCodeAdd.Contains(CodeTam))
                                 {
-                                    lstCodeAdd.Add(VL.Key.ToString());
+                                    lstCodeAdd.Add(CodeTam);
                                     var Gop = lstGop.Where(x => x.Code == VL.Key.ToString()).FirstOrDefault()
                                         ; list.Add(new TCTU_TDKH()
                                         {
                                             ParentID = hangmuc.Key.ToString(),
-                                            ID = $"{Gop.Code}_{hangmuc.Key}",
+                                            ID = CodeTam,
                                             MaHieu = Gop.MaHieu,
                                             TenCongViec = Gop.Ten,
                                             DonVi = Gop.DonVi,
@@ -426,13 +425,10 @@ namespace PhanMemQuanLyThiCong
             List<TenGopVatTu> lst = new List<TenGopVatTu>();
             int STT = 1;
             var blocksGropVT = dataPare.AsEnumerable().GroupBy(x => x["Code"]);
-            // Detach the handler while clearing the box. Its CheckedChanged handler reloads both
-            // trees through this method, so setting Checked with the handler attached would start
-            // the load again from inside itself. A grouped load therefore always leaves the detail
-            // view turned off.
-            ce_HienChiTiet.CheckedChanged -= ce_HienChiTiet_CheckedChanged;
+            // A grouped load always leaves the detail view turned off. Clearing a checked box runs
+            // its CheckedChanged handler, which rebuilds both tabs through this method (the box is
+            // then already clear), so neither tab keeps the detail layout.
             ce_HienChiTiet.Checked = false;
-            ce_HienChiTiet.CheckedChanged += ce_HienChiTiet_CheckedChanged;
             foreach (var VL in blocksGropVT)
             {
                 var FirstTenGop = VL.FirstOrDefault();
@@ -571,13 +567,17 @@ namespace PhanMemQuanLyThiCong
         }
 
         /// <summary>
-        /// Acts only on the materials tab. The machine tab has no branch here.
+        /// Acts on the upper tree of the selected tab.
         /// </summary>
         private void sb_HuyAll_Click(object sender, EventArgs e)
         {
             if (cg_All.SelectedTabPageIndex == 0)
             {
                 tl_VatLieu.UncheckAll();
+            }
+            else
+            {
+                tl_May.UncheckAll();
             }
         }
 
@@ -586,6 +586,10 @@ namespace PhanMemQuanLyThiCong
             if (cg_All.SelectedTabPageIndex == 0)
             {
                 tl_VatLieu.CheckAll();
+            }
+            else
+            {
+                tl_May.CheckAll();
             }
         }
 
@@ -651,16 +655,13 @@ namespace PhanMemQuanLyThiCong
                 DataProvider.InstanceTHDA.UpdateDataTableFromSqliteSource(data, "Tbl_TDKH_KHVT_VatTu");
                 if (cg_All.SelectedTabPageIndex == 0)
                 {
-                    // This reload uses the default arguments. DVTH falls back to the shared
-                    // selection and the item to the helper's code, so an "ALL" scope is not kept
-                    // here.
-                    tl_VatLieu.DataSource = Fcn_LoadData("Vật liệu");
+                    tl_VatLieu.DataSource = Fcn_LoadData("Vật liệu", _DVTH, _codeHM);
                     tl_VatLieu.RefreshDataSource();
                     tl_VatLieu.ExpandAll();
                 }
                 else
                 {
-                    tl_May.DataSource = Fcn_LoadData("Máy thi công");
+                    tl_May.DataSource = Fcn_LoadData("Máy thi công", _DVTH, _codeHM);
                     tl_May.RefreshDataSource();
                     tl_May.ExpandAll();
                 }
@@ -728,7 +729,7 @@ namespace PhanMemQuanLyThiCong
                                 item["CodeGopVatTu"] = code;
                             }
                             DataProvider.InstanceTHDA.UpdateDataTableFromSqliteSource(data, "Tbl_TDKH_KHVT_VatTu");
-                            tl_VatLieu.DataSource = Fcn_LoadData("Vật liệu");
+                            tl_VatLieu.DataSource = Fcn_LoadData("Vật liệu", _DVTH, _codeHM);
                             tl_VatLieu.RefreshDataSource();
                             tl_VatLieu.ExpandAll();
                             MessageShower.ShowInformation("GỘP VẬT TƯ THÀNH CÔNG!!!!");
@@ -779,7 +780,7 @@ namespace PhanMemQuanLyThiCong
                                 item["CodeGopVatTu"] = code;
                             }
                             DataProvider.InstanceTHDA.UpdateDataTableFromSqliteSource(data, "Tbl_TDKH_KHVT_VatTu");
-                            tl_May.DataSource = Fcn_LoadDataChiTiet("Máy thi công",_DVTH,_codeHM);
+                            tl_May.DataSource = Fcn_LoadData("Máy thi công", _DVTH, _codeHM);
                             tl_May.RefreshDataSource();
                             tl_May.ExpandAll();
                             MessageShower.ShowInformation("GỘP VẬT TƯ THÀNH CÔNG!!!!");
@@ -1078,7 +1079,7 @@ namespace PhanMemQuanLyThiCong
                     var sql = "DELETE FROM Tbl_TDKH_TenGopVatTu WHERE Code='" + EscapeSqlText(vt.ID) + "'";
                     DataProvider.InstanceTHDA.ExecuteNonQuery(sql);
 
-                    tl_May.DataSource = Fcn_LoadDataChiTiet("Máy thi công", _DVTH, _codeHM);
+                    tl_May.DataSource = Fcn_LoadData("Máy thi công", _DVTH, _codeHM);
                     tl_May.RefreshDataSource();
                     tl_May.ExpandAll();
                     WaitFormHelper.CloseWaitForm();
@@ -1105,7 +1106,7 @@ namespace PhanMemQuanLyThiCong
                         sql = "DELETE FROM Tbl_TDKH_TenGopVatTu WHERE Code='" + EscapeSqlText(vt.ID) + "'";
                         DataProvider.InstanceTHDA.ExecuteNonQuery(sql);
 
-                        tl_May.DataSource = Fcn_LoadDataChiTiet("Máy thi công", _DVTH, _codeHM);
+                        tl_May.DataSource = Fcn_LoadData("Máy thi công", _DVTH, _codeHM);
                         tl_May.RefreshDataSource();
                         tl_May.ExpandAll();
                         WaitFormHelper.CloseWaitForm();
@@ -1117,7 +1118,7 @@ namespace PhanMemQuanLyThiCong
                         var sql = "DELETE FROM Tbl_TDKH_TenGopVatTu WHERE Code='" + EscapeSqlText(vt.ID) + "'";
                         DataProvider.InstanceTHDA.ExecuteNonQuery(sql);
 
-                        tl_May.DataSource = Fcn_LoadDataChiTiet("Máy thi công", _DVTH, _codeHM);
+                        tl_May.DataSource = Fcn_LoadData("Máy thi công", _DVTH, _codeHM);
                         tl_May.RefreshDataSource();
                         tl_May.ExpandAll();
                         WaitFormHelper.CloseWaitForm();

@@ -194,8 +194,10 @@ namespace PhanMemQuanLyThiCong
 				XtraForm_DanhSachGopCongTacVaNhanCong frm = new XtraForm_DanhSachGopCongTacVaNhanCong();
 				frm.Fcn_LoadData(dvth, "ALL", slke_ThongTinDuAn.EditValue.ToString());
 				frm.ShowDialog();
-				// Subcontractor data is reloaded because the merge dialog may have changed it.
-				this.Fcn_LoadThauPhu();
+				// The merge dialog may have changed the groups: the finished report is built again
+				// from the template (index 0 reloads it, index 1 fills it in the chosen mode).
+				uc_BaoCao1.PreviewSelectedIndex = 0;
+				uc_BaoCao1.PreviewSelectedIndex = 1;
 			}
 		}
 

@@ -10,3 +10,15 @@ namespace DevExpress.Utils
     public enum GroupElementLocation { Default, BeforeText, AfterText }
     public enum GroupStyle { Default, Inherited, Light, Card, Title }
 }
+
+namespace DevExpress.Utils
+{
+    public enum ToolTipAnchor { Default, Object, Cursor }
+
+    /// <summary>A keyboard shortcut of an editor button.</summary>
+    public class KeyShortcut
+    {
+        public KeyShortcut(System.Windows.Forms.Keys key) { Key = key; }
+        public System.Windows.Forms.Keys Key { get; }
+    }
+}

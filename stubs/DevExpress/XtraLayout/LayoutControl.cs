@@ -1,6 +1,7 @@
 // Stand-in for DevExpress.XtraLayout.LayoutControl: places each item's control (and its caption) at the
 // item's Location and Size inside Root; items with Visibility Never are hidden.
 using System.Collections.Generic;
+using System.Linq;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -51,6 +52,11 @@ namespace DevExpress.XtraLayout
                 item.Changed += ItemChanged;
                 var at = new Point(origin.X + item.Location.X, origin.Y + item.Location.Y);
                 yield return (item, at, hidden || item.IsHidden);
+                if (item is TabbedControlGroup tabs)
+                {
+                    foreach (var page in tabs.TabPages.OfType<LayoutControlGroup>())
+                        foreach (var inner in Walk(page, new Point(at.X, at.Y + TabbedControlGroup.HeaderHeight), hidden || item.IsHidden || page != tabs.SelectedTabPage)) yield return inner;
+                }
                 if (item is LayoutControlGroup child)
                 {
                     int header = child.GroupBordersVisible && child.TextVisible ? 20 : 0;
@@ -67,6 +73,13 @@ namespace DevExpress.XtraLayout
             if (updates > 0 || Root == null) return;
             foreach (var (item, at, hidden) in Walk(Root, Point.Empty, false))
             {
+                if (item is TabbedControlGroup tabs)
+                {
+                    var header = tabs.Header();
+                    if (header.Parent != this) Controls.Add(header);
+                    header.Bounds = new Rectangle(at.X + 2, at.Y + 2, System.Math.Max(10, tabs.Size.Width - 4), TabbedControlGroup.HeaderHeight - 4);
+                    header.Visible = !hidden;
+                }
                 if (!(item is LayoutControlItem ci) || ci.Control == null) continue;
                 if (ci.Control.Parent != this) Controls.Add(ci.Control);
                 int textWidth = 0;

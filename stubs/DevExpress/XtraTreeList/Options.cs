@@ -7,9 +7,15 @@ namespace DevExpress.XtraTreeList
     public enum DefaultNodeCheckBoxStyle { Default, Check, Radio }
     public enum NodeCheckBoxStyle { Default, None, Check, Radio }
 
-    public class TreeListOptionsBehavior { public bool Editable { get; set; } = true; public bool ReadOnly { get; set; } }
+    public class TreeListOptionsBehavior
+    {
+        public bool Editable { get; set; } = true;
+        public bool ReadOnly { get; set; }
+        /// <summary>Checking a node by hand checks or unchecks its children too.</summary>
+        public bool AllowRecursiveNodeChecking { get; set; }
+    }
     public class TreeListOptionsDragAndDrop { public DragNodesMode DragNodesMode { get; set; } }
-    public class TreeListOptionsSelection { public bool SelectNodesOnRightClick { get; set; } }
+    public class TreeListOptionsSelection { public bool SelectNodesOnRightClick { get; set; } public bool MultiSelect { get; set; } }
 
     public class TreeListOptionsView
     {
@@ -25,5 +31,6 @@ namespace DevExpress.XtraTreeList
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject VertLine { get; } = new AppearanceObject();
         public AppearanceObject HorzLine { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
     }
 }

@@ -203,3 +203,22 @@ CREATE VIEW "view_CongTacTheoDotHopDong" AS
 SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
        PL.KhoiLuongThanhToan, PL.ThanhToanDuKien, DOT.NgayBatDau, DOT.NgayKetThuc
 FROM Tbl_HopDong_PhuLucHD PL JOIN Tbl_HopDong_DotHopDong DOT ON DOT.Code = PL.CodeDot;
+-- Groups of a project's materials and machines (CodeGopVatTu: the parent group, NULL for a top group) and of its
+-- works' labour (Tbl_TDKH_ChiTietCongTacTheoGiaiDoan.CodeGopNhanCong).
+CREATE TABLE "Tbl_TDKH_TenGopVatTu" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "CodeGopVatTu" TEXT,
+    "MaHieu" TEXT,
+    "Ten" TEXT,
+    "DonVi" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);
+CREATE TABLE "Tbl_TDKH_TenGopNhanCong" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "MaHieu" TEXT,
+    "Ten" TEXT,
+    "DonVi" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);

@@ -16,11 +16,20 @@ namespace DevExpress.XtraEditors.Controls
     {
         public EditorButton() : this(ButtonPredefines.Combo) { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
+        public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, EditorButtonImageOptions imageOptions,
+            Utils.KeyShortcut shortcut, Utils.AppearanceObject appearance, Utils.AppearanceObject appearanceHovered, Utils.AppearanceObject appearancePressed,
+            Utils.AppearanceObject appearanceDisabled, string toolTip, object tag, object superTip, Utils.ToolTipAnchor toolTipAnchor)
+        {
+            Kind = kind; Caption = caption; Visible = visible; Tag = tag; ImageOptions = imageOptions ?? new EditorButtonImageOptions();
+        }
+        public EditorButtonImageOptions ImageOptions { get; } = new EditorButtonImageOptions();
         public ButtonPredefines Kind { get; set; }
         public string Caption { get; set; }
         public bool Visible { get; set; } = true;
         public object Tag { get; set; }
     }
+
+    public class EditorButtonImageOptions : Utils.ImageOptions { }
 
     public class EditorButtonCollection : Collection<EditorButton>
     {
@@ -32,6 +41,11 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo() { }
         public LookUpColumnInfo(string fieldName) : this(fieldName, fieldName) { }
         public LookUpColumnInfo(string fieldName, string caption) { FieldName = fieldName; Caption = caption; }
+        public LookUpColumnInfo(string fieldName, string caption, int width, Utils.FormatType formatType, string formatString, bool visible,
+            Utils.HorzAlignment alignment, Data.ColumnSortOrder sortOrder, Utils.DefaultBoolean allowSort) : this(fieldName, caption)
+        {
+            Width = width; Visible = visible;
+        }
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public bool Visible { get; set; } = true;

@@ -55,13 +55,14 @@ namespace DevExpress.XtraEditors.Repository
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get; set; }
         public event ButtonPressedEventHandler ButtonPressed;
+        public event EventHandler Click;
+        /// <summary>Raised by the editor showing this item when it is clicked (a grid or tree cell of its column).</summary>
+        public void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
     }
 
     public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
     {
-        public event EventHandler Click;
         public System.Drawing.Image Image { get; set; }
-        public void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit { }

@@ -21,6 +21,9 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNode ParentNode { get; internal set; }
         public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
 
+        /// <summary>The stand-in has no filter row, so no node is filtered out.</summary>
+        public bool Visible { get; set; } = true;
+
         public bool Checked
         {
             get => TreeNode.Checked;

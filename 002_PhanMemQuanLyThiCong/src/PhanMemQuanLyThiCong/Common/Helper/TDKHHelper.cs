@@ -52,5 +52,15 @@ namespace PhanMemQuanLyThiCong.Common.Helper
                 row["CustomOrder"] = i;
             }
         }
+
+        /// <summary>
+        /// The item (codeHangMuc) and its site (codeCongTrinh) chosen in the main window's progress plan, which narrow
+        /// the plan screens to that item. The main window has no item picker, so none is chosen: both are null.
+        /// </summary>
+        public static void GetCodeCongTrinhHangMuc(out string codeHangMuc, out string codeCongTrinh)
+        {
+            codeHangMuc = null;
+            codeCongTrinh = null;
+        }
     }
 }

@@ -20,7 +20,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public Utils.DefaultBoolean ColumnHeaderAutoHeight { get; set; }
     }
 
-    public class GridOptionsSelection { public bool MultiSelect { get; set; } }
+    public class GridOptionsSelection { public bool MultiSelect { get; set; } public bool EnableAppearanceFocusedCell { get; set; } = true; }
+
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
 
     public class GridView : ColumnView
     {
@@ -30,6 +32,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
 
         protected override Control CreateDisplay()
         {
