@@ -80,8 +80,8 @@ namespace PhanMemQuanLyThiCong
         }
 
         /// <summary>
-        /// Writes the rows of dt into table: Added rows are inserted, Modified rows updated by their Code;
-        /// columns of dt the table does not have (STT, Chon, …) are left out. The flag is accepted as the
+        /// Writes the rows of dt into table: Added rows are inserted, Modified rows updated and Deleted rows deleted
+        /// by their Code; columns of dt the table does not have (STT, Chon, …) are left out. The flag is accepted as the
         /// callers pass it and changes nothing.
         /// </summary>
         public void UpdateDataTableFromSqliteSource(DataTable dt, string table, bool flag = false)
@@ -93,6 +93,7 @@ namespace PhanMemQuanLyThiCong
             {
                 foreach (DataRow row in dt.Rows)
                 {
+                    if (row.RowState == DataRowState.Deleted) ExecuteNonQuery($"DELETE FROM \"{table}\" WHERE \"Code\"=@Code", new SQLiteParameter("@Code", row["Code", DataRowVersion.Original]));
                     if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
                     var parameters = columns.Select((x, i) => new SQLiteParameter("@p" + i, row[x])).ToList();
                     if (row.RowState == DataRowState.Modified) parameters.Add(new SQLiteParameter("@Code", row["Code", DataRowVersion.Original]));

@@ -426,3 +426,12 @@ CREATE VIEW IF NOT EXISTS "view_DanhSachMay" AS SELECT * FROM Tbl_MTC_DanhSachMa
 CREATE VIEW IF NOT EXISTS "view_VatTuKeHoachThiCong" AS
 SELECT VT.*, (SELECT SUM(KH.KhoiLuongKeHoach) FROM Tbl_TDKH_KHVT_KhoiLuongHangNgay KH WHERE KH.CodeVatTu = VT.Code) AS KhoiLuongTong
 FROM Tbl_TDKH_KHVT_VatTu VT;
+-- Labour groups of a project's works (Tbl_TDKH_ChiTietCongTacTheoGiaiDoan.CodeGopNhanCong).
+CREATE TABLE "Tbl_TDKH_TenGopNhanCong" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeDuAn" TEXT REFERENCES "Tbl_ThongTinDuAn"("Code"),
+    "MaHieu" TEXT,
+    "Ten" TEXT,
+    "DonVi" TEXT,
+    "SortId" INTEGER NOT NULL DEFAULT 0
+);

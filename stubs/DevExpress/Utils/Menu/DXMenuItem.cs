@@ -12,6 +12,8 @@ namespace DevExpress.Utils.Menu
         public string Caption { get; set; }
         public object Tag { get; set; }
         public event EventHandler Click;
+        /// <summary>Runs the item's Click handlers, as choosing it in the menu does.</summary>
+        public void PerformClick() => Click?.Invoke(this, EventArgs.Empty);
 
         /// <summary>The Windows Forms item that shows this one; choosing it raises Click.</summary>
         internal virtual ToolStripMenuItem ToToolStrip() => new ToolStripMenuItem(Caption, null, (s, e) => Click?.Invoke(this, e));

@@ -56,6 +56,7 @@ namespace DevExpress.XtraEditors.Repository
         public TextEditStyles TextEditStyle { get; set; }
         public event ButtonPressedEventHandler ButtonPressed;
         public event EventHandler Click;
+        /// <summary>Raised by the editor showing this item when it is clicked (a grid or tree cell of its column).</summary>
         public void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
     }
 

@@ -21,7 +21,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public Utils.DefaultBoolean ColumnHeaderAutoHeight { get; set; }
     }
 
-    public class GridOptionsSelection { public bool MultiSelect { get; set; } }
+    public class GridOptionsSelection { public bool MultiSelect { get; set; } public bool EnableAppearanceFocusedCell { get; set; } = true; }
+
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
 
     public class RowHeightEventArgs : EventArgs
     {
@@ -49,6 +51,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CustomColumnSortEventHandler CustomColumnSort;
 
         public void ExpandAllGroups() { }
+
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
 
         protected override Control CreateDisplay()
         {
