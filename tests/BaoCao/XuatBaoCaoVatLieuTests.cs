@@ -15,7 +15,7 @@ using Xunit;
 
 namespace Tests.BaoCao
 {
-    public class XuatBaoCaoVatLieuTests : IDisposable
+    public partial class XuatBaoCaoVatLieuTests : IDisposable
     {
         /// <summary>
         /// One project: a stage, a site with an item, a main contractor and a team (with one work),
@@ -72,6 +72,7 @@ INSERT INTO Tbl_MTC_DanhSachMay(Code, CodeDuAn, Ten, No, DonVi, GiaCaMayDA, HaoP
         {
             XtraMessageBox.AutoAnswer = null;
             XtraFolderBrowserDialog.AutoSelectedPath = null;
+            XtraInputBox.AutoAnswer = null;
             form.Dispose();
             main.Dispose();
         }

@@ -44,7 +44,7 @@ namespace Tests.Costs
         }
 
         /// <summary>Types a value into a bound editor and leaves it (its binding writes the value back).</summary>
-        private static void Type(object uc, string editor, string value)
+        internal static void Type(object uc, string editor, string value)
         {
             var edit = F<TextEdit>(uc, editor);
             edit.EditValue = value;

@@ -59,7 +59,7 @@ INSERT INTO Tbl_TDKH_TenGopNhanCong(Code, CodeDuAn, Ten, SortId) VALUES ('NC0', 
         private static string Q(string sql) => string.Join(" ", DataProvider.InstanceTHDA.ExecuteQuery(sql).Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)));
 
         /// <summary>Opens the cell's in-place editor, as a double click does, chooses or types value and leaves it.</summary>
-        private static void EditCell(TreeList tree, TreeListNode node, string field, object value)
+        internal static void EditCell(TreeList tree, TreeListNode node, string field, object value)
         {
             tree.FocusedNode = node;
             tree.FocusedColumn = tree.Columns.Single(c => c.FieldName == field);
@@ -71,10 +71,10 @@ INSERT INTO Tbl_TDKH_TenGopNhanCong(Code, CodeDuAn, Ten, SortId) VALUES ('NC0', 
         /// <summary>The level-2 rows of an upper tree (materials in the grouped view), sorted.</summary>
         private static object[] Materials(TreeList tree) => tree.GetNodeList().Where(n => n.Level == 2).Select(n => n.GetValue("ID")).OrderBy(x => x).ToArray();
 
-        private static TreeListNode Node(TreeList tree, string id) => tree.GetNodeList().Single(n => (string)n.GetValue("ID") == id);
+        internal static TreeListNode Node(TreeList tree, string id) => tree.GetNodeList().Single(n => (string)n.GetValue("ID") == id);
 
         /// <summary>Right-clicks the tree (its PopupMenuShowing handler fills the menu) and chooses the item.</summary>
-        private static void Menu(Form form, string tree, string handler, string item)
+        internal static void Menu(Form form, string tree, string handler, string item)
         {
             var args = new DevExpress.XtraTreeList.PopupMenuShowingEventArgs(System.Drawing.Point.Empty);
             form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { F<TreeList>(form, tree), args });

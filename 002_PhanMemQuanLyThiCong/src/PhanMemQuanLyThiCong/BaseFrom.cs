@@ -110,14 +110,10 @@ namespace PhanMemQuanLyThiCong
                 Fcn_AnHienTab();
             });
             menuStrip.Items.Add(caiDat);
-            menuStrip.Items.Insert(0, new ToolStripMenuItem("Chi phí", null, new ToolStripMenuItem("Quản lý chi phí", null, (s, e) =>
-            {
-                using (var form = new WF_SQLite.App.Controls.uc_Cost(false).CreateFormToShowControl("Quản lý chi phí")) form.ShowDialog(this);
-            })));
-            menuStrip.Items.Insert(1, new ToolStripMenuItem("Báo cáo", null, new ToolStripMenuItem("Báo cáo dòng tiền", null, (s, e) =>
+            menuStrip.Items.Insert(0, new ToolStripMenuItem("Báo cáo", null, new ToolStripMenuItem("Báo cáo dòng tiền", null, (s, e) =>
                 new XtraForm_BaoCaoDongTienTheoNgayThangNam().Show(this)), new ToolStripMenuItem("Xuất báo cáo vật liệu", null,
                 (s, e) => new XtraForm_XuatBaoCaoVatLieu().Show(this))));
-            menuStrip.Items.Insert(2, new ToolStripMenuItem("Nhập dữ liệu", null,
+            menuStrip.Items.Insert(1, new ToolStripMenuItem("Nhập dữ liệu", null,
                 new ToolStripMenuItem("Đọc Excel dự toán", null, (s, e) => { using (var form = new Form_ImportExcel()) form.ShowDialog(this); }),
                 new ToolStripMenuItem("Đọc Excel nhiều tuyến", null, (s, e) => { using (var form = new XtraForm_ImportExcelNhieuTuyen()) form.ShowDialog(this); })));
             MainMenuStrip = menuStrip;

@@ -248,10 +248,10 @@ namespace PhanMemQuanLyThiCong
 				double row_Cha = row[dic_columnName_Address[nameof(DataTableCha.RowCha)]].Value.NumericValue;
 
 				#region MyRegion
-				// HM rows can edit the parent cost or add a child cost. CVCha rows can only edit
-				// the child cost. Each action captures this row's code and name, then reloads
-				// other costs when its dialog closes.
-				if(type == "HM")
+				// Cost rows (CVChaMain) can edit the cost or add a sub-cost. Sub-cost rows
+				// (CVConItalic) can only edit the sub-cost. Each action captures this row's code
+				// and name, then reloads other costs when its dialog closes.
+				if(type == "CVChaMain")
 				{
 					e.Menu.Items.Add(new SpreadsheetMenuItem("Chỉnh sửa chi phí cha", (s, e1) =>
 							   {
@@ -265,7 +265,7 @@ namespace PhanMemQuanLyThiCong
 							   }));
 				}
 
-				if(type == "CVCha")
+				if(type == "CVConItalic")
 				{
 					e.Menu.Items.Add(new SpreadsheetMenuItem("Chỉnh sửa chi phí con", (s, e1) =>
 							   {

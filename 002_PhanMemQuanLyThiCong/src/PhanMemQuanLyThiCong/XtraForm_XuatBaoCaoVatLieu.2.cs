@@ -72,10 +72,10 @@ namespace PhanMemQuanLyThiCong
                 // A work-site row's parent is the top row of "Data", which later holds the TỔNG
                 // total row.
                 newrowData["RowCha"] = string.Format("{0}ROW(A{1})", strformula, cellRangeData.TopRowIndex + 1);
-                // Row numbers here already count the total row that is inserted at index 0 further
-                // down. With TopRowIndex 7, the first row added (Count 1) ends up on sheet row
-                // 7+1+1 = 9.
-                int startrowcalsrc = startrowdata1 = cellRangeData.TopRowIndex + dtdata.Rows.Count + 1;
+                // Row indexes here already count the total row that is inserted at index 0 further
+                // down. With TopRowIndex 7, the first row added (Count 1) ends up on 0-based row 8,
+                // sheet row 9.
+                int startrowcalsrc = startrowdata1 = cellRangeData.TopRowIndex + dtdata.Rows.Count;
                 // Numbering restarts for each work site but runs on across its crew groups.
                 int i = 1;
                 // Grouping is by crew name, not code. Two crews with the same name merge, and a

@@ -303,9 +303,9 @@ namespace PhanMemQuanLyThiCong
                     rowGr["PhanTramKhauHao"] = grCate.DepreciationRate;
                     if (grCate.Volumn.HasValue && grCate.Price.HasValue)
                     {
-                        // The product is rounded to even and then cast to int. For example, 2.5 ×
-                        // 1001 = 2502.5 becomes 2502.
-                        rowGr["ThanhTien"] = (int)Math.Round(grCate.Volumn.Value * (double)grCate.Price.Value);
+                        // The product is rounded to even. For example, 2.5 × 1001 = 2502.5 becomes
+                        // 2502.
+                        rowGr["ThanhTien"] = Math.Round(grCate.Volumn.Value * (double)grCate.Price.Value);
                     }
                     else
                     {
@@ -342,7 +342,7 @@ namespace PhanMemQuanLyThiCong
                             row["PhanTramKhauHao"] = subCate.DepreciationRate;
                             if (subCate.Volumn.HasValue && subCate.Price.HasValue)
                             {
-                                row["ThanhTien"] = (int)Math.Round(subCate.Volumn.Value * (double)subCate.Price.Value);
+                                row["ThanhTien"] = Math.Round(subCate.Volumn.Value * (double)subCate.Price.Value);
                             }
                             else
                             {

@@ -49,9 +49,9 @@ namespace PhanMemQuanLyThiCong
             // is one, otherwise through cttk.CodeHangMuc. IsBOQ is compared as the text 'True'.
             string query = $@"SELECT cttk.Code,COALESCE(cttk.DonVi, dmct.DonVi) AS DonVi,COALESCE(cttk.TenCongTac, dmct.TenCongTac) AS TenCongTac,COALESCE(cttk.MaHieuCongTac, dmct.MaHieuCongTac) AS MaHieuCongTac,COALESCE(HM.Code, cttk.CodeHangMuc) AS CodeHangMuc,COALESCE(HM.Ten, HMCTTK.Ten) AS TenHangMuc,cttk.NgayBatDau,cttk.NgayKetThuc,PLHD.DonGia,PLHD.DonGiaDeXuat,PLHD.KhoiLuong,GOP.Ten as TenGop,GOP.Code as CodeGop,GOP.DonVi as DonViGop,GOP.MaHieu as MaHieuGop,GOP.CodeGopCongTac as CodeGopCha,COALESCE(CT.Code, CTCTTK.Code) AS CodeCongTrinh,COALESCE(CT.Ten, CTCTTK.Ten) AS TenCongTrinh FROM Tbl_HopDong_PhuLucHD PLHD LEFT JOIN Tbl_TDKH_ChiTietCongTacTheoGiaiDoan cttk ON PLHD.CodeCongTacTheoGiaiDoan=cttk.Code LEFT JOIN Tbl_TDKH_NhomCongTac GOP ON GOP.Code=cttk.CodeNhom LEFT JOIN Tbl_TDKH_DanhMucCongTac dmct ON cttk.CodeCongTac=dmct.Code LEFT JOIN Tbl_ThongTinHangMuc HM ON HM.Code=dmct.CodeHangMuc LEFT JOIN Tbl_ThongTinHangMuc HMCTTK ON HMCTTK.Code=cttk.CodeHangMuc  LEFT JOIN Tbl_ThongTinCongTrinh CT ON CT.Code=HM.CodeCongTrinh  LEFT JOIN Tbl_ThongTinCongTrinh CTCTTK ON CTCTTK.Code=HMCTTK.CodeCongTrinh  WHERE cttk.{dvth.ColCodeFK}='{codeDvth}' AND  PLHD.IsBOQ='True'";
             DataTable dtCongViec = DataProvider.InstanceTHDA.ExecuteQuery(query);
-            // Only grouped rows contribute codes here. These codes limit the group lookup at line
-            // 50 and decide the branch taken at line 197.
-            string[] arrGopId = dtCongViec.AsEnumerable().Where(row => !string.IsNullOrEmpty(row.Field<string>("CodeGopCha")) || !string.IsNullOrEmpty(row.Field<string>("CodeGop"))).Select(row => row.Field<string>("CodeGop")).Distinct().ToArray();
+            // The parent groups of the grouped rows: the group lookup below loads them, and a group
+            // listed here is written as a parent with its child groups.
+            string[] arrGopId = dtCongViec.AsEnumerable().Where(row => !string.IsNullOrEmpty(row.Field<string>("CodeGopCha")) || !string.IsNullOrEmpty(row.Field<string>("CodeGop"))).Select(row => row.Field<string>("CodeGopCha")).Distinct().ToArray();
 
             query = $"SELECT GOP.* FROM Tbl_TDKH_NhomCongTac GOP WHERE GOP.Code IN ({MyFunction.fcn_Array2listQueryCondition(arrGopId)})";
             List<TenGopCongTac> gopsCongTac = DataProvider.InstanceTHDA.ExecuteQueryModel<TenGopCongTac>(query);
@@ -122,9 +122,7 @@ namespace PhanMemQuanLyThiCong
                             var fstGopCongTac = group.First();
                             if (fstGopCongTac["CodeGopCha"] != DBNull.Value)
                             {
-                                // Only groups loaded at line 50 can be found here, and those come
-                                // from CodeGop values. The parent code is therefore expected to
-                                // also be the CodeGop of some fetched row.
+                                // The parent groups were loaded above by their codes.
                                 var GopCha = gopsCongTac.Where(g => g.Code.Equals(Convert.ToString(fstGopCongTac["CodeGopCha"]))).FirstOrDefault();
                                 gopIded.Add(GopCha.Code);
                                 DataRow newGopCha = dataTable.NewRow();
@@ -343,7 +341,7 @@ namespace PhanMemQuanLyThiCong
             List<string> gopVatTuIded = new List<string>();
             string queryVatTu = $@"SELECT HP.Code,hp.MaVatLieu,hp.VatTu,hp.DonVi,hp.CodeHangMuc,hp.NgayBatDau,hp.NgayKetThuc,PLHD.DonGia,PLHD.DonGiaDeXuat,PLHD.KhoiLuong,GOPVT.Ten as TenGop,GOPVT.Code as CodeGopVatTu,GOPVT.DonVi as DonViGop,GOPVT.MaHieu as MaHieuGop,GOPVT.CodeGopVatTu as CodeGopCha,HM.Ten as TenHangMuc,CT.Ten as TenCongTrinh,CT.Code as CodeCongTrinh,hp.LoaiVatTu FROM Tbl_HopDong_PhuLucHD PLHD LEFT JOIN Tbl_TDKH_KHVT_VatTu hp ON PLHD.CodeKHVT=hp.Code LEFT JOIN Tbl_TDKH_TenGopVatTu GOPVT ON GOPVT.Code=hp.CodeGopVatTu LEFT JOIN Tbl_ThongTinHangMuc HM ON HM.Code=hp.CodeHangMuc LEFT JOIN Tbl_ThongTinCongTrinh CT ON CT.Code=HM.CodeCongTrinh WHERE hp.{dvth.ColCodeFK}='{codeDvth}' AND  PLHD.IsBOQ='True' AND (hp.LoaiVatTu='Vật liệu' OR hp.LoaiVatTu='Máy thi công')";
             DataTable dtVatTu = DataProvider.InstanceTHDA.ExecuteQuery(queryVatTu);
-            string[] arrVatTuGopId = dtVatTu.AsEnumerable().Where(row => !string.IsNullOrEmpty(row.Field<string>("CodeGopVatTu"))).Select(row => row.Field<string>("CodeGopVatTu")).Distinct().ToArray();
+            string[] arrVatTuGopId = dtVatTu.AsEnumerable().Where(row => !string.IsNullOrEmpty(row.Field<string>("CodeGopVatTu"))).Select(row => row.Field<string>("CodeGopCha")).Distinct().ToArray();
 
             query = $"SELECT GOP.* FROM Tbl_TDKH_TenGopVatTu GOP WHERE GOP.Code IN ({MyFunction.fcn_Array2listQueryCondition(arrVatTuGopId)})";
             List<TenGopVatTu> gopsVatTu = DataProvider.InstanceTHDA.ExecuteQueryModel<TenGopVatTu>(query);
@@ -399,9 +397,7 @@ namespace PhanMemQuanLyThiCong
                                 var fstGopVatTu = gopVatTu.First();
                                 if (fstGopVatTu["CodeGopCha"] != DBNull.Value)
                                 {
-                                    // Only groups loaded at line 304 can be found here. The parent
-                                    // code is therefore expected to also be the CodeGopVatTu of
-                                    // some fetched row.
+                                    // The parent groups were loaded above by their codes.
                                     var GopCha = gopsVatTu.Where(g => g.Code.Equals(Convert.ToString(fstGopVatTu["CodeGopCha"]))).FirstOrDefault();
                                     gopVatTuIded.Add(GopCha.Code);
                                     DataRow newGopCha = dataTable.NewRow();

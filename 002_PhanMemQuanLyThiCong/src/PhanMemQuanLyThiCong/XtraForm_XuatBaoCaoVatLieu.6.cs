@@ -135,7 +135,7 @@ namespace PhanMemQuanLyThiCong
                                 nGopVatTu["MaHieuCongTac"] = fstgop["MaHieuGop"] != System.DBNull.Value ? fstgop["MaHieuGop"] : "'*T_VT";
                                 nGopVatTu["TenCongTac"] = fstgop["TenGop"];
                                 nGopVatTu["DonVi"] = fstgop["DonViGop"];
-                                nGopVatTu["RowCha"] = (SYVILIOFormula + "ROW(A" + (indexRowHM + 1) + ")");
+                                nGopVatTu["RowCha"] = (SYVILIOFormula + "ROW(A" + (IndexPhanTuyen + 1) + ")");
                                 nGopVatTu["TypeRow"] = "Nhom";
                                 foreach (DataRow fstVT in Gop)
                                 {
@@ -329,7 +329,7 @@ namespace PhanMemQuanLyThiCong
                                     RowVatTu["DonVi"] = fstVT["DonVi"];
                                     RowVatTu["NBD"] = "SYVILIODate" + fstVT["NgayBatDau"];
                                     RowVatTu["NKT"] = "SYVILIODate" + fstVT["NgayKetThuc"];
-                                    RowVatTu["RowCha"] = (SYVILIOFormula + "ROW(A" + ((IndexPhanTuyenCap2 ?? indexRowHM) + 1) + ")");
+                                    RowVatTu["RowCha"] = (SYVILIOFormula + "ROW(A" + (IndexPhanTuyen + 1) + ")");
                                     RowVatTu["TypeRow"] = "CVCha";
                                     RowVatTu["NganSach"] = arrKLHnByCVCha.Any() ? arrKLHnByCVCha.Sum(x => x.KhoiLuongKeHoach) : 0d;
                                     RowVatTu["ConLai"] = SYVILIOFormula + string.Format("{0}{1}-{2}{1}",
@@ -350,7 +350,7 @@ namespace PhanMemQuanLyThiCong
                                 nGopVatTu["MaHieuCongTac"] = IsContain_GopCha ? fstgop["MaHieuGop"] != System.DBNull.Value ? fstgop["MaHieuGop"] : "'*T_VT" : "KHÁC";
                                 nGopVatTu["TenCongTac"] = IsContain_GopCha ? fstgop["TenGop"] : "KHÁC";
                                 nGopVatTu["DonVi"] = IsContain_GopCha ? fstgop["DonViGop"] : "";
-                                nGopVatTu["RowCha"] = (SYVILIOFormula + "ROW(A" + (indexRowCTR + 1) + ")");
+                                nGopVatTu["RowCha"] = (SYVILIOFormula + "ROW(A" + (indexRowHM + 1) + ")");
                                 nGopVatTu["TypeRow"] = "PhanTuyen";
                                 foreach (DataRow fstVT in Gop)
                                 {

@@ -93,7 +93,7 @@ namespace PhanMemQuanLyThiCong
                         rPhanTuyen["MaHieuCongTac"] = isValid ? (eleFirst2["MaHieuGop"] != DBNull.Value ? eleFirst2["MaHieuGop"] : "'*T_VT") : "KHÁC";
                         rPhanTuyen["TenCongTac"] = isValid ? eleFirst2["TenGop"] : "KHÁC";
                         rPhanTuyen["DonVi"] = isValid ? eleFirst2["DonViGop"] : "";
-                        rPhanTuyen["RowCha"] = $"{strHF}ROW(A{task_bd_CVL + 1})";//công thức phía trước
+                        rPhanTuyen["RowCha"] = $"{strHF}ROW(A{task_bd_HM + 1})";//công thức phía trước
                         rPhanTuyen["TypeRow"] = "PhanTuyen";
                         // One export row per machine Code, merging the duplicates that the LEFT
                         // JOINs produce when a machine is tied to several works.
@@ -156,13 +156,9 @@ namespace PhanMemQuanLyThiCong
 
                             #endregion
                         }
-                        // The group with an empty code ("KHÁC") gets no subtotal formula.
-                        if (isValid)
-                        {
-                            task_bd = table.TopRowIndex + dtExport.Rows.Count;
-                            codeFormula = TDKHHelper.GetFormulaSumChild(index_GopVL.Value + 1, task_bd, dicCols["ThanhTien"], dicCols["RowCha"]);//CÔNG THỨC TÍNH THÀNH TIỀN 
-                            rPhanTuyen["ThanhTien"] = $"{strHF}{codeFormula}";
-                        }
+                        task_bd = table.TopRowIndex + dtExport.Rows.Count;
+                        codeFormula = TDKHHelper.GetFormulaSumChild(index_GopVL.Value + 1, task_bd, dicCols["ThanhTien"], dicCols["RowCha"]);//CÔNG THỨC TÍNH THÀNH TIỀN 
+                        rPhanTuyen["ThanhTien"] = $"{strHF}{codeFormula}";
                     }
                     task_bd = table.TopRowIndex + dtExport.Rows.Count;
                     codeFormula = TDKHHelper.GetFormulaSumChild(task_bd_HM + 1, task_bd, dicCols["ThanhTien"], dicCols["RowCha"]);//CÔNG THỨC TÍNH THÀNH TIỀN 

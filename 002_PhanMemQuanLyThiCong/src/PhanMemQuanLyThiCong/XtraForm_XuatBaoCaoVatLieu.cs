@@ -226,7 +226,7 @@ namespace PhanMemQuanLyThiCong
                         phanTuyenRow["Code"] = isPhanTuyen ? ttgopNhancong.Key : "KHÁC";
                         phanTuyenRow["MaHieuCongTac"] = isPhanTuyen ? (fstVT["MaHieuGop"] != DBNull.Value ? fstVT["MaHieuGop"] : "'*T_VT") : "KHÁC";
                         phanTuyenRow["TenCongTac"] = isPhanTuyen ? fstVT["TenGop"] : "KHÁC";
-                        phanTuyenRow["RowCha"] = $"{frName}ROW(A{startCTR + 1})";
+                        phanTuyenRow["RowCha"] = $"{frName}ROW(A{startHM + 1})";
                         phanTuyenRow["TypeRow"] = "PhanTuyen";
                         // startPT is the 0-based index of the group row, so startPT + 1 is its
                         // 1-based row, the RowCha target of the work rows below.
@@ -279,7 +279,7 @@ namespace PhanMemQuanLyThiCong
                 i = data.TopRowIndex + dt.Rows.Count;
                 foreach (var c in arrColToCal)
                 {
-                    var sum = PhanMemQuanLyThiCong.Common.Helper.TDKHHelper.GetFormulaSumChild(startCTR + 1, i, dicCol[c], dicCol["RowCha"]);
+                    var sum = PhanMemQuanLyThiCong.Common.Helper.TDKHHelper.GetFormulaSumChild(startCTR, i, dicCol[c], dicCol["RowCha"]);
                     congTrinhRow[c] = $"{frName}{sum}";
                 }
             }

@@ -47,6 +47,7 @@ namespace DevExpress.XtraSpreadsheet
             _grid.Click += (s, e) => OnClick(e);
             _grid.CellMouseClick += (s, e) =>
             {
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0) ActiveWorksheet.SelectedCell = ActiveWorksheet[e.RowIndex, e.ColumnIndex];
                 if (e.Button != MouseButtons.Right) return;
                 var args = new PopupMenuShowingEventArgs();
                 PopupMenuShowing?.Invoke(this, args);

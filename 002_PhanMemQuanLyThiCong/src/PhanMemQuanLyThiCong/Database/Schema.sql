@@ -198,7 +198,12 @@ CREATE TABLE "Tbl_HopDong_PhuLucHD" (
     "KyNayHopDongNghiemThu" REAL,
     "NghiemThuDuKien" REAL,
     "KhoiLuongThanhToan" REAL,
-    "ThanhToanDuKien" REAL
+    "ThanhToanDuKien" REAL,
+    "CodeCongTacTheoGiaiDoan" TEXT,
+    "CodeKHVT" TEXT,
+    "KhoiLuong" REAL,
+    "DonGiaDeXuat" REAL,
+    "IsBOQ" TEXT
 );
 CREATE VIEW "view_CongTacTheoDotHopDong" AS
 SELECT PL.Code, PL.CodeDot, PL.CodeCongTac, PL.DonGia, PL.KyNayHopDongNghiemThu, PL.NghiemThuDuKien,
@@ -434,4 +439,12 @@ CREATE TABLE "Tbl_TDKH_TenGopNhanCong" (
     "Ten" TEXT,
     "DonVi" TEXT,
     "SortId" INTEGER NOT NULL DEFAULT 0
+);
+-- Supply plan (material report): the works a machine (Tbl_TDKH_KHVT_VatTu of kind 'Máy thi công') serves; the
+-- contract appendix rows above (IsBOQ 'True': of the bill of quantities) name a work (CodeCongTacTheoGiaiDoan) or a
+-- planned material (CodeKHVT) with its quantity and proposed price.
+CREATE TABLE "Tbl_TDKH_KHVT_GopMayTheoCongTac" (
+    "Code" TEXT PRIMARY KEY NOT NULL,
+    "CodeKHVT" TEXT REFERENCES "Tbl_TDKH_KHVT_VatTu"("Code"),
+    "CodeCongTacTheoGiaiDoan" TEXT REFERENCES "Tbl_TDKH_ChiTietCongTacTheoGiaiDoan"("Code")
 );
