@@ -6,13 +6,11 @@ using PriviNix.ViewModels.Approval;
 using PriviNix.ViewModels.HaoPhiVatTu;
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading.Tasks;
 using Unity;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.Api
 {
@@ -20,25 +18,20 @@ namespace Tests.Api
     public class ApiClientTests : IDisposable
     {
         private readonly ApiServer.Server server;
-        private readonly ApplicationSettingsBase settings =
-            (ApplicationSettingsBase)typeof(BaseFrom).Assembly.GetType("PhanMemQuanLyThiCong.Properties.Settings").GetProperty("Default").GetValue(null);
         private readonly object address;
 
         public ApiClientTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            int port = FreePort();
             server = new ApiServer.Server($"http://localhost:{port}/api/", System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ApiSeed.json"));
-            address = settings["ApiBaseAddress"];
-            settings["ApiBaseAddress"] = $"http://localhost:{port}/api/";
+            address = Settings["ApiBaseAddress"];
+            Settings["ApiBaseAddress"] = $"http://localhost:{port}/api/";
         }
 
         public void Dispose()
         {
             server.Dispose();
-            settings["ApiBaseAddress"] = address;
+            Settings["ApiBaseAddress"] = address;
         }
 
         [Fact]

@@ -6,10 +6,9 @@ using System;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Tests.Costs;
-using Tests.Gop;
 using WF_SQLite.App.Controls.Edit;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.BaoCao
 {
@@ -110,12 +109,12 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
 
         /// <summary>Chooses the menu item and fills the cost or sub-cost dialog it opens: editor → value, then saves.</summary>
         private static void EditInDialog(DevExpress.XtraSpreadsheet.Menu.SpreadsheetMenuItem item, params (string editor, string value)[] values)
-            => CostScreenTests.WithDialogs(() => item.Click(null, EventArgs.Empty), f =>
+            => WithDialogs(() => item.Click(null, EventArgs.Empty), f =>
             {
                 var uc = f.Controls.OfType<UserControl>().FirstOrDefault(x => x is ucEdit_Cost || x is ucEdit_SubCost);
                 if (uc == null) return false;
-                foreach (var (editor, value) in values) CostScreenTests.Type(uc, editor, value);
-                CostScreenTests.F<SimpleButton>(uc, "bt_update").PerformClick();
+                foreach (var (editor, value) in values) Type(uc, editor, value);
+                TestKit.F<SimpleButton>(uc, "bt_update").PerformClick();
                 return true;
             });
 
@@ -133,7 +132,7 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
             var ws = Book.Worksheets["Chi phí khác"];
             Assert.Equal(new[] { "4500000000", "900000", "100000", "300000" }, new[] { "Lán trại", "Điện nước", "Cổng rào", "Ống nước" }.Select(x => Row(ws, x)["ThanhTien"]));
 
-            CostScreenTests.WithDialogs(() => F<SimpleButton>("bt_Cost").PerformClick(), f =>
+            WithDialogs(() => F<SimpleButton>("bt_Cost").PerformClick(), f =>
             {
                 if (!f.Controls.OfType<WF_SQLite.App.Controls.uc_Cost>().Any()) return false;
                 f.Close();
@@ -144,7 +143,7 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
 
         /// <summary>Clicks the form's button, acts in the dialog of type T it opens, then closes the dialog.</summary>
         private void InDialog<T>(string button, Action<T> act) where T : Form
-            => CostScreenTests.WithDialogs(() => F<SimpleButton>(button).PerformClick(), f =>
+            => WithDialogs(() => F<SimpleButton>(button).PerformClick(), f =>
             {
                 if (!(f is T dialog)) return false;
                 act(dialog);
@@ -160,11 +159,11 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
             XtraInputBox.AutoAnswer = "Cốt liệu rời";
             InDialog<XtraForm_DanhSachGopVatTu>("sb_GopVatTu", gop =>
             {
-                var tl = CostScreenTests.F<TreeList>(gop, "tl_VatLieu");
-                GopDialogTests.Node(tl, "VT2").Checked = GopDialogTests.Node(tl, "VT3").Checked = true;
-                GopDialogTests.Menu(gop, "tl_VatLieu", "tl_VatLieu_PopupMenuShowing", "Gộp Vật tư");
-                tl = CostScreenTests.F<TreeList>(gop, "tl_VatLieu");
-                GopDialogTests.EditCell(tl, GopDialogTests.Node(tl, "VT4"), "CodeGopVatTu", "G1");
+                var tl = TestKit.F<TreeList>(gop, "tl_VatLieu");
+                Node(tl, "VT2").Checked = Node(tl, "VT3").Checked = true;
+                Menu(gop, "tl_VatLieu", "tl_VatLieu_PopupMenuShowing", "Gộp Vật tư");
+                tl = TestKit.F<TreeList>(gop, "tl_VatLieu");
+                EditCell(tl, Node(tl, "VT4"), "CodeGopVatTu", "G1");
             });
             Uc.PreviewSelectedIndex = 0;
             Uc.PreviewSelectedIndex = 1;
@@ -178,9 +177,9 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
             XtraInputBox.AutoAnswer = "Tổ cốt thép";
             InDialog<XtraForm_DanhSachGopCongTacVaNhanCong>("sb_GopNC", gop =>
             {
-                var tl = CostScreenTests.F<TreeList>(gop, "tl_CongTac");
-                GopDialogTests.Node(tl, "CT3").Checked = GopDialogTests.Node(tl, "CT4").Checked = true;
-                GopDialogTests.Menu(gop, "tl_CongTac", "tl_CongTac_PopupMenuShowing", "Gộp công tác được chọn vào Tên gộp mới");
+                var tl = TestKit.F<TreeList>(gop, "tl_CongTac");
+                Node(tl, "CT3").Checked = Node(tl, "CT4").Checked = true;
+                Menu(gop, "tl_CongTac", "tl_CongTac_PopupMenuShowing", "Gộp công tác được chọn vào Tên gộp mới");
             });
             var tp = Book.Worksheets["KH cung ứng thầu phụ"];
             Assert.Equal(Row(tp, "Tổ cốt thép")["#"], Row(tp, "Cốt thép móng")["RowCha"]);

@@ -9,7 +9,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -77,7 +76,7 @@ INSERT INTO Tbl_MTC_DanhSachMay(Code, CodeDuAn, Ten, No, DonVi, GiaCaMayDA, HaoP
             main.Dispose();
         }
 
-        private T F<T>(string name) => (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        private T F<T>(string name) => TestKit.F<T>(form, name);
 
         private uc_BaoCao Uc => F<uc_BaoCao>("uc_BaoCao1");
 
@@ -275,7 +274,7 @@ INSERT INTO Tbl_TDKH_KHVT_KhoiLuongHangNgay(Code, CodeVatTu, Ngay, KhoiLuongKeHo
             XtraFolderBrowserDialog.AutoSelectedPath = folder;
             Choose("_OFFLINE_Báo cáo vật tư theo đợt.xlsx");
             Uc.PreviewSelectedIndex = 1;
-            var export = (SimpleButton)typeof(uc_BaoCao).GetField("sb_Xuat", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Uc);
+            var export = TestKit.F<SimpleButton>(Uc, "sb_Xuat");
             XtraMessageBox.AutoAnswer = DialogResult.OK;
             export.PerformClick();
             // "File Excel", then yes to opening it: with no desktop opener here, Process.Start fails after the save.

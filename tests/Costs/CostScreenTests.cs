@@ -12,13 +12,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Unity;
 using WF_SQLite.App.Controls;
 using WF_SQLite.App.Controls.Edit;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.Costs
 {
@@ -41,33 +41,6 @@ namespace Tests.Costs
         {
             XtraMessageBox.AutoAnswer = null;
             main.Dispose();
-        }
-
-        /// <summary>Types a value into a bound editor and leaves it (its binding writes the value back).</summary>
-        internal static void Type(object uc, string editor, string value)
-        {
-            var edit = F<TextEdit>(uc, editor);
-            edit.EditValue = value;
-            edit.DataBindings[0].WriteValue();
-        }
-
-        internal static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        /// <summary>Runs start (which opens modal windows); each visible window is handed to onForm from a timer until start returns.</summary>
-        internal static void WithDialogs(Action start, Func<Form, bool> onForm)
-        {
-            bool busy = false;
-            using (var timer = new Timer { Interval = 100 })
-            {
-                timer.Tick += (s, e) =>
-                {
-                    if (busy) return;
-                    busy = true;
-                    try { Application.OpenForms.Cast<Form>().Where(f => f.Visible).Reverse().Any(onForm); } finally { busy = false; }
-                };
-                timer.Start();
-                start();
-            }
         }
 
         private uc_Cost ShownCostList()

@@ -3,15 +3,14 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Nodes;
 using PhanMemQuanLyThiCong;
 using PhanMemQuanLyThiCong.Model;
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.Gop
 {
@@ -54,32 +53,10 @@ INSERT INTO Tbl_TDKH_TenGopNhanCong(Code, CodeDuAn, Ten, SortId) VALUES ('NC0', 
             main.Dispose();
         }
 
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
         private static string Q(string sql) => string.Join(" ", DataProvider.InstanceTHDA.ExecuteQuery(sql).Rows.Cast<System.Data.DataRow>().Select(r => string.Join("|", r.ItemArray)));
-
-        /// <summary>Opens the cell's in-place editor, as a double click does, chooses or types value and leaves it.</summary>
-        internal static void EditCell(TreeList tree, TreeListNode node, string field, object value)
-        {
-            tree.FocusedNode = node;
-            tree.FocusedColumn = tree.Columns.Single(c => c.FieldName == field);
-            tree.ShowEditor();
-            tree.ActiveEditor.EditValue = value;
-            tree.PostEditor();
-        }
 
         /// <summary>The level-2 rows of an upper tree (materials in the grouped view), sorted.</summary>
         private static object[] Materials(TreeList tree) => tree.GetNodeList().Where(n => n.Level == 2).Select(n => n.GetValue("ID")).OrderBy(x => x).ToArray();
-
-        internal static TreeListNode Node(TreeList tree, string id) => tree.GetNodeList().Single(n => (string)n.GetValue("ID") == id);
-
-        /// <summary>Right-clicks the tree (its PopupMenuShowing handler fills the menu) and chooses the item.</summary>
-        internal static void Menu(Form form, string tree, string handler, string item)
-        {
-            var args = new DevExpress.XtraTreeList.PopupMenuShowingEventArgs(System.Drawing.Point.Empty);
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { F<TreeList>(form, tree), args });
-            args.Menu.Items.Single(x => x.Caption.StartsWith(item)).PerformClick();
-        }
 
         /// <summary>Answers the group picker once it is up: lists its groups into listed and chooses the one named chosen.</summary>
         private static void Pick(Form owner, string chosen, Action<string[]> listed) => owner.BeginInvoke((Action)(() =>

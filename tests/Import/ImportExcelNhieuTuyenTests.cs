@@ -10,6 +10,7 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.Import
 {
@@ -51,8 +52,6 @@ INSERT INTO Tbl_ThongTinToDoiThiCong(Code, CodeDuAn, Ten) VALUES ('TD1', 'DA1', 
             XtraMessageBox.AutoAnswer = null;
             main.Dispose();
         }
-
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         /// <summary>Opens the form as the menu does, answering its file dialog (Mono's) with the workbook, and maps
         /// columns A-D, rows 2-6 and the two route groups.</summary>

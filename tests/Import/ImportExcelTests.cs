@@ -6,9 +6,9 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.Import
 {
@@ -72,8 +72,6 @@ INSERT INTO Tbl_ThongTinToDoiThiCong(Code, CodeDuAn, Ten) VALUES ('TD1', 'DA1', 
             XtraMessageBox.AutoAnswer = null;
             main.Dispose();
         }
-
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         /// <summary>Opens the form as the menu does (it loads the file at once) and maps the works sheet's columns A-F, rows 2-11.</summary>
         private Form_ImportExcel OpenMapped()

@@ -3,19 +3,16 @@ using DevExpress.XtraTreeList;
 using PhanMemQuanLyThiCong;
 using PhanMemQuanLyThiCong.Controls.KiemSoat;
 using System;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.KiemSoat
 {
     public class AnHienConTrolTests
     {
-        private static ApplicationSettingsBase Settings =>
-            (ApplicationSettingsBase)typeof(BaseFrom).Assembly.GetType("PhanMemQuanLyThiCong.Properties.Settings").GetProperty("Default").GetValue(null);
-
         [Fact]
         public void UncheckedPageIsSavedAndHiddenNowAndAfterRestart()
         {

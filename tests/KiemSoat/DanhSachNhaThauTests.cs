@@ -6,17 +6,14 @@ using DevExpress.XtraGrid.Views.Grid;
 using PhanMemQuanLyThiCong;
 using PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau;
 using System;
-using System.Configuration;
 using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
-using static Tests.Costs.CostScreenTests;
+using static Tests.TestKit;
 
 namespace Tests.KiemSoat
 {
@@ -272,7 +269,7 @@ INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeNhaThauPhu) VALUES ('C
             page.GetType().GetMethod("gv_NTP_PopupMenuShowing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { view, e });
             var item = ((DXSubMenuItem)e.Menu.Items.Single()).Items.Single(x => x.Caption == "TỔ ĐỘI THI CÔNG");
             XtraMessageBox.AutoAnswer = DialogResult.OK;
-            ((EventHandler)typeof(DXMenuItem).GetField("Click", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(item))(item, EventArgs.Empty);
+            item.PerformClick();
 
             // NTP2 has a work: it stays.
             Assert.Equal("Chuyển nhà thầu hoàn thành!!!!", XtraMessageBox.LastText);
@@ -285,13 +282,9 @@ INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeNhaThauPhu) VALUES ('C
         [Fact]
         public void ExportAsksForRegistrationWhichTheLicenceServerRefusesAndWritesNothing()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            var settings = (ApplicationSettingsBase)typeof(BaseFrom).Assembly.GetType("PhanMemQuanLyThiCong.Properties.Settings").GetProperty("Default").GetValue(null);
-            var address = settings["LicenceServerAddress"];
-            settings["LicenceServerAddress"] = $"http://localhost:{port}/";
+            int port = FreePort();
+            var address = Settings["LicenceServerAddress"];
+            Settings["LicenceServerAddress"] = $"http://localhost:{port}/";
             string answer = null;
             try
             {
@@ -308,7 +301,7 @@ INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeNhaThauPhu) VALUES ('C
                         return true;
                     });
             }
-            finally { settings["LicenceServerAddress"] = address; }
+            finally { Settings["LicenceServerAddress"] = address; }
 
             Assert.Equal("Đăng ký bản quyền không thành công: " + LicenceServer.Server.Refusal, answer);
             Assert.Equal("", BaseFrom.BanQuyenKeyInfo.FullName);

@@ -15,6 +15,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.KiemSoat
 {
@@ -61,8 +62,6 @@ INSERT INTO Tbl_PAKT_GiaTriHangNgay(Code, CodeNhaThau, CodeNhaThauPhu, CodeToDoi
  ('G1', 'NT1', NULL, NULL, 1000000000, 'CP1', NULL), ('G2', NULL, 'NTP1', NULL, 300000000, 'CP2', NULL), ('G3', NULL, NULL, 'TD1', 100000000, NULL, 'Chi'),
  ('G4', 'NT2', NULL, NULL, 500000000, 'CP1', NULL);");
         }
-
-        private static T Find<T>(Control page, string name) where T : Control => (T)page.Controls.Find(name, true).Single();
 
         private static XtraTabPage DashboardPage => SharedControls.tabMain.TabPages.Single(x => x.AccessibleName == "KiemSoatDuAn");
 

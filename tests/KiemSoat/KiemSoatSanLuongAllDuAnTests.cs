@@ -10,6 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.KiemSoat
 {
@@ -40,8 +41,6 @@ INSERT INTO Tbl_HopDong_DotHopDong(Code, Ten, NgayBatDau, NgayKetThuc) VALUES
 INSERT INTO Tbl_HopDong_PhuLucHD(Code, CodeDot, CodeCongTac, DonGia, KyNayHopDongNghiemThu, NghiemThuDuKien, KhoiLuongThanhToan, ThanhToanDuKien) VALUES
  ('PL1', 'DOT1', 'CT1', 1000, 6, 10, 5, 8), ('PL2', 'DOT2', 'CT3', 2000, 10, 20, 5, 15);");
         }
-
-        private static T Find<T>(Control page, string name) where T : Control => (T)page.Controls.Find(name, true).Single();
 
         private static List<string> Rows(Ctrl_KiemSoatSanLuongAllDuAn page) =>
             ((List<KiemSoatSanLuongNTTT>)Find<GridControl>(page, "gc_KeHoach").DataSource)

@@ -8,10 +8,9 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
-using Tests.Costs;
 using Xunit;
+using static Tests.TestKit;
 
 namespace Tests.Reports
 {
@@ -76,8 +75,6 @@ INSERT INTO Tbl_PAKT_ChiPhiInNhaThau (Code, CodeChiPhi, CodeNhaThau, PAKT) VALUE
             XtraFolderBrowserDialog.AutoSelectedPath = null;
             main.Dispose();
         }
-
-        private static T F<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         private void Choose(string template)
         {
@@ -173,7 +170,7 @@ INSERT INTO Tbl_PAKT_ChiPhiInNhaThau (Code, CodeChiPhi, CodeNhaThau, PAKT) VALUE
             Choose("Chi phí kinh tế.xlsx");
             Set("de_NBD", new DateTime(2024, 1, 31));
             Set("de_NKT", new DateTime(2024, 2, 29));
-            CostScreenTests.WithDialogs(() => preview.PreviewSelectedIndex = 1, f =>
+            WithDialogs(() => preview.PreviewSelectedIndex = 1, f =>
             {
                 var uc = f.Controls.OfType<Uc_LuaChonNhaThau>().SingleOrDefault();
                 if (uc == null) return false;
