@@ -87,22 +87,32 @@ namespace PhanMemQuanLyThiCong
         public void UpdateDataTableFromSqliteSource(DataTable dt, string table, bool flag = false)
         {
             var columns = GetColumnNames(table).Intersect(dt.Columns.Cast<DataColumn>().Select(x => x.ColumnName), StringComparer.OrdinalIgnoreCase).ToList();
-            string insert = $"INSERT INTO \"{table}\" ({string.Join(",", columns.Select(x => $"\"{x}\""))}) VALUES ({string.Join(",", columns.Select((x, i) => "@p" + i))})";
-            string update = $"UPDATE \"{table}\" SET {string.Join(",", columns.Select((x, i) => $"\"{x}\"=@p{i}"))} WHERE \"Code\"=@Code";
+            string insert = InsertSql(table, columns), update = UpdateSql(table, columns, "Code");
             using (var transaction = Connection.BeginTransaction())
             {
                 foreach (DataRow row in dt.Rows)
                 {
-                    if (row.RowState == DataRowState.Deleted) ExecuteNonQuery($"DELETE FROM \"{table}\" WHERE \"Code\"=@Code", new SQLiteParameter("@Code", row["Code", DataRowVersion.Original]));
+                    if (row.RowState == DataRowState.Deleted) ExecuteNonQuery($"DELETE FROM \"{table}\" WHERE \"Code\"=@key", new SQLiteParameter("@key", row["Code", DataRowVersion.Original]));
                     if (row.RowState != DataRowState.Added && row.RowState != DataRowState.Modified) continue;
-                    var parameters = columns.Select((x, i) => new SQLiteParameter("@p" + i, row[x])).ToList();
-                    if (row.RowState == DataRowState.Modified) parameters.Add(new SQLiteParameter("@Code", row["Code", DataRowVersion.Original]));
+                    var parameters = Values(columns.Select(x => row[x])).ToList();
+                    if (row.RowState == DataRowState.Modified) parameters.Add(new SQLiteParameter("@key", row["Code", DataRowVersion.Original]));
                     ExecuteNonQuery(row.RowState == DataRowState.Added ? insert : update, parameters.ToArray());
                 }
                 transaction.Commit();
             }
             dt.AcceptChanges();
         }
+
+        /// <summary>INSERT of the columns with the values @p0, @p1, … (see Values).</summary>
+        public static string InsertSql(string table, IList<string> columns) =>
+            $"INSERT INTO \"{table}\" ({string.Join(",", columns.Select(x => $"\"{x}\""))}) VALUES ({string.Join(",", columns.Select((x, i) => "@p" + i))})";
+
+        /// <summary>UPDATE of the columns to @p0, @p1, … of the row whose key column equals @key.</summary>
+        public static string UpdateSql(string table, IList<string> columns, string key) =>
+            $"UPDATE \"{table}\" SET {string.Join(",", columns.Select((x, i) => $"\"{x}\"=@p{i}"))} WHERE \"{key}\"=@key";
+
+        /// <summary>The parameters @p0, @p1, … of InsertSql/UpdateSql; null is written as NULL.</summary>
+        public static SQLiteParameter[] Values(IEnumerable<object> values) => values.Select((x, i) => new SQLiteParameter("@p" + i, x ?? DBNull.Value)).ToArray();
 
         public int ExecuteNonQuery(string query, params SQLiteParameter[] parameters)
         {

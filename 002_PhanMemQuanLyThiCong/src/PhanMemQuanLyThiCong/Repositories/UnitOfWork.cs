@@ -26,14 +26,15 @@ namespace PhanMemQuanLyThiCong.Repositories
                 var columns = new HashSet<string>(provider.GetColumnNames(table), StringComparer.OrdinalIgnoreCase);
                 if (columns.Count == 0) throw new Exception($"Không có bảng {table}");
                 var properties = typeof(T).GetProperties().Where(x => x.CanRead && x.GetIndexParameters().Length == 0 && columns.Contains(x.Name)).ToList();
-                string insert = $"INSERT INTO \"{table}\" ({string.Join(",", properties.Select(x => $"\"{x.Name}\""))}) VALUES ({string.Join(",", properties.Select(x => "@" + x.Name))})";
-                string update = $"UPDATE \"{table}\" SET {string.Join(",", properties.Select(x => $"\"{x.Name}\"=@{x.Name}"))} WHERE Id=@Id";
+                var names = properties.Select(x => x.Name).ToList();
+                var id = properties.FirstOrDefault(x => x.Name.Equals("Id", StringComparison.OrdinalIgnoreCase));
+                string insert = DataProvider.InsertSql(table, names), update = DataProvider.UpdateSql(table, names, "Id");
                 int counter = 0;
                 transaction = provider.Connection.BeginTransaction();
                 foreach (T item in items ?? new List<T>())
                 {
-                    var parameters = properties.Select(x => new SQLiteParameter("@" + x.Name, ToDbValue(x.GetValue(item)))).ToArray();
-                    int written = action == "UPDATE" ? provider.ExecuteNonQuery(update, parameters) : 0;
+                    var parameters = DataProvider.Values(properties.Select(x => ToDbValue(x.GetValue(item))));
+                    int written = action == "UPDATE" ? provider.ExecuteNonQuery(update, parameters.Append(new SQLiteParameter("@key", ToDbValue(id?.GetValue(item)))).ToArray()) : 0;
                     if (written == 0)
                     {
                         written = provider.ExecuteNonQuery(insert, parameters);

@@ -20,8 +20,6 @@ namespace PhanMemQuanLyThiCong.Common.Helper
     {
         public const string VatLieu = "Vật liệu", NhanCong = "Nhân công", MayThiCong = "Máy thi công";
 
-        private const string DateFormat = "yyyy-MM-dd HH:mm:ss.fff";
-
         public enum LoaiDong { CongTac, Nhom, KetThucNhom, PhanTuyen, KetThucTuyen }
 
         /// <summary>Column letters of the works sheet; an empty one is not read.</summary>
@@ -118,9 +116,10 @@ namespace PhanMemQuanLyThiCong.Common.Helper
                 LoaiDong? loai = Fcn_LoaiKyHieu(ma, ky) ?? Fcn_LoaiKyHieu(stt, ky);
                 if (loai == null && (ma != null && ky.DienGiai.Any(x => x?.Trim() == ma) || stt == null || ten == null || ma == null && donVi == null)) continue;
                 double? donGia = Fcn_Number(ws, r, cot.DonGia);
-                if (donGia == null && cot.DonGiaThanhPhan.Any(x => Fcn_Number(ws, r, x) != null))
+                var thanhPhan = cot.DonGiaThanhPhan.Select(x => Fcn_Number(ws, r, x)).ToList();
+                if (donGia == null && thanhPhan.Any(x => x != null))
                 {
-                    donGia = cot.DonGiaThanhPhan.Sum(x => Fcn_Number(ws, r, x) ?? 0);
+                    donGia = thanhPhan.Sum(x => x ?? 0);
                 }
                 result.Add(new DongDuToan
                 {
@@ -180,7 +179,7 @@ namespace PhanMemQuanLyThiCong.Common.Helper
         public static List<VatTuDocVao> Fcn_DocVatTu(Worksheet ws, string loai, string cotSTT, string cotMa, string cotTen, string cotDonVi, string cotKhoiLuong, string cotDonGia)
         {
             var result = new List<VatTuDocVao>();
-            for (int r = 0; r <= ws.GetUsedRange().BottomRowIndex; r++)
+            for (int r = 0, last = ws.GetUsedRange().BottomRowIndex; r <= last; r++)
             {
                 string ten = Fcn_Text(ws, r, cotTen);
                 double? kl = Fcn_Number(ws, r, cotKhoiLuong);
@@ -204,7 +203,7 @@ namespace PhanMemQuanLyThiCong.Common.Helper
         {
             var result = new List<VatTuDocVao>();
             string maCongTac = null;
-            for (int r = 0; r <= ws.GetUsedRange().BottomRowIndex; r++)
+            for (int r = 0, last = ws.GetUsedRange().BottomRowIndex; r <= last; r++)
             {
                 string stt = Fcn_Text(ws, r, cotSTT), ma = Fcn_Text(ws, r, cotMaCongTac), ten = Fcn_Text(ws, r, cotTenVatTu);
                 if (stt != null && ma != null) { maCongTac = ma; continue; }
@@ -228,9 +227,7 @@ namespace PhanMemQuanLyThiCong.Common.Helper
 
         private static void Fcn_Them(string table, params (string col, object value)[] values)
         {
-            DataProvider.InstanceTHDA.ExecuteNonQuery(
-                $"INSERT INTO {table} ({string.Join(", ", values.Select(x => x.col))}) VALUES ({string.Join(", ", values.Select((x, i) => "@p" + i))})",
-                values.Select((x, i) => new SQLiteParameter("@p" + i, x.value is DateTime d ? d.ToString(DateFormat, CultureInfo.InvariantCulture) : x.value ?? DBNull.Value)).ToArray());
+            DataProvider.InstanceTHDA.ExecuteNonQuery(DataProvider.InsertSql(table, values.Select(x => x.col).ToList()), DataProvider.Values(values.Select(x => x.value)));
         }
 
         /// <summary>The planned quantity spread evenly over the days from..to (one day when to is before from).</summary>
