@@ -105,12 +105,12 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
             ws.SelectedCell = ws.Range["C" + Row(ws, name)["#"]];
             var args = new DevExpress.XtraSpreadsheet.PopupMenuShowingEventArgs();
             form.GetType().GetMethod("uc_BaoCao1_CustomSpreadsheetPopupMenuShowing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { Uc, args });
-            return args.Menu.Items.ToArray();
+            return args.Menu.Items.Cast<DevExpress.XtraSpreadsheet.Menu.SpreadsheetMenuItem>().ToArray();
         }
 
         /// <summary>Chooses the menu item and fills the cost or sub-cost dialog it opens: editor → value, then saves.</summary>
         private static void EditInDialog(DevExpress.XtraSpreadsheet.Menu.SpreadsheetMenuItem item, params (string editor, string value)[] values)
-            => CostScreenTests.WithDialogs(() => item.Click(null, EventArgs.Empty), f =>
+            => CostScreenTests.WithDialogs(() => item.PerformClick(), f =>
             {
                 var uc = f.Controls.OfType<UserControl>().FirstOrDefault(x => x is ucEdit_Cost || x is ucEdit_SubCost);
                 if (uc == null) return false;

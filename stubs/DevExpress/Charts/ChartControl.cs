@@ -1,14 +1,13 @@
 // Stand-in for DevExpress.XtraCharts.ChartControl: binds series to the data source and draws plain bars and pies.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.CustomEditor;
 
 namespace DevExpress.XtraCharts
@@ -87,17 +86,15 @@ namespace DevExpress.XtraCharts
         /// <summary>Re-reads the data source into the points of every series bound by member names.</summary>
         public void RefreshData()
         {
-            IEnumerable rows = dataSource is DataTable dt ? dt.DefaultView : dataSource as IEnumerable;
+            var rows = LookUpEditBase.Rows(dataSource);
             foreach (var s in Series.Where(x => !string.IsNullOrEmpty(x.ArgumentDataMember)))
             {
                 s.Points.Clear();
-                if (rows == null) continue;
                 var members = s.ValueDataMembersSerializable.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries);
                 foreach (var row in rows)
                 {
-                    var props = TypeDescriptor.GetProperties(row);
-                    var values = members.Select(m => ToDouble(props[m.Trim()]?.GetValue(row))).ToArray();
-                    s.Points.Add(new SeriesPoint(props[s.ArgumentDataMember]?.GetValue(row), values));
+                    var values = members.Select(m => ToDouble(LookUpEditBase.GetMember(row, m.Trim()))).ToArray();
+                    s.Points.Add(new SeriesPoint(LookUpEditBase.GetMember(row, s.ArgumentDataMember), values));
                 }
             }
             BoundDataChanged?.Invoke(this, EventArgs.Empty);

@@ -51,10 +51,7 @@ namespace DevExpress.XtraSpreadsheet
                 if (e.Button != MouseButtons.Right) return;
                 var args = new PopupMenuShowingEventArgs();
                 PopupMenuShowing?.Invoke(this, args);
-                if (args.Menu.Items.Count == 0) return;
-                var menu = new ContextMenuStrip();
-                foreach (var item in args.Menu.Items) menu.Items.Add(item.Caption, null, item.Click);
-                menu.Show(Cursor.Position);
+                if (args.Menu.Items.Count > 0) args.Menu.ToContextMenu().Show(Cursor.Position);
             };
             _tabs.Dock = DockStyle.Bottom;
             _tabs.GripStyle = ToolStripGripStyle.Hidden;
@@ -123,15 +120,10 @@ namespace DevExpress.XtraSpreadsheet
 
 namespace DevExpress.XtraSpreadsheet.Menu
 {
-    public class SpreadsheetPopupMenu
-    {
-        public System.Collections.Generic.List<SpreadsheetMenuItem> Items { get; } = new System.Collections.Generic.List<SpreadsheetMenuItem>();
-    }
+    public class SpreadsheetPopupMenu : DevExpress.Utils.Menu.DXPopupMenu { }
 
-    public class SpreadsheetMenuItem
+    public class SpreadsheetMenuItem : DevExpress.Utils.Menu.DXMenuItem
     {
-        public SpreadsheetMenuItem(string caption, EventHandler click) { Caption = caption; Click = click; }
-        public string Caption { get; set; }
-        public EventHandler Click { get; }
+        public SpreadsheetMenuItem(string caption, EventHandler click) : base(caption, click) { }
     }
 }

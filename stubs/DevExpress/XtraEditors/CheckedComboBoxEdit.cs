@@ -9,16 +9,12 @@ namespace DevExpress.XtraEditors
 {
     public class CheckedComboBoxEdit : BaseEdit
     {
-        public CheckedComboBoxEdit() : this(new RepositoryItemCheckedComboBoxEdit()) { }
-
-        private CheckedComboBoxEdit(RepositoryItemCheckedComboBoxEdit properties)
-            : base(new TextBox { ReadOnly = true }, properties)
+        public CheckedComboBoxEdit() : base(new TextBox { ReadOnly = true }, new RepositoryItemCheckedComboBoxEdit())
         {
-            Properties = properties;
             Inner.Click += (s, e) => ShowList();
         }
 
-        public RepositoryItemCheckedComboBoxEdit Properties { get; }
+        public RepositoryItemCheckedComboBoxEdit Properties => (RepositoryItemCheckedComboBoxEdit)PropertiesBase;
 
         private void ShowList()
         {

@@ -38,7 +38,7 @@ namespace DevExpress.XtraEditors
             {
                 Box.Items.Clear();
                 Box.Items.AddRange(Properties.Items.ToArray());
-                Box.SelectedIndex = Properties.Items.IndexOf(EditValue);
+                ShowValue(EditValue);
             });
         }
     }

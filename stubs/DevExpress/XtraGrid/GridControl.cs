@@ -43,7 +43,7 @@ namespace DevExpress.XtraGrid
             {
                 dataSource = value;
                 if (mainView == null) MainView = new Views.Grid.GridView();
-                mainView.Populate();
+                else mainView.Populate();
             }
         }
 

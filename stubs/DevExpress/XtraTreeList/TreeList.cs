@@ -2,10 +2,8 @@
 // rows, draws one cell a shown column under a caption row, edits a cell in place (a drop-down for a lookup column, a text
 // box otherwise), clicks a button column and shows the context menu the PopupMenuShowing handlers fill.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
-using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -232,8 +230,7 @@ namespace DevExpress.XtraTreeList
             var column = editedColumn;
             HideEditor();
             if (Equals(node.GetValue(column), value)) return;
-            SetRowValue(node.Row, column, value);
-            RefreshNode(node);
+            node.SetValue(column, value);
             view.Invalidate();
             CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(node, column, value));
         }
@@ -242,15 +239,17 @@ namespace DevExpress.XtraTreeList
 
         private IEnumerable<TreeListColumn> ShownColumns() => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex);
 
+        private static string FieldOf(object column) => column is TreeListColumn c ? c.FieldName : column?.ToString();
+
         internal object GetRowValue(object row, object column)
         {
-            var name = column is TreeListColumn c ? c.FieldName : column?.ToString();
-            return string.IsNullOrEmpty(name) ? null : TypeDescriptor.GetProperties(row)[name]?.GetValue(row);
+            var name = FieldOf(column);
+            return string.IsNullOrEmpty(name) ? null : LookUpEditBase.GetMember(row, name);
         }
 
         internal void SetRowValue(object row, object column, object value)
         {
-            var name = column is TreeListColumn c ? c.FieldName : column?.ToString();
+            var name = FieldOf(column);
             var prop = TypeDescriptor.GetProperties(row)[name ?? ""] ?? throw new ArgumentException("No field " + name);
             var type = Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
             if (value != null && !type.IsInstanceOfType(value) && value is IConvertible) value = Convert.ChangeType(value, type);
@@ -275,8 +274,7 @@ namespace DevExpress.XtraTreeList
             view.Nodes.Clear();
             nodes.Clear();
             view.CheckBoxes = OptionsView.CheckBoxStyle == DefaultNodeCheckBoxStyle.Check || !string.IsNullOrEmpty(CheckBoxFieldName);
-            IEnumerable rows = dataSource is DataTable dt ? dt.DefaultView : dataSource as IEnumerable;
-            var created = (rows?.Cast<object>() ?? Enumerable.Empty<object>()).Select((r, i) => new TreeListNode(this, r, i)).ToList();
+            var created = LookUpEditBase.Rows(dataSource).Select((r, i) => new TreeListNode(this, r, i)).ToList();
             var byKey = new Dictionary<object, TreeListNode>();
             foreach (var n in created)
             {
