@@ -57,10 +57,12 @@ namespace PhanMemQuanLyThiCong
 
             slke_ThongTinDuAn.Properties.ValueMember = nameof(ThongTinDuAnExtensionViewModel.Code);
             slke_ThongTinDuAn.Properties.DisplayMember = nameof(ThongTinDuAnExtensionViewModel.TenDuAn);
+            // The units, the stages and the contractor lists follow the project chosen in the picker.
             slke_ThongTinDuAn.EditValueChanged += (s, e) =>
             {
                 DuAnHelper.GetDonViThucHiens(ctrl_DonViThucHienDuAnTDKH);
                 Fcn_LoadGiaiDoan();
+                uc_DanhSachNhaThau.Fcn_LoadDuLieu();
             };
             cbb_DBKH_ChonDot.DisplayMember = nameof(GiaiDoanThucHien.Ten);
             cbb_DBKH_ChonDot.ValueMember = nameof(GiaiDoanThucHien.Code);
@@ -88,11 +90,9 @@ namespace PhanMemQuanLyThiCong
                 if (e.Page == sanLuongAll && IsLoadKiemSoatSanLuongAll) ctrl_KiemSoatSanLuongAllDuAn.Fcn_LoadData();
                 if (e.Page == ksDuAn && IsLoadKsDuAn) ctrl_KiemSoatOffline.Fcn_TongHopHangMuc();
             };
-            // The contractor lists follow the project chosen in the picker.
             var danhSachNhaThau = new XtraTabPage("Danh sách nhà thầu") { AccessibleName = "DanhSachNhaThau" };
             danhSachNhaThau.Controls.Add(uc_DanhSachNhaThau);
             tabMain.TabPages.Add(danhSachNhaThau);
-            slke_ThongTinDuAn.EditValueChanged += (s, e) => uc_DanhSachNhaThau.Fcn_LoadDuLieu();
             ctrl_KiemSoatSanLuongAllDuAn.sb_xemchitiet_Click += (s, e) =>
             {
                 if (ctrl_KiemSoatSanLuongAllDuAn._CodeDuAn == null) return;
@@ -171,10 +171,8 @@ namespace PhanMemQuanLyThiCong
             List<ThongTinDuAnExtensionViewModel> projects = DataProvider.InstanceTHDA.ExecuteQueryModel<ThongTinDuAnExtensionViewModel>(
                 "SELECT * FROM Tbl_ThongTinDuAn ORDER BY SortId, TenDuAn");
             IsLoadKiemSoatSanLuongAll = true;
-            slke_ThongTinDuAn.EditValue = null;
             slke_ThongTinDuAn.Properties.DataSource = projects;
             slke_ThongTinDuAn.EditValue = projects.Count > 0 ? projects[0].Code : null;
-            if (projects.Count == 0) DuAnHelper.GetDonViThucHiens(ctrl_DonViThucHienDuAnTDKH);
             foreach (var form in OwnedForms.OfType<XtraForm_BaoCaoDongTienTheoNgayThangNam>()) form.Fcn_UpdateDA();
         }
     }

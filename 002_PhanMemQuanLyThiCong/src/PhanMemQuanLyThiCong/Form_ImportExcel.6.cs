@@ -81,11 +81,8 @@ namespace PhanMemQuanLyThiCong
         /// <summary>Shows the chosen sheet; for the works sheet the end row becomes its last used row.</summary>
         private void cboCTtenSheet_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Fcn_XemSheet(spsheet_XemFile, (ComboBoxEdit)sender);
-            if (sender == cboCTtenSheet && cboCTtenSheet.EditValue != null)
-            {
-                nud_congtrinh_end.EditValue = Math.Min(nud_congtrinh_end.Properties.MaxValue, spsheet_XemFile.SpreadsheetControl.ActiveWorksheet.GetUsedRange().BottomRowIndex + 1);
-            }
+            if (sender == cboCTtenSheet) Fcn_XemSheetCongTrinh(spsheet_XemFile, cboCTtenSheet, nud_congtrinh_end);
+            else Fcn_XemSheet(spsheet_XemFile, (ComboBoxEdit)sender);
         }
 
         private void rg_LayDuLieu_SelectedIndexChanged(object sender, EventArgs e)
@@ -123,21 +120,12 @@ namespace PhanMemQuanLyThiCong
                 Nhom = te_Nhom.Text, KetThucNhom = te_EndNhom.Text, PhanTuyen = te_PhanTuyen.Text, KetThucTuyen = te_EndTuyen.Text,
                 DienGiai = new[] { Te_DDCT.Text, Te_DDNhom.Text, Te_DDTuyen.Text },
             });
-            var vatTus = new List<VatTuDocVao>();
-            if (!ce_LayMotSheet.Checked)
-            {
-                var ws = Fcn_Sheet(spsheet_XemFile, cboHPVTtenSheet);
-                if (ws != null)
-                {
-                    vatTus.AddRange(Fcn_DocHaoPhi(ws, txtHPVTSTT.Text, txtHPVTMaCongTac.Text, Fcn_Cot(te_MaVatTuHaoPhi, txtHPVTMaCongTac), Fcn_Cot(te_TenVatTuHaoPhi, txtHPVTTenCongTac),
-                        txtHPVTDonVi.Text, txtHPVTHS.Text, (VatLieu, txtHPVTDMCHUAN.Text, Te_DonGiaVL.Text), (NhanCong, txtHPVTHS_NhanCong.Text, Te_DonGiaNC.Text),
-                        (MayThiCong, txtHPVTHS_MTC.Text, Te_DonGiaMay.Text)));
-                }
-                vatTus.AddRange(Fcn_DocVatTuTabs(spsheet_XemFile,
-                    (cbb_NC_Tensheet, NhanCong, new[] { txt_NC_STT, txt_NC_Mahieu, txt_NC_Tenvattu, txt_NC_Donvi, txt_NC_Khoiluong, txt_NC_Dongia }),
-                    (cbb_MTC_Tensheet, MayThiCong, new[] { txt_MTC_STT, txt_MTC_Mahieu, txt_MTC_Tenvatlieu, txt_MTC_Donvi, txt_MTC_Khoiluong, txt_MTC_Dongia }),
-                    (cbb_VL_tensheet, VatLieu, new[] { txt_VT_STT, txt_VL_Mahieu, txt_VL_TenVL, txt_VL_Donvi, txt_VL_Khoiluong, txt_VL_Dongia })));
-            }
+            var vatTus = ce_LayMotSheet.Checked ? new List<VatTuDocVao>() : Fcn_DocHaoPhiVaVatTu(spsheet_XemFile, cboHPVTtenSheet, txtHPVTSTT.Text, txtHPVTMaCongTac.Text,
+                Fcn_Cot(te_MaVatTuHaoPhi, txtHPVTMaCongTac), Fcn_Cot(te_TenVatTuHaoPhi, txtHPVTTenCongTac), txtHPVTDonVi.Text, txtHPVTHS.Text,
+                new[] { (VatLieu, txtHPVTDMCHUAN.Text, Te_DonGiaVL.Text), (NhanCong, txtHPVTHS_NhanCong.Text, Te_DonGiaNC.Text), (MayThiCong, txtHPVTHS_MTC.Text, Te_DonGiaMay.Text) },
+                (cbb_NC_Tensheet, NhanCong, new[] { txt_NC_STT, txt_NC_Mahieu, txt_NC_Tenvattu, txt_NC_Donvi, txt_NC_Khoiluong, txt_NC_Dongia }),
+                (cbb_MTC_Tensheet, MayThiCong, new[] { txt_MTC_STT, txt_MTC_Mahieu, txt_MTC_Tenvatlieu, txt_MTC_Donvi, txt_MTC_Khoiluong, txt_MTC_Dongia }),
+                (cbb_VL_tensheet, VatLieu, new[] { txt_VT_STT, txt_VL_Mahieu, txt_VL_TenVL, txt_VL_Donvi, txt_VL_Khoiluong, txt_VL_Dongia }));
             if (!Fcn_NhapDuToan(codeCongTrinh, Path.GetFileNameWithoutExtension(hLE_File.Text), wsCongTrinh.Name,
                 De_Begin.DateTime, De_End.DateTime, dongs, vatTus)) return;
             DialogResult = DialogResult.OK;

@@ -20,6 +20,31 @@ namespace PhanMemQuanLyThiCong
                 uc_BaoCao1.PreviewSelectedIndex = 0;
                 return;
             }
+            if (cbe_CachLocKyTH.SelectedIndex == 0)
+            {
+                // For a step of 0 this reduces to start > end, so the zero check below still runs.
+                if (de_NBD.DateTime.Date.AddDays((double)(se_BuocNhayNgay.Value)) > de_NKT.DateTime.Date)
+                {
+                    MessageShower.ShowWarning("Vui lòng chọn NGÀY KẾT THÚC phù hợp với bước nhảy!", "Lưu ý");
+                    uc_BaoCao1.PreviewSelectedIndex = 0;
+                    return;
+                }
+                if (se_BuocNhayNgay.Value == 0)
+                {
+                    MessageShower.ShowWarning("Vui lòng chọn BƯỚC NHẢY lớn hơn 0!", "Lưu ý");
+                    uc_BaoCao1.PreviewSelectedIndex = 0;
+                    return;
+                }
+            }
+            // Half months: starting on the second half and ending on the first half of the same
+            // month (and year) is rejected.
+            else if (cbe_CachLocKyTH.SelectedIndex == 1 && de_ThangBD.DateTime.Month == de_ThangKT.DateTime.Month && de_ThangBD.DateTime.Year == de_ThangKT.DateTime.Year
+                && cbbe_WeekBegin.SelectedIndex > cbbe_WeekEnd.SelectedIndex)
+            {
+                MessageShower.ShowWarning("Vui lòng chọn THÁNG KẾT THÚC hoặc TUẦN BẮT ĐẦU hoặc TUẦN KẾT THÚC phù hợp với bước nhảy!", "Lưu ý");
+                uc_BaoCao1.PreviewSelectedIndex = 0;
+                return;
+            }
             var wb = uc_BaoCao1.SpreadSheet.Document;
             var ws = wb.Worksheets["TH DÒNG TIỀN"];
             var da = ws.Range["Data"];
@@ -99,21 +124,6 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
             rRowYearMonthText[dicDa["GiaTri"]].SetValueFromText($"Giá trị sau thuế\r\n" + donViHienThi);
             if (cbe_CachLocKyTH.SelectedIndex == 0)
             {
-                // For a step of 0 this reduces to start > end, so the zero check below still runs.
-                if (de_NBD.DateTime.Date.AddDays((double)(se_BuocNhayNgay.Value)) > de_NKT.DateTime.Date)
-                {
-                    MessageShower.ShowWarning("Vui lòng chọn NGÀY KẾT THÚC phù hợp với bước nhảy!", "Lưu ý");
-                    wb.EndUpdate();
-                    uc_BaoCao1.PreviewSelectedIndex = 0;
-                    return;
-                }
-                if (se_BuocNhayNgay.Value == 0)
-                {
-                    MessageShower.ShowWarning("Vui lòng chọn BƯỚC NHẢY lớn hơn 0!", "Lưu ý");
-                    wb.EndUpdate();
-                    uc_BaoCao1.PreviewSelectedIndex = 0;
-                    return;
-                }
                 // Each column covers step + 1 days, from begin to begin + step inclusive. Step 6
                 // from the 1st gives 1-7, then 8-14.
                 if (se_BuocNhayNgay.Value >= 2)
@@ -332,15 +342,6 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                 // out.
                 if (de_ThangBD.DateTime.Month == de_ThangKT.DateTime.Month && de_ThangBD.DateTime.Year == de_ThangKT.DateTime.Year)
                 {
-                    // Starting on the second half and ending on the first half of the same month
-                    // is rejected.
-                    if (cbbe_WeekBegin.SelectedIndex > cbbe_WeekEnd.SelectedIndex)
-                    {
-                        MessageShower.ShowWarning("Vui lòng chọn THÁNG KẾT THÚC hoặc TUẦN BẮT ĐẦU hoặc TUẦN KẾT THÚC phù hợp với bước nhảy!", "Lưu ý");
-                        wb.EndUpdate();
-                        uc_BaoCao1.PreviewSelectedIndex = 0;
-                        return;
-                    }
                     for (var i = beginAt; i <= endAt; i = i.AddDays(period + 1))
                     {
                         if (i == beginAt)

@@ -15,8 +15,6 @@ namespace PhanMemQuanLyThiCong
     /// </summary>
     public partial class XtraForm_ThemDanhSachNhaThauVaoDuAn : DevExpress.XtraEditors.XtraForm
     {
-        private static readonly string[] UnitTables = { TableNames.Tbl_ThongTinNhaThau, TableNames.Tbl_ThongTinNhaThauPhu, TableNames.Tbl_ThongTinToDoiThiCong, TableNames.Tbl_ThongTinNhaCungCap };
-
         private DataTable _nhaThau;
 
         public XtraForm_ThemDanhSachNhaThauVaoDuAn()
@@ -29,9 +27,8 @@ namespace PhanMemQuanLyThiCong
 
         private void Fcn_LoadData()
         {
-            string linked = string.Join(" UNION ", UnitTables.Select(x => $"SELECT CodeDanhSachNhaThau FROM {x} WHERE CodeDuAn = @CodeDuAn AND CodeDanhSachNhaThau IS NOT NULL"));
             _nhaThau = DataProvider.InstanceTHDA.ExecuteQuery(
-                $"SELECT Code, MaNhaThau, Ten, DienThoai FROM {TableNames.Tbl_PAKT_DanhSachNhaThau} WHERE Code NOT IN ({linked}) ORDER BY SortId", CodeDuAn);
+                $"SELECT Code, MaNhaThau, Ten, DienThoai FROM {TableNames.Tbl_PAKT_DanhSachNhaThau} WHERE Code NOT IN (SELECT CodeDanhSachNhaThau FROM view_DonViThucHienNCC WHERE CodeDuAn = @CodeDuAn AND CodeDanhSachNhaThau IS NOT NULL) ORDER BY SortId", CodeDuAn);
             clb_NhaThau.Items.Clear();
             foreach (DataRow row in _nhaThau.Rows) clb_NhaThau.Items.Add($"{row["MaNhaThau"]} - {row["Ten"]}");
         }

@@ -36,8 +36,9 @@ namespace PhanMemQuanLyThiCong
                 $"WHERE CTR.CodeDuAn=@CodeDuAn AND VT.\"{dvth?.ColCodeFK}\"=@CodeDVTH AND VT.LoaiVatTu='Vật liệu' ORDER BY CTR.SortId,HM.SortId,VT.SortId",
                 new SQLiteParameter("@CodeDuAn", slke_ThongTinDuAn.EditValue), new SQLiteParameter("@CodeDVTH", dvth?.Code));
             var codes = dt_VatTu.AsEnumerable().Select(x => x["Code"].ToString()).ToArray();
-            var lstKy = MyFunction.CalcKLHNBrief(TypeKLHN.VatLieu, codes, ngayBD, ngayKT);
-            var klNgay = new Dictionary<DateTime, List<Common.ViewModel.KLHN.KLHNBriefViewModel>>();
+            // The days of each material up to the end: one query for the period and every day.
+            var klhn = MyFunction.Fcn_CalKLKHNewWithoutLuyKe(TypeKLHN.VatLieu, codes, null, ngayKT, null).ToLookup(x => x.ParentCode);
+            var ngays = new List<DateTime>();
             workBook.BeginUpdate();
             for (var ngay = ngayBD; ngay <= ngayKT; ngay = ngay.AddDays(1))
             {
@@ -47,13 +48,12 @@ namespace PhanMemQuanLyThiCong
                 sheet.Columns[KLRange.RightColumnIndex].Visible = true;
                 sheet.Rows[4][KLRange.RightColumnIndex].SetValue($"{ngay:dd/MM}");
                 sheet.Rows[0][KLRange.RightColumnIndex].SetValueFromText($"KL_{ngay:yyyyMMdd}");
-                klNgay.Add(ngay, MyFunction.CalcKLHNBrief(TypeKLHN.VatLieu, codes, ngay, ngay));
+                ngays.Add(ngay);
             }
             workBook.EndUpdate();
 
             var dataRange = sheet.Range["Data"];
             var dic = MyFunction.fcn_getDicOfColumn(dataRange, 0);
-            const string SYVILIOFormula = "SYVILIOFormula";
             DataTable dataTbl = new DataTable();
             foreach (var pair in dic)
             {
@@ -62,7 +62,7 @@ namespace PhanMemQuanLyThiCong
             // After Add, TopRowIndex + Count is the row's 0-based sheet index (the rows go in one
             // row below TopRowIndex).
             int Index() => dataRange.TopRowIndex + dataTbl.Rows.Count;
-            string TongThanhTien(int parentIndex) => SYVILIOFormula + TDKHHelper.GetFormulaSumChild(parentIndex + 1, Index(), dic["ThanhTien"], dic["RowCha"]);
+            string TongThanhTien(int parentIndex) => SpreadsheetHelper.FormulaPrefix + TDKHHelper.GetFormulaSumChild(parentIndex + 1, Index(), dic["ThanhTien"], dic["RowCha"]);
             foreach (var CT in dt_VatTu.AsEnumerable().GroupBy(x => x["CodeCongTrinh"]))
             {
                 var CTRow = dataTbl.NewRow();
@@ -79,7 +79,7 @@ namespace PhanMemQuanLyThiCong
                     HMRow["Code"] = hm.Key;
                     HMRow["MaHieuCongTac"] = HMRow["TypeRow"] = "HM";
                     HMRow["TenCongTac"] = hm.First()["TenHangMuc"];
-                    HMRow["RowCha"] = $"{SYVILIOFormula}ROW(A{indexCT + 1})";
+                    HMRow["RowCha"] = $"{SpreadsheetHelper.FormulaPrefix}ROW(A{indexCT + 1})";
                     int stt = 1;
                     foreach (var vt in hm)
                     {
@@ -94,12 +94,14 @@ namespace PhanMemQuanLyThiCong
                         row["DonVi"] = vt["DonVi"];
                         row["DonGia"] = vt["DonGia"];
                         row["TypeRow"] = "CVCha";
-                        row["RowCha"] = $"{SYVILIOFormula}ROW(A{indexHM + 1})";
-                        row["KhoiLuong"] = lstKy.FirstOrDefault(x => x.ParentCode == code)?.KLKHInRange ?? 0;
-                        row["ThanhTien"] = $"{SYVILIOFormula}{dic["DonGia"]}{r}*{dic["KhoiLuong"]}{r}";
-                        foreach (var ngay in klNgay)
+                        row["RowCha"] = $"{SpreadsheetHelper.FormulaPrefix}ROW(A{indexHM + 1})";
+                        var days = klhn[code];
+                        row["KhoiLuong"] = days.Where(x => x.Ngay >= ngayBD).Sum(x => x.KhoiLuongKeHoach) ?? 0;
+                        row["ThanhTien"] = $"{SpreadsheetHelper.FormulaPrefix}{dic["DonGia"]}{r}*{dic["KhoiLuong"]}{r}";
+                        // Empty before the item's first day, else that day's quantity (0 if none).
+                        foreach (var ngay in ngays)
                         {
-                            row[$"KL_{ngay.Key:yyyyMMdd}"] = ngay.Value.FirstOrDefault(x => x.ParentCode == code)?.KLKHInRange;
+                            row[$"KL_{ngay:yyyyMMdd}"] = days.Any(x => x.Ngay <= ngay) ? days.Where(x => x.Ngay == ngay).Sum(x => x.KhoiLuongKeHoach) : null;
                         }
                     }
                     HMRow["ThanhTien"] = TongThanhTien(indexHM);

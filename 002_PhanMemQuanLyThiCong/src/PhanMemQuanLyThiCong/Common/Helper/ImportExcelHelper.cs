@@ -421,5 +421,24 @@ namespace PhanMemQuanLyThiCong.Common.Helper
             var ws = Fcn_Sheet(spsheet, cbo);
             if (ws != null) spsheet.SpreadsheetControl.Document.Worksheets.ActiveWorksheet = ws;
         }
+
+        /// <summary>Shows the works sheet chosen in cbo; when one is chosen the end row becomes its last used row.</summary>
+        public static void Fcn_XemSheetCongTrinh(CustomSpreadsheetControl spsheet, ComboBoxEdit cbo, SpinEdit dongCuoi)
+        {
+            Fcn_XemSheet(spsheet, cbo);
+            if (cbo.EditValue == null) return;
+            dongCuoi.EditValue = Math.Min(dongCuoi.Properties.MaxValue, spsheet.SpreadsheetControl.ActiveWorksheet.GetUsedRange().BottomRowIndex + 1);
+        }
+
+        /// <summary>The consumption sheet chosen in cboHaoPhi (Fcn_DocHaoPhi, when one is chosen), then the labour,
+        /// machine and material tabs (Fcn_DocVatTuTabs).</summary>
+        public static List<VatTuDocVao> Fcn_DocHaoPhiVaVatTu(CustomSpreadsheetControl spsheet, ComboBoxEdit cboHaoPhi, string cotSTT, string cotMaCongTac, string cotMaVatTu,
+            string cotTenVatTu, string cotDonVi, string cotHeSo, (string loai, string cotDinhMuc, string cotDonGia)[] loais, params (ComboBoxEdit cbo, string loai, TextEdit[] cot)[] tabs)
+        {
+            var ws = Fcn_Sheet(spsheet, cboHaoPhi);
+            var result = ws == null ? new List<VatTuDocVao>() : Fcn_DocHaoPhi(ws, cotSTT, cotMaCongTac, cotMaVatTu, cotTenVatTu, cotDonVi, cotHeSo, loais);
+            result.AddRange(Fcn_DocVatTuTabs(spsheet, tabs));
+            return result;
+        }
     }
 }

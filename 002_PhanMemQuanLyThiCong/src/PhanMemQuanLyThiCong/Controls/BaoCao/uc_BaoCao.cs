@@ -3,6 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraSpreadsheet;
 using PhanMemQuanLyThiCong.Common.Constant;
+using PhanMemQuanLyThiCong.Common.Helper;
 using SYVILIO.Infrastructure.CustomHandler;
 using System;
 using System.Globalization;
@@ -50,7 +51,7 @@ namespace PhanMemQuanLyThiCong.Controls.BaoCao
         }
 
         /// <summary>The name of the preview state (a BaoCaoFileStyle name).</summary>
-        public string PreviewAccessibleName => PreviewSelectedIndex < 0 ? null : rg_Preview.Properties.Items[PreviewSelectedIndex].AccessibleName;
+        public string PreviewAccessibleName => CustomControlHelper.GetAccessibleName(rg_Preview);
 
         /// <summary>Shows the view of the template kind: the spreadsheet for EXCEL, the rich-text view for WORD.</summary>
         public void LoadSetting(BaoCaoFileType type)
