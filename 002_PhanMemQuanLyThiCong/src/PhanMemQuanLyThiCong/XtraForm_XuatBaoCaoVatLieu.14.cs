@@ -260,7 +260,7 @@ namespace PhanMemQuanLyThiCong
 							   }));
 					e.Menu.Items.Add(new SpreadsheetMenuItem("Thêm chi phí con", (s, e1) =>
 							   {
-								   CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.Edit.ucEdit_SubCost(code, null, name) { Mode = ActionTypeEnum.ADD }, "thêm phí con: " + name).ShowDialog();
+								   CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.Edit.ucEdit_SubCost(code, null, slke_ThongTinDuAn.Text, name) { Mode = ActionTypeEnum.ADD }, "thêm phí con: " + name).ShowDialog();
 								   Fcn_LoadChiPhiKhac();
 							   }));
 				}
@@ -269,7 +269,7 @@ namespace PhanMemQuanLyThiCong
 				{
 					e.Menu.Items.Add(new SpreadsheetMenuItem("Chỉnh sửa chi phí con", (s, e1) =>
 							   {
-								   CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.Edit.ucEdit_SubCost(null, code) { Mode = ActionTypeEnum.UPDATE }, "Chỉnh sửa chi phí cha: " + name).ShowDialog();
+								   CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.Edit.ucEdit_SubCost(null, code, slke_ThongTinDuAn.Text) { Mode = ActionTypeEnum.UPDATE }, "Chỉnh sửa chi phí cha: " + name).ShowDialog();
 								   Fcn_LoadChiPhiKhac();
 							   }));
 				}

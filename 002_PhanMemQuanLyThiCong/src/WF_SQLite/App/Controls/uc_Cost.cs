@@ -116,7 +116,7 @@ namespace WF_SQLite.App.Controls {
                 return;
             // On a sub-cost row the new sub-cost goes to the same cost.
             var cost = _data.Costs.Single(x => x.Id == (row["CostId"] as string ?? row["Id"].ToString()));
-            await ShowAndReload(new ucEdit_SubCost(cost.Id, null, cost.Name) { Mode = ActionTypeEnum.ADD }, "Thêm chi phí con: " + cost.Name);
+            await ShowAndReload(new ucEdit_SubCost(cost.Id, null, ProjectName, cost.Name) { Mode = ActionTypeEnum.ADD }, "Thêm chi phí con: " + cost.Name);
         }
 
         private async void bt_Edit_Click(object sender, EventArgs e) {
@@ -124,7 +124,7 @@ namespace WF_SQLite.App.Controls {
             if(row == null)
                 return;
             Control uc = row["CostId"] is string costId
-                ? new ucEdit_SubCost(null, row["Id"].ToString(), _data.Costs.Single(x => x.Id == costId).Name) { Mode = ActionTypeEnum.UPDATE }
+                ? new ucEdit_SubCost(null, row["Id"].ToString(), ProjectName, _data.Costs.Single(x => x.Id == costId).Name) { Mode = ActionTypeEnum.UPDATE }
                 : (Control)new ucEdit_Cost(null, row["Id"].ToString(), ProjectName) { Mode = ActionTypeEnum.UPDATE };
             await ShowAndReload(uc, "Chỉnh sửa chi phí: " + row["Name"]);
         }

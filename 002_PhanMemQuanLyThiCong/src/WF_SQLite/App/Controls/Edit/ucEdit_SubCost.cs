@@ -35,7 +35,7 @@ namespace WF_SQLite.App.Controls.Edit {
         /// A null id means add mode: a new sub-cost of costId is built here. Otherwise the entry is
         /// fetched on Load. Only the cost name is shown.
         /// </summary>
-        public ucEdit_SubCost(string costId, string id, string costName = null) {
+        public ucEdit_SubCost(string costId, string id, string projectName, string costName = null) {
             _costName = costName;
             if(id == null) {
                 _item = new SubCostDto { Id = Guid.NewGuid().ToString(), CostId = costId };
