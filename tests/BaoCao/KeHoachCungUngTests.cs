@@ -40,11 +40,11 @@ INSERT INTO Cost(Id, ProjectId, Code, Name, Value, SortId) VALUES ('C2', 'DA1', 
 INSERT INTO SubCost(Id, CostId, Name, Value, SortId) VALUES ('S1', 'C2', 'Đồng hồ điện', 500000, 1);
 INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2', 'Ống nước', 10, 20000, 2);";
 
-        /// <summary>Reopens on the supply-plan data, chooses the template, the unit NT1 and April, the mode and the labour choice, and fills the plan.</summary>
-        private void CungUngPlan(int mode, bool thauPhu)
+        /// <summary>Reopens on the supply-plan data (with more rows when given), chooses the template, the unit NT1 and April, the mode and the labour choice, and fills the plan.</summary>
+        private void CungUngPlan(int mode, bool thauPhu, string more = "")
         {
             Dispose();
-            Start(CungUng);
+            Start(CungUng + more);
             Choose("_OFFLINE_Kế hoạch cung ứng vật tư.xlsx");
             F<DateEdit>("de_StartDatePrevPeriod").DateTime = new DateTime(2025, 4, 1);
             F<DateEdit>("de_EndDatePrevPeriod").DateTime = new DateTime(2025, 4, 30);
@@ -82,18 +82,35 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
             Assert.Equal(thanhTien, Row(Book.Worksheets["KH cung ứng thầu phụ"], name)["ThanhTien"]);
         }
 
+        /// <summary>
+        /// Cốt liệu and a new group Kim loại under the parent group Vật liệu rời; in Thân trụ, Sỏi (10 × 100, in April) in
+        /// Cốt liệu, as on Móng, and Thép hình (1 × 300) in Kim loại, Sỏi with a bill-of-quantity row; a bulldozer norm on
+        /// the excavator's first work.
+        /// </summary>
+        private const string GopHaiHangMuc = @"
+INSERT INTO Tbl_TDKH_TenGopVatTu(Code, CodeDuAn, Ten, DonVi, MaHieu) VALUES ('G0', 'DA1', 'Vật liệu rời', 'm3', 'VR'), ('G2', 'DA1', 'Kim loại', 'kg', 'KL');
+UPDATE Tbl_TDKH_TenGopVatTu SET CodeGopVatTu = 'G0' WHERE Code IN ('G1', 'G2');
+INSERT INTO Tbl_TDKH_KHVT_VatTu(Code, CodeGiaiDoan, CodeHangMuc, CodeNhaThau, CodeGopVatTu, VatTu, DonVi, LoaiVatTu, DonGia, NgayBatDau, NgayKetThuc) VALUES
+ ('VT7', 'GD1', 'HM2', 'NT1', 'G1', 'Sỏi', 'm3', 'Vật liệu', 100, '2025-04-01', '2025-04-30'), ('VT8', 'GD1', 'HM2', 'NT1', 'G2', 'Thép hình', 'kg', 'Vật liệu', 300, '2025-04-01', '2025-04-30');
+INSERT INTO Tbl_TDKH_KHVT_KhoiLuongHangNgay(Code, CodeVatTu, Ngay, KhoiLuongKeHoach) VALUES ('K11', 'VT7', '2025-04-04', 10), ('K12', 'VT8', '2025-04-05', 1);
+INSERT INTO Tbl_HopDong_PhuLucHD(Code, CodeKHVT, DonGia, DonGiaDeXuat, KhoiLuong, IsBOQ) VALUES ('PL4', 'VT7', 100, 110, 10, 'True');
+INSERT INTO Tbl_TDKH_HaoPhiVatTu(Code, CodeCongTac, VatTu, LoaiVatTu, DonGia, HeSoNguoiDung, DinhMucNguoiDung) VALUES ('HP3', 'CT2', 'Máy ủi', 'Máy thi công', 1000000, 1, 0.1);";
+
         [Fact]
         public void SupplyPlanByItemSumsEachItemsGroupsAndMachinesAndListsTheBillOfQuantities()
         {
-            CungUngPlan(0, true);
-            Assert.Equal("43400", Row(Book.Worksheets["KH cung ứng vật tư"], "Móng")["ThanhTien"]);
+            CungUngPlan(0, true, GopHaiHangMuc);
+            var vt = Book.Worksheets["KH cung ứng vật tư"];
+            // Each item lists its own groups and materials: 40×1000 + 8×200 + 6×300 and 10×100 + 1×300.
+            Assert.Equal(new[] { "43400", "1300", "44700" }, new[] { "Móng", "Thân trụ", "TỔNG" }.Select(x => Row(vt, x)["ThanhTien"]));
+            Assert.Equal("44700", Row(Book.Worksheets["TỔNG HỢP"], "KH CUNG ỨNG VẬT TƯ")["ThanhTien"]);
             var may = Book.Worksheets["KH cung ứng máy móc"];
             Assert.Equal(new[] { "4", "2250000", "9000000" }, new[] { "SoCa", "DonGia", "ThanhTien" }.Select(k => Row(may, "Máy đào")[k]));
             Assert.Equal("9000000", Row(may, "Móng")["ThanhTien"]);
             Assert.Equal("62000", Row(Book.Worksheets["KH cung ứng thầu phụ"], "Móng")["ThanhTien"]);
             Assert.Equal("3000000000", Row(Book.Worksheets["Chi phí khác"], "Lán trại")["ThanhTien"]);
             var dx = Book.Worksheets["Tổng hợp đề xuất"];
-            Assert.Equal(new[] { "55", "210", "4800" }, new[] { "Ván khuôn móng", "Cát", "Máy đào" }.Select(x => Row(dx, x)["DonGiaDeXuat"]));
+            Assert.Equal(new[] { "55", "210", "110", "4800" }, new[] { "Ván khuôn móng", "Cát", "Sỏi", "Máy đào" }.Select(x => Row(dx, x)["DonGiaDeXuat"]));
         }
 
         /// <summary>Right-clicks the row named name in the sheet "Chi phí khác", opened by the user: the items of the menu shown.</summary>
@@ -107,16 +124,21 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
             return args.Menu.Items.Cast<DevExpress.XtraSpreadsheet.Menu.SpreadsheetMenuItem>().ToArray();
         }
 
-        /// <summary>Chooses the menu item and fills the cost or sub-cost dialog it opens: editor → value, then saves.</summary>
-        private static void EditInDialog(DevExpress.XtraSpreadsheet.Menu.SpreadsheetMenuItem item, params (string editor, string value)[] values)
-            => WithDialogs(() => item.PerformClick(), f =>
+        /// <summary>Chooses the menu item and fills the cost or sub-cost dialog it opens: editor → value, then saves. Gives its "Chi phí cha" box.</summary>
+        private static string EditInDialog(DevExpress.XtraSpreadsheet.Menu.SpreadsheetMenuItem item, params (string editor, string value)[] values)
+        {
+            string parent = null;
+            WithDialogs(() => item.PerformClick(), f =>
             {
                 var uc = f.Controls.OfType<UserControl>().FirstOrDefault(x => x is ucEdit_Cost || x is ucEdit_SubCost);
                 if (uc == null) return false;
+                parent = TestKit.F<TextEdit>(uc, "txtCate").Text;
                 foreach (var (editor, value) in values) Type(uc, editor, value);
                 TestKit.F<SimpleButton>(uc, "bt_update").PerformClick();
                 return true;
             });
+            return parent;
+        }
 
         [Fact]
         public void OtherCostsAreEditedFromTheSheetMenuAndReloadedWithTheSummaryByTheCostButton()
@@ -124,13 +146,17 @@ INSERT INTO SubCost(Id, CostId, Name, Volumn, Price, SortId) VALUES ('S2', 'C2',
             CungUngPlan(0, false);
             var menu = CostMenu("Ống nước");
             Assert.Equal(new[] { "Chỉnh sửa chi phí con" }, menu.Select(x => x.Caption));
-            EditInDialog(menu[0], ("VolumnTextEdit", "15"));
+            Assert.Equal("Điện nước", EditInDialog(menu[0], ("VolumnTextEdit", "15")));
             menu = CostMenu("Lán trại");
             Assert.Equal(new[] { "Chỉnh sửa chi phí cha", "Thêm chi phí con" }, menu.Select(x => x.Caption));
             EditInDialog(menu[0], ("VolumnTextEdit", "3"));
             EditInDialog(CostMenu("Điện nước")[1], ("textEdit2", "Cổng rào"), ("TotalInvestmentCostTextEdit", "100000"));
             var ws = Book.Worksheets["Chi phí khác"];
             Assert.Equal(new[] { "4500000000", "900000", "100000", "300000" }, new[] { "Lán trại", "Điện nước", "Cổng rào", "Ống nước" }.Select(x => Row(ws, x)["ThanhTien"]));
+            // The summary's cost lines follow the reloaded sheet, after a menu edit and after "Tải lại chi phí khác".
+            Assert.Equal(new[] { "4500000000", "900000" }, new[] { "Lán trại", "Điện nước" }.Select(x => Row(Book.Worksheets["TỔNG HỢP"], x)["ThanhTien"]));
+            F<SimpleButton>("bt_Synthetic").PerformClick();
+            Assert.Equal(new[] { "4500000000", "900000" }, new[] { "Lán trại", "Điện nước" }.Select(x => Row(Book.Worksheets["TỔNG HỢP"], x)["ThanhTien"]));
 
             WithDialogs(() => F<SimpleButton>("bt_Cost").PerformClick(), f =>
             {

@@ -290,24 +290,31 @@ INSERT INTO Tbl_TDKH_KHVT_KhoiLuongHangNgay(Code, CodeVatTu, Ngay, KhoiLuongKeHo
         }
     
         [Fact]
-        public void ExecutedValueReportWritesEachGroupOnceUnderItsParentGroup()
+        public void ExecutedValueReportOfTwoBatchesWritesEachItemsGroupsOnceAndItsMaterialsOwnQuantitiesOnce()
         {
             Dispose();
             Start(@"
+INSERT INTO Tbl_ThongTinHangMuc(Code, CodeCongTrinh, Ten, SortId) VALUES ('HM2', 'CTR1', 'Xà mũ trụ', 2);
 INSERT INTO Tbl_TDKH_TenGopVatTu(Code, CodeDuAn, Ten, DonVi, MaHieu) VALUES ('G0', 'DA1', 'Vật liệu rời', 'm3', 'VR'), ('G2', 'DA1', 'Kim loại', 'kg', 'KL');
 UPDATE Tbl_TDKH_TenGopVatTu SET CodeGopVatTu = 'G0' WHERE Code IN ('G1', 'G2');
-UPDATE Tbl_TDKH_KHVT_VatTu SET CodeGopVatTu = 'G2' WHERE Code = 'VT4';");
+UPDATE Tbl_TDKH_KHVT_VatTu SET CodeGopVatTu = 'G2', CodeHangMuc = 'HM2' WHERE Code = 'VT4';");
             Choose("_OFFLINE_Báo cáo vật tư theo đợt thi công.xlsx");
-            XtraMessageBox.AutoAnswer = DialogResult.No;
+            F<RadioGroup>("rg_XuatTheo").SelectedIndex = 1;
+            XtraMessageBox.AutoAnswer = DialogResult.Yes;
             Uc.PreviewSelectedIndex = 1;
             var ws = Book.Worksheets[0];
             var data = ws.Range["Data"];
             var ten = MyFunction.fcn_getDicOfColumn(data)["TenCongTac"];
             var names = Enumerable.Range(data.TopRowIndex + 1, data.RowCount).Select(r => ws.Range[ten + r].Value.ToString()).ToList();
-            Assert.Equal(new[] { 1, 1, 1 }, new[] { "Vật liệu rời", "Cốt liệu", "Kim loại" }.Select(x => names.Count(n => n == x)));
+            // Móng: Vật liệu rời > Cốt liệu (Cát, Đá); Xà mũ trụ: Vật liệu rời > Kim loại (Thép).
+            Assert.Equal(new[] { 2, 1, 1 }, new[] { "Vật liệu rời", "Cốt liệu", "Kim loại" }.Select(x => names.Count(n => n == x)));
             Assert.Equal(Row(ws, "Vật liệu rời")["#"], Row(ws, "Cốt liệu")["RowCha"]);
-            Assert.Equal("4500", Row(ws, "Vật liệu rời")["ThanhTien"]);
-            Assert.Equal("34500", Row(ws, "TỔNG CỘNG (trước thuế)")["ThanhTien"]);
+            // Batches 1 and 2: Xi măng 40 + 30 at 1000, Cát 20 at 200, Đá 15 at 300; Thép has none.
+            Assert.Equal(new[] { "78500", "0", "78500" }, new[] { "Móng", "Xà mũ trụ", "TỔNG CỘNG (trước thuế)" }.Select(x => Row(ws, x)["ThanhTien"]));
+            var xm = Row(ws, "Xi măng");
+            Assert.Equal(new[] { "40", "30", "70", "70" }, new[] { "KL_DOT1", "KL_DOT2", "KhoiLuongTong", "KhoiLuongConLai" }.Select(k => xm[k]));
+            xm = Row(Book.Worksheets[1], "Xi măng");
+            Assert.Equal(new[] { "100", "100000" }, new[] { "KLHopDong", "ThanhTien" }.Select(k => xm[k]));
         }
     }
 }

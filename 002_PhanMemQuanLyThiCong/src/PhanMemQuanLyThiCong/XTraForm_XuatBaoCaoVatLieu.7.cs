@@ -231,14 +231,14 @@ namespace PhanMemQuanLyThiCong
                 drCTR["MaHieuCongTac"] = "CTR";
                 drCTR["TenCongTac"] = CongTrinhGroup.FirstOrDefault()["TenCongTrinh"];
                 drCTR["TypeRow"] = "CTR";
-                indexRow = rangeDot.TopRowIndex + dt.Rows.Count;
+                int indexRowCTR = indexRow = rangeDot.TopRowIndex + dt.Rows.Count;
 
                 foreach (var CongViecHangMucGroup in CongTrinhGroup.GroupBy(x => x["CodeHangMuc"].ToString()))
                 {
                     DataRow drHM = dt.NewRow();
                     dt.Rows.Add(drHM);
                     var item = CongViecHangMucGroup.First();
-                    drHM["RowCha"] = string.Format("{0}ROW(A{1})", SYVILIOFormula, indexRow + 1);
+                    drHM["RowCha"] = string.Format("{0}ROW(A{1})", SYVILIOFormula, indexRowCTR + 1);
                     drHM["MaHieuCongTac"] = "HM";
                     drHM["TenCongTac"] = item["TenHangMuc"];
                     drHM["TypeRow"] = "HM";

@@ -239,10 +239,12 @@ $"LEFT JOIN {Tbl_TDKH_KHVT_VatTu.NameTable} hpnt\r\n" +
                             // site row.
                             rowCha_ChiaTheoMaVatlieu["RowCha"] = $"{HeaderFomular}ROW(A{(rowCha_PhanTuyen_Key ?? RowChaCTR) + 1})";
                             rowCha_ChiaTheoMaVatlieu["TypeRow"] = "CVCha";
-                            // NULL quantities are skipped, so a group with no values sums to 0.
-                            var KLHopDong = groupVT_WithSameNhaThauAndDotVT.Where(x => x["KhoiLuongKeHoach"] != DBNull.Value).Sum(x => double.Parse(x["KhoiLuongKeHoach"].ToString()));
-                            var LKKLDaGiao = groupVT_WithSameNhaThauAndDotVT.Where(x => x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => double.Parse(x["KhoiLuongDaGiao"].ToString()));
-                            var KlTong = groupVT_WithSameNhaThauAndDotVT.Where(x => x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => double.Parse(x["KhoiLuongTongGiao"].ToString()));
+                            // NULL quantities are skipped, so a group with no values sums to 0. A
+                            // material's own quantities are read from the rows of its first period only.
+                            var perMaterial = groupVT_WithSameNhaThauAndDotVT.Where(x => Equals(x["CodeDotVT"], groupVT_WithSameNhaThauAndDotVT.First(y => Equals(y["Code"], x["Code"]))["CodeDotVT"])).ToList();
+                            var KLHopDong = perMaterial.Where(x => x["KhoiLuongKeHoach"] != DBNull.Value).Sum(x => double.Parse(x["KhoiLuongKeHoach"].ToString()));
+                            var LKKLDaGiao = perMaterial.Where(x => x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => double.Parse(x["KhoiLuongDaGiao"].ToString()));
+                            var KlTong = perMaterial.Where(x => x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => double.Parse(x["KhoiLuongTongGiao"].ToString()));
                             // The signed quantity starts equal to the contract quantity.
                             rowCha_ChiaTheoMaVatlieu["KLDaKy"] = rowCha_ChiaTheoMaVatlieu["KLHopDong"] = KLHopDong;
                             rowCha_ChiaTheoMaVatlieu["KhoiLuongDaGiao"] = LKKLDaGiao;

@@ -181,7 +181,7 @@ namespace PhanMemQuanLyThiCong
                             dr_HeaderCtr["MaHieuCongTac"] = "CTR";
                             dr_HeaderCtr["TenCongTac"] = itemCtr.FirstOrDefault()["TenCongTrinh"];
                             dr_HeaderCtr["TypeRow"] = "CTR";
-                            startDataRow = dataInRange_Header.TopRowIndex - 1 + dt_ExportData.Rows.Count;
+                            int startDataRowCTR = startDataRow = dataInRange_Header.TopRowIndex - 1 + dt_ExportData.Rows.Count;
                             var result_Hm = itemCtr.AsEnumerable().GroupBy(x => x["CodeHangMuc"].ToString());
                             foreach (var itemHM in result_Hm)
                             {
@@ -192,7 +192,7 @@ namespace PhanMemQuanLyThiCong
                                 // This uses the value computed for the work-site row, before this
                                 // item row was counted. The SYVILIOFormula prefix stays as plain text
                                 // for the after-import formula pass below.
-                                dr_HeaderHm["RowCha"] = $"{SYVILIOFormula}ROW(A{(startDataRow + 1)})";
+                                dr_HeaderHm["RowCha"] = $"{SYVILIOFormula}ROW(A{(startDataRowCTR + 1)})";
                                 dr_HeaderHm["MaHieuCongTac"] = "HM";
                                 dr_HeaderHm["TenCongTac"] = dr_Ct["TenHangMuc"];
                                 dr_HeaderHm["TypeRow"] = "HM";

@@ -105,13 +105,13 @@ namespace PhanMemQuanLyThiCong
                         // below refer to their parent's row (the rows go in from TopRowIndex). With
                         // TopRowIndex 10 and one row in dtData, rowstart is 10 and a work-item row
                         // gets ROW(A11).
-                        rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
+                        int rowstartCTR = rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                         foreach (var group2 in group1.GroupBy(x => x["CodeHangMuc"].ToString()))
                         {
                             var dr2 = dtData.NewRow(); dtData.Rows.Add(dr2);
                             var first_group2 = group2.First();
                             dr2["Code"] = group2.Key;
-                            dr2["RowCha"] = $"{SYVILIO}ROW(A{rowstart + 1})";
+                            dr2["RowCha"] = $"{SYVILIO}ROW(A{rowstartCTR + 1})";
                             dr2["MaHieuCongTac"] = "HM";
                             dr2["TenCongTac"] = first_group2["TenHangMuc"];
                             dr2["TypeRow"] = "HM";
@@ -189,13 +189,13 @@ namespace PhanMemQuanLyThiCong
                         dr1["MaHieuCongTac"] = "CTR";
                         dr1["TenCongTac"] = group1.FirstOrDefault()["TenCongTrinh"];
                         dr1["TypeRow"] = "CTR";
-                        rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
+                        int rowstartCTR = rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                         foreach (var group2 in group1.GroupBy(x => x["CodeHangMuc"].ToString()))
                         {
                             var dr2 = dtData.NewRow(); dtData.Rows.Add(dr2);
                             var first_group2 = group2.First();
                             dr2["Code"] = group2.Key;
-                            dr2["RowCha"] = $"{SYVILIO}ROW(A{rowstart + 1})";
+                            dr2["RowCha"] = $"{SYVILIO}ROW(A{rowstartCTR + 1})";
                             dr2["MaHieuCongTac"] = "HM";
                             dr2["TenCongTac"] = first_group2["TenHangMuc"];
                             dr2["TypeRow"] = "HM";
@@ -263,13 +263,13 @@ namespace PhanMemQuanLyThiCong
                         dr1["MaHieuCongTac"] = "CTR";
                         dr1["TenCongTac"] = group1.FirstOrDefault()["TenCongTrinh"];
                         dr1["TypeRow"] = "CTR";
-                        rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
+                        int rowstartCTR = rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                         foreach (var group2 in group1.GroupBy(x => x["CodeHangMuc"].ToString()))
                         {
                             var dr2 = dtData.NewRow(); dtData.Rows.Add(dr2);
                             var first_group2 = group2.First();
                             dr2["Code"] = group2.Key;
-                            dr2["RowCha"] = $"{SYVILIO}ROW(A{rowstart + 1})";
+                            dr2["RowCha"] = $"{SYVILIO}ROW(A{rowstartCTR + 1})";
                             dr2["MaHieuCongTac"] = "HM";
                             dr2["TenCongTac"] = first_group2["TenHangMuc"];
                             dr2["TypeRow"] = "HM";
@@ -342,13 +342,13 @@ namespace PhanMemQuanLyThiCong
                                 dr2["MaHieuCongTac"] = "CTR";
                                 dr2["TenCongTac"] = group2.FirstOrDefault()["TenCongTrinh"];
                                 dr2["TypeRow"] = "CTR";
-                                rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
+                                int rowstartCTR = rowstart = rangeData.TopRowIndex - 1 + dtData.Rows.Count;
                                 foreach (var group3 in group2.GroupBy(x => x["CodeHangMuc"].ToString()))
                                 {
                                     var dr3 = dtData.NewRow(); dtData.Rows.Add(dr3);
                                     var first_group3 = group3.First();
                                     dr3["Code"] = group3.Key;
-                                    dr3["RowCha"] = $"{SYVILIO}ROW(A{rowstart + 1})";
+                                    dr3["RowCha"] = $"{SYVILIO}ROW(A{rowstartCTR + 1})";
                                     dr3["MaHieuCongTac"] = "HM";
                                     dr3["TenCongTac"] = first_group3["TenHangMuc"];
                                     dr3["TypeRow"] = "HM";

@@ -228,6 +228,7 @@ namespace PhanMemQuanLyThiCong
 		private void bt_Synthetic_Click(object sender, EventArgs e)
 		{
 			Fcn_LoadChiPhiKhac();
+			Fcn_LoadTongHop();
 		}
 
 		private void uc_BaoCao1_CustomSpreadsheetPopupMenuShowing(object sender, DevExpress.XtraSpreadsheet.PopupMenuShowingEventArgs e)
@@ -250,18 +251,20 @@ namespace PhanMemQuanLyThiCong
 				#region MyRegion
 				// Cost rows (CVChaMain) can edit the cost or add a sub-cost. Sub-cost rows
 				// (CVConItalic) can only edit the sub-cost. Each action captures this row's code
-				// and name, then reloads other costs when its dialog closes.
+				// and name, then reloads other costs and the summary when its dialog closes.
 				if(type == "CVChaMain")
 				{
 					e.Menu.Items.Add(new SpreadsheetMenuItem("Chỉnh sửa chi phí cha", (s, e1) =>
 							   {
 								   CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.Edit.ucEdit_Cost(null, code, slke_ThongTinDuAn.Text) { Mode = ActionTypeEnum.UPDATE }, "Chỉnh sửa chi phí cha: " + name).ShowDialog();
 								   Fcn_LoadChiPhiKhac();
+								   Fcn_LoadTongHop();
 							   }));
 					e.Menu.Items.Add(new SpreadsheetMenuItem("Thêm chi phí con", (s, e1) =>
 							   {
 								   CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.Edit.ucEdit_SubCost(code, null, slke_ThongTinDuAn.Text, name) { Mode = ActionTypeEnum.ADD }, "thêm phí con: " + name).ShowDialog();
 								   Fcn_LoadChiPhiKhac();
+								   Fcn_LoadTongHop();
 							   }));
 				}
 
@@ -271,6 +274,7 @@ namespace PhanMemQuanLyThiCong
 							   {
 								   CustomControlHelper.CreateFormToShowControl(new WF_SQLite.App.Controls.Edit.ucEdit_SubCost(null, code, slke_ThongTinDuAn.Text) { Mode = ActionTypeEnum.UPDATE }, "Chỉnh sửa chi phí cha: " + name).ShowDialog();
 								   Fcn_LoadChiPhiKhac();
+								   Fcn_LoadTongHop();
 							   }));
 				}
 				#endregion

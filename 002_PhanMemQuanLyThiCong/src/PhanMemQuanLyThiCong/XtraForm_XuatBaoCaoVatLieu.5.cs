@@ -103,13 +103,12 @@ namespace PhanMemQuanLyThiCong
                     // takes the next number, whichever group it sits in. Groups under this hạng
                     // mục reference beginIndexRowParentGop.
                     int levelRow = 1, beginIndexRowParentGop = indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
+                    gopIded.Clear();
                     foreach (var group in hangMuc.GroupBy(x => x.Field<string>("CodeGop")))
                     {
-                        // gopIded covers every site and hạng mục of the work section and is never
-                        // cleared, so each group code is written at most once. A later group whose
-                        // code is already written is skipped together with its rows. This also
-                        // skips parent and child groups that an earlier branch has already written
-                        // out.
+                        // gopIded covers one hạng mục, so each group code is written at most once
+                        // in it. This skips parent and child groups that an earlier branch has
+                        // already written out.
                         if (gopIded.Contains(group.Key))
                             continue;
 
@@ -165,7 +164,7 @@ namespace PhanMemQuanLyThiCong
                                 indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
 
                                 // Check cha - con cua nhom
-                                var rowCongViec = dtCongViec.AsEnumerable().Where(x => x.Field<string>("CodeGopCha") == GopCha.Code && x.Field<string>("CodeGop") != group.Key).ToArray();
+                                var rowCongViec = hangMuc.Where(x => x.Field<string>("CodeGopCha") == GopCha.Code && x.Field<string>("CodeGop") != group.Key).ToArray();
                                 if (rowCongViec.Any())
                                 {
                                     foreach (var item in rowCongViec.GroupBy(x => x.Field<string>("CodeGop")))
@@ -205,7 +204,7 @@ namespace PhanMemQuanLyThiCong
                                 // Rows filed directly under the parent group, rather than under
                                 // one of its children, are written last and reference the parent
                                 // group's row.
-                                foreach (var item in dtCongViec.AsEnumerable().Where(x => x.Field<string>("CodeGop") == GopCha.Code).ToArray())
+                                foreach (var item in hangMuc.Where(x => x.Field<string>("CodeGop") == GopCha.Code).ToArray())
                                 {
                                     var newCongViec = dataTable.NewRow();
                                     dataTable.Rows.Add(newCongViec);
@@ -244,7 +243,7 @@ namespace PhanMemQuanLyThiCong
                                 newGopCha["TypeRow"] = "PhanTuyen";
 
                                 // Check cha - con cua nhom
-                                var rowCongViec = dtCongViec.AsEnumerable().Where(x => x.Field<string>("CodeGopCha") == GopCha.Code).ToArray();
+                                var rowCongViec = hangMuc.Where(x => x.Field<string>("CodeGopCha") == GopCha.Code).ToArray();
                                 if (rowCongViec.Any())
                                 {
                                     foreach (var item in rowCongViec.GroupBy(x => x.Field<string>("CodeGop")))
@@ -384,6 +383,7 @@ namespace PhanMemQuanLyThiCong
                         row["TenCongTac"] = firstRow["TenHangMuc"];
                         row["TypeRow"] = "HM";
                         int level = 1, beginIndexRowParentGop = indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
+                        gopVatTuIded.Clear();
                         foreach (var gopVatTu in hangMuc.GroupBy(x => x.Field<string>("CodeGopVatTu")))
                         {
                             if (gopVatTuIded.Contains(gopVatTu.Key))
@@ -439,7 +439,7 @@ namespace PhanMemQuanLyThiCong
                                     indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
 
                                     // Check cha - con cua vat tu
-                                    var rowVatTu = dtVatTu.AsEnumerable().Where(x => x.Field<string>("CodeGopCha") == GopCha.Code && x.Field<string>("CodeGopVatTu") != gopVatTu.Key).ToArray();
+                                    var rowVatTu = hangMuc.Where(x => x.Field<string>("CodeGopCha") == GopCha.Code && x.Field<string>("CodeGopVatTu") != gopVatTu.Key).ToArray();
                                     if (rowVatTu.Any())
                                     {
                                         foreach (var item in rowVatTu.GroupBy(x => x.Field<string>("CodeGopVatTu")))
@@ -477,7 +477,7 @@ namespace PhanMemQuanLyThiCong
                                     }
                                     // Rows filed directly under the parent group are written last
                                     // and reference the parent group's row.
-                                    foreach (var item in dtVatTu.AsEnumerable().Where(x => x.Field<string>("CodeGopVatTu") == GopCha.Code).ToArray())
+                                    foreach (var item in hangMuc.Where(x => x.Field<string>("CodeGopVatTu") == GopCha.Code).ToArray())
                                     {
                                         var newVatTu2 = dataTable.NewRow();
                                         dataTable.Rows.Add(newVatTu2);
@@ -512,7 +512,7 @@ namespace PhanMemQuanLyThiCong
                                     newGopCha["TypeRow"] = "PhanTuyen";
 
                                     // Check cha - con cua vat tu
-                                    var rowVatTu = dtVatTu.AsEnumerable().Where(x => x.Field<string>("CodeGopCha") == GopCha.Code).ToArray();
+                                    var rowVatTu = hangMuc.Where(x => x.Field<string>("CodeGopCha") == GopCha.Code).ToArray();
                                     if (rowVatTu.Any())
                                     {
                                         foreach (var item in rowVatTu.GroupBy(x => x.Field<string>("CodeGopVatTu")))

@@ -95,11 +95,11 @@ namespace PhanMemQuanLyThiCong
                     int STT = 1;
                     int indexRowHM = StartRow = Data.TopRowIndex + dtbInsert.Rows.Count;
                     var ArrByGopVatTu = itemHM.GroupBy(x => x["CodeGopVatTu"].ToString());
+                    arrAddGopVatTu.Clear();
                     foreach (var Gop in ArrByGopVatTu)//VẬT TƯ NẰM TRONG NHÓM CÁC VẬT TƯ
                     {
-                        // arrAddGopVatTu spans the whole report, not one work item. A group code
-                        // written once, including the empty key, is skipped under every later work
-                        // item and work.
+                        // arrAddGopVatTu spans one work item. A group code written once in it,
+                        // including the empty key, is not written again within that item.
                         if (!arrAddGopVatTu.Contains(Gop.Key))
                         {
                             //Nếu tên Gộp có Gộp cha => Tạo mã dòng Phân Tuyến Cấp 1
@@ -176,10 +176,9 @@ namespace PhanMemQuanLyThiCong
                                 StartRow = Data.TopRowIndex + dtbInsert.Rows.Count;
                                 var FormulaThanhTien = TDKHHelper.GetFormulaSumChild(IndexPhanTuyenCap2.Value + 1, StartRow, dicColSign["ThanhTien"], dicColSign["RowCha"]);
                                 nGopVatTu["ThanhTien"] = SYVILIOFormula + FormulaThanhTien;
-                                // Sibling groups under the same parent are taken from the whole
-                                // query result, not only this work item. Each one is recorded as
-                                // written.
-                                var RowGopChaKhac = dt.AsEnumerable().Where(x => x["CodeGopCha"].ToString() == GopCha.Code && x["CodeGopVatTu"].ToString() != Gop.Key).ToArray();
+                                // Sibling groups under the same parent are taken from this work
+                                // item's rows. Each one is recorded as written.
+                                var RowGopChaKhac = itemHM.Where(x => x["CodeGopCha"].ToString() == GopCha.Code && x["CodeGopVatTu"].ToString() != Gop.Key).ToArray();
                                 if (RowGopChaKhac.Any())
                                 {
                                     var arrChildGop = RowGopChaKhac.GroupBy(x => x["CodeGopVatTu"].ToString());
@@ -225,7 +224,7 @@ namespace PhanMemQuanLyThiCong
                                     }
                                 }
                                 //Lấy những vật tư
-                                var arrRowVatTu = dt.AsEnumerable().Where(x => x["CodeGopVatTu"].ToString() == GopCha.Code).ToArray();
+                                var arrRowVatTu = itemHM.Where(x => x["CodeGopVatTu"].ToString() == GopCha.Code).ToArray();
                                 // These materials are assigned directly to the parent group code.
                                 // They point at the parent row, not at a group row, and their
                                 // numbering continues after the groups above.
@@ -270,7 +269,7 @@ namespace PhanMemQuanLyThiCong
                                 nPhanTuyen["DonVi"] = GopCha.DonVi;
                                 nPhanTuyen["RowCha"] = (SYVILIOFormula + "ROW(A" + (indexRowHM + 1) + ")");
                                 nPhanTuyen["TypeRow"] = "PhanTuyen";
-                                var RowGopChaKhac = dt.AsEnumerable().Where(x => x["CodeGopCha"].ToString() == GopCha.Code && x["CodeGopVatTu"].ToString() != Gop.Key).ToArray();
+                                var RowGopChaKhac = itemHM.Where(x => x["CodeGopCha"].ToString() == GopCha.Code && x["CodeGopVatTu"].ToString() != Gop.Key).ToArray();
                                 if (RowGopChaKhac.Any())
                                 {
                                     var arrChildGop = RowGopChaKhac.GroupBy(x => x["CodeGopVatTu"].ToString());

@@ -297,8 +297,8 @@ namespace PhanMemQuanLyThiCong
                                         dataRowDotChaVatLieu["TTChenh"] = $"{FormulaPattern}{DicColumn["TTDaKy"]}{_topRow + 1}-{DicColumn["TTHoaDon"]}{_topRow + 1}";
 
                                         var KlDaKy = item_Vatlieu.Where(x => x["LKNhapKyNay"] != DBNull.Value).Sum(x => (double)x["LKNhapKyNay"]);
-                                        var KlDaGiao = item_Vatlieu.Where(x => x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
-                                        var KlTong = item_Vatlieu.Where(x => x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
+                                        var KlDaGiao = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
+                                        var KlTong = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
                                         dataRowDotChaVatLieu["KLHopDong"] = dataRowDotChaVatLieu["KLDaKy"] = KlDaKy;
                                         dataRowDotChaVatLieu["KhoiLuongDaGiao"] = KlDaGiao;
                                         dataRowDotChaVatLieu["KhoiLuongTong"] = KlTong;
@@ -332,7 +332,7 @@ namespace PhanMemQuanLyThiCong
                                         dataRowDotChaPhanTuyen[item] = FormulaPattern + ReplaceText;
                                     }
 
-                                    var ArrayGopCungCha = DtCount.AsEnumerable().Where(x => x["CodeGopCha"].ToString() == GopCha.Code && x[CommonTable.TDKH_KHVT_VatTu_ColCodeGopVatTuFK].ToString() != GroupGop.Key).ToArray();
+                                    var ArrayGopCungCha = itemGroupHM.Where(x => x["CodeGopCha"].ToString() == GopCha.Code && x[CommonTable.TDKH_KHVT_VatTu_ColCodeGopVatTuFK].ToString() != GroupGop.Key).ToArray();
                                     if (ArrayGopCungCha.Any())
                                     {
                                         foreach (IGrouping<string, DataRow> itemGop in ArrayGopCungCha.GroupBy(x => x[CommonTable.TDKH_KHVT_VatTu_ColCodeGopVatTuFK].ToString()))
@@ -382,8 +382,8 @@ namespace PhanMemQuanLyThiCong
                                                 dataRowDotChaVatLieu["TTChenh"] = $"{FormulaPattern}{DicColumn["TTDaKy"]}{_topRow + 1}-{DicColumn["TTHoaDon"]}{_topRow + 1}";
 
                                                 var KlDaKy = item_Vatlieu.Where(x => x["LKNhapKyNay"] != DBNull.Value).Sum(x => (double)x["LKNhapKyNay"]);
-                                                var KlDaGiao = item_Vatlieu.Where(x => x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
-                                                var KlTong = item_Vatlieu.Where(x => x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
+                                                var KlDaGiao = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
+                                                var KlTong = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
 
                                                 dataRowDotChaVatLieu["KLHopDong"] = dataRowDotChaVatLieu["KLDaKy"] = KlDaKy;
                                                 dataRowDotChaVatLieu["KhoiLuongDaGiao"] = KlDaGiao;
@@ -419,7 +419,7 @@ namespace PhanMemQuanLyThiCong
                                         }
                                     }
 
-                                    var GroupGopChaCode = DtCount.AsEnumerable()
+                                    var GroupGopChaCode = itemGroupHM
                                         .Where(x => x[CommonTable.TDKH_KHVT_VatTu_ColCodeGopVatTuFK].ToString() == GopCha.Code)
                                         .ToArray().GroupBy(x => x[CommonTable.TDKH_KHVT_VatTu_ColCode]);
 
@@ -448,8 +448,8 @@ namespace PhanMemQuanLyThiCong
                                         dataRowDotChaVatLieu["TTChenh"] = $"{FormulaPattern}{DicColumn["TTDaKy"]}{_topRow + 1}-{DicColumn["TTHoaDon"]}{_topRow + 1}";
 
                                         var KlDaKy = item_Vatlieu.Where(x => x["LKNhapKyNay"] != DBNull.Value).Sum(x => (double)x["LKNhapKyNay"]);
-                                        var KlDaGiao = item_Vatlieu.Where(x => x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
-                                        var KlTong = item_Vatlieu.Where(x => x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
+                                        var KlDaGiao = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
+                                        var KlTong = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
 
                                         dataRowDotChaVatLieu["KLHopDong"] = dataRowDotChaVatLieu["KLDaKy"] = KlDaKy;
                                         dataRowDotChaVatLieu["KhoiLuongDaGiao"] = KlDaGiao;
@@ -498,7 +498,7 @@ namespace PhanMemQuanLyThiCong
                                     RowGopCha["RowCha"] = $"{FormulaPattern}ROW(A{_topRowHM + 1})";
                                     RowGopCha["TypeRow"] = "PhanTuyen";
 
-                                    var ArrayGopCon = DtCount.AsEnumerable().Where(x => x["CodeGopCha"].ToString() == GopCha.Code).ToArray();
+                                    var ArrayGopCon = itemGroupHM.Where(x => x["CodeGopCha"].ToString() == GopCha.Code).ToArray();
                                     if (ArrayGopCon.Any())
                                     {
                                         foreach (IGrouping<string, DataRow> itemGop in ArrayGopCon.GroupBy(x => x[CommonTable.TDKH_KHVT_VatTu_ColCodeGopVatTuFK].ToString()))
@@ -542,8 +542,8 @@ namespace PhanMemQuanLyThiCong
                                                 dataRowDotChaVatLieu["RowCha"] = $"{FormulaPattern}ROW(A{_topRowPhanTuyenGop + 1})";
                                                 dataRowDotChaVatLieu["TypeRow"] = "CVCha";
                                                 var KlDaKy = item_Vatlieu.Where(x => x["LKNhapKyNay"] != DBNull.Value).Sum(x => (double)x["LKNhapKyNay"]);
-                                                var KlDaGiao = item_Vatlieu.Where(x => x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
-                                                var KlTong = item_Vatlieu.Where(x => x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
+                                                var KlDaGiao = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
+                                                var KlTong = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
 
                                                 dataRowDotChaVatLieu["KLHopDong"] = dataRowDotChaVatLieu["KLDaKy"] = KlDaKy;
                                                 dataRowDotChaVatLieu["KhoiLuongDaGiao"] = KlDaGiao;
@@ -607,8 +607,8 @@ namespace PhanMemQuanLyThiCong
                                         dataRowDotChaVatLieu["TTChenh"] = $"{FormulaPattern}{DicColumn["TTDaKy"]}{_topRow + 1}-{DicColumn["TTHoaDon"]}{_topRow + 1}";
 
                                         var KlDaKy = item_Vatlieu.Where(x => x["LKNhapKyNay"] != DBNull.Value).Sum(x => (double)x["LKNhapKyNay"]);
-                                        var KlDaGiao = item_Vatlieu.Where(x => x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
-                                        var KlTong = item_Vatlieu.Where(x => x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
+                                        var KlDaGiao = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
+                                        var KlTong = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
 
                                         dataRowDotChaVatLieu["KLHopDong"] = dataRowDotChaVatLieu["KLDaKy"] = KlDaKy;
                                         dataRowDotChaVatLieu["KhoiLuongDaGiao"] = KlDaGiao;
@@ -681,8 +681,8 @@ namespace PhanMemQuanLyThiCong
                                 dataRowDotChaVatLieu["TypeRow"] = "CVCha";
 
                                 var KlDaKy = item_Vatlieu.Where(x => x["LKNhapKyNay"] != DBNull.Value).Sum(x => (double)x["LKNhapKyNay"]);
-                                var KlDaGiao = item_Vatlieu.Where(x => x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
-                                var KlTong = item_Vatlieu.Where(x => x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
+                                var KlDaGiao = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongDaGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongDaGiao"]);
+                                var KlTong = item_Vatlieu.Where(x => Equals(x["CodeDotVT"], item_Vatlieu.First()["CodeDotVT"]) && x["KhoiLuongTongGiao"] != DBNull.Value).Sum(x => (double)x["KhoiLuongTongGiao"]);
 
                                 dataRowDotChaVatLieu["KLHopDong"] = dataRowDotChaVatLieu["KLDaKy"] = KlDaKy;
                                 dataRowDotChaVatLieu["KhoiLuongDaGiao"] = KlDaGiao;

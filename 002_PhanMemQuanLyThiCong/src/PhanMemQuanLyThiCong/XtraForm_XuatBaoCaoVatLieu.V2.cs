@@ -27,7 +27,7 @@ namespace PhanMemQuanLyThiCong
                     $"LEFT JOIN Tbl_TDKH_KHVT_GopMayTheoCongTac GOPMay ON hp.Code=GOPMay.CodeKHVT " +
                     $"LEFT JOIN Tbl_TDKH_ChiTietCongTacTheoGiaiDoan cttk ON cttk.Code=GOPMay.CodeCongTacTheoGiaiDoan " +
                     $"LEFT JOIN Tbl_TDKH_DanhMucCongTac dmct ON dmct.Code=cttk.CodeCongTac " +
-                    $"LEFT JOIN Tbl_TDKH_HaoPhiVatTu hpvt ON cttk.Code=hpvt.CodeCongTac AND hpvt.LoaiVatTu='Máy thi công' " +
+                    $"LEFT JOIN Tbl_TDKH_HaoPhiVatTu hpvt ON cttk.Code=hpvt.CodeCongTac AND hpvt.LoaiVatTu='Máy thi công' AND hpvt.VatTu=hp.VatTu " +
                     $"LEFT JOIN Tbl_ThongTinHangMuc HM ON HM.Code=hp.CodeHangMuc " +
                     $"LEFT JOIN Tbl_ThongTinCongTrinh CT ON CT.Code=HM.CodeCongTrinh " +
                     $"WHERE hp.{dvth.ColCodeFK}='{dvth.Code?.Replace("'", "''")}'  AND hp.LoaiVatTu='Máy thi công' ORDER BY GOPVT.Code ASC";

@@ -33,7 +33,8 @@ namespace WF_SQLite.App.Controls.Edit {
             ConfigUnity.Container.Resolve<ISubCostService>();
         /// <summary>
         /// A null id means add mode: a new sub-cost of costId is built here. Otherwise the entry is
-        /// fetched on Load. Only the cost name is shown.
+        /// fetched on Load. Only the cost name is shown: costName, or without it the name of the
+        /// sub-cost's cost.
         /// </summary>
         public ucEdit_SubCost(string costId, string id, string projectName, string costName = null) {
             _costName = costName;
@@ -85,7 +86,8 @@ namespace WF_SQLite.App.Controls.Edit {
                 }
                 _item = respone.Dto;
             }
-            _item.CostName = _costName;
+            // A caller that passes no cost name gets the name of the sub-cost's own cost.
+            _item.CostName = _costName ?? (await ConfigUnity.Container.Resolve<ICostService>().GetById(_item.CostId)).Dto?.Name;
             SubCostBindingSource.DataSource = _item;
         }
 
