@@ -166,6 +166,53 @@ INSERT INTO Tbl_TDKH_TenGopNhanCong(Code, CodeDuAn, Ten, SortId) VALUES ('NC0', 
             }
         }
 
+        /// <summary>The ids from the root down to the node of id, joined by '>'.</summary>
+        private static string Branch(TreeList tree, string id)
+        {
+            var node = Node(tree, id);
+            while ((node = node.ParentNode) != null) id = node.GetValue("ID") + ">" + id;
+            return id;
+        }
+
+        [Fact]
+        public void DetailViewsGiveEachSiteAndItemItsGroupNodesAndATopGroupDeleteFreesItsSubgroups()
+        {
+            DataProvider.InstanceTHDA.ExecuteNonQuery(@"
+INSERT INTO Tbl_ThongTinCongTrinh(Code, CodeDuAn, Ten) VALUES ('CTR2', 'DA1', 'Đường');
+INSERT INTO Tbl_ThongTinHangMuc(Code, CodeCongTrinh, Ten, SortId) VALUES ('HM3', 'CTR2', 'Nền', 3);
+INSERT INTO Tbl_TDKH_TenGopVatTu(Code, CodeDuAn, Ten, MaHieu, DonVi, CodeGopVatTu, SortId) VALUES ('M1a', 'DA1', 'Máy đào nhỏ', 'MD', 'ca', 'M1', 5);
+INSERT INTO Tbl_TDKH_KHVT_VatTu(Code, CodeHangMuc, CodeGopVatTu, CodeNhaThauPhu, MaVatLieu, VatTu, DonVi, LoaiVatTu) VALUES
+ ('V6', 'HM2', 'G1a', 'NTP1', 'XM31', 'Xi măng PC31', 'tấn', 'Vật liệu'), ('V7', 'HM3', 'G2', 'NTP1', 'TH12', 'Thép D12', 'kg', 'Vật liệu'),
+ ('V8', 'HM3', 'G1a', 'NTP1', 'XM32', 'Xi măng PC32', 'tấn', 'Vật liệu'), ('MY2', 'HM3', 'M1a', 'NTP1', 'MD2', 'Máy đào 0,8m3', 'ca', 'Máy thi công');");
+            using (var frm = OpenGopVatTu())
+            {
+                var detail = F<CheckEdit>(frm, "ce_HienChiTiet");
+                detail.Checked = true;
+                var tl = F<TreeList>(frm, "tl_VatLieu");
+                Assert.Equal(new[] { "CTR1>G2_CTR1>V4", "CTR2>G2_CTR2>V7", "CTR1>G1_CTR1>G1a_CTR1>V3", "CTR2>G1_CTR2>G1a_CTR2>V8" },
+                    new[] { "V4", "V7", "V3", "V8" }.Select(x => Branch(tl, x)));
+                F<ComboBoxEdit>(frm, "cbe_CachHien").SelectedIndex = 1;
+                tl = F<TreeList>(frm, "tl_VatLieu");
+                Assert.Equal(new[] { "CTR1>HM1>G1_HM1>G1a_HM1>V3", "CTR1>HM2>G1_HM2>G1a_HM2>V6", "CTR2>HM3>G1_HM3>G1a_HM3>V8" },
+                    new[] { "V3", "V6", "V8" }.Select(x => Branch(tl, x)));
+
+                // Deleting top groups G1 and M1 makes G1a and M1a top groups, which the detail view then shows.
+                var groups = F<TreeList>(frm, "tl_GopVL");
+                groups.FocusedNode = groups.FindNodeByKeyID("G1");
+                F<RepositoryItemButtonEdit>(frm, "ribt_XoaVatLieu").RaiseClick(groups);
+                var machines = F<TreeList>(frm, "tl_GopMay");
+                machines.FocusedNode = machines.FindNodeByKeyID("M1");
+                F<RepositoryItemButtonEdit>(frm, "ribt_XoaGopMay").RaiseClick(machines);
+                Assert.Equal("G1a| G2| M1a|", Q("SELECT Code, CodeGopVatTu FROM Tbl_TDKH_TenGopVatTu ORDER BY Code"));
+                Assert.Equal(0, F<TreeList>(frm, "tl_GopVL").FindNodeByKeyID("G1a").Level);
+                Assert.Equal(0, F<TreeList>(frm, "tl_GopMay").FindNodeByKeyID("M1a").Level);
+                detail.Checked = true;
+                tl = F<TreeList>(frm, "tl_VatLieu");
+                Assert.Equal(new[] { "CTR1>HM1>V1", "CTR1>HM1>G1a_HM1>V3", "CTR2>HM3>G1a_HM3>V8" }, new[] { "V1", "V3", "V8" }.Select(x => Branch(tl, x)));
+                Assert.Equal("CTR2>HM3>M1a_HM3>MY2", Branch(F<TreeList>(frm, "tl_May"), "MY2"));
+            }
+        }
+
         [Fact]
         public void WorksGoIntoANewAndAnExistingLabourGroupWhichIsRenamedAndDeleted()
         {

@@ -122,6 +122,7 @@ namespace PhanMemQuanLyThiCong
                     // STT restarts at 1 for each work and keeps counting across all groups and
                     // ungrouped materials of that work.
                     STT = 1;
+                    lstCodeAdd.Clear();
                     foreach (var VL in CongTrinh.Where(x => x["CodeGopVatTu"] != DBNull.Value).GroupBy(x => x["CodeGopVatTu"]))
                     {
                         var FirstTenGop = VL.FirstOrDefault();
@@ -131,16 +132,16 @@ namespace PhanMemQuanLyThiCong
                         if (FirstTenGop["CodeGopCha"] != DBNull.Value)
                         {
                             var Gop = lstGop.Where(x => x.Code == FirstTenGop["CodeGopCha"].ToString()).FirstOrDefault();
-                            // lstCodeAdd covers the whole load, not one work. A parent shared by
-                            // two works gets a node only under the first, and later children still
-                            // name it as ParentID.
+                            // lstCodeAdd is cleared for each work and group node IDs carry the
+                            // work code, so a parent shared by two works gets a node under each,
+                            // with its children.
                             if (!lstCodeAdd.Contains(Gop.Code))
                             {
                                 lstCodeAdd.Add(Gop.Code);
                                 list.Add(new TCTU_TDKH()
                                 {
                                     ParentID = CongTrinh.Key.ToString(),
-                                    ID = Gop.Code,
+                                    ID = $"{Gop.Code}_{CongTrinh.Key}",
                                     MaHieu = Gop.MaHieu,
                                     TenCongViec = Gop.Ten,
                                     DonVi = Gop.DonVi,
@@ -148,8 +149,8 @@ namespace PhanMemQuanLyThiCong
                             }
                             list.Add(new TCTU_TDKH()
                             {
-                                ParentID = Gop.Code,
-                                ID = VL.Key.ToString(),
+                                ParentID = $"{Gop.Code}_{CongTrinh.Key}",
+                                ID = $"{VL.Key}_{CongTrinh.Key}",
                                 MaHieu = FirstTenGop["MaHieuGop"] != DBNull.Value ? FirstTenGop["MaHieuGop"].ToString() : "T_VT",
                                 TenCongViec = FirstTenGop["TenGop"].ToString(),
                                 DonVi = FirstTenGop["DonViGop"].ToString(),
@@ -160,7 +161,7 @@ namespace PhanMemQuanLyThiCong
                                 list.Add(new TCTU_TDKH()
                                 {
                                     STT = STT++,
-                                    ParentID = VL.Key.ToString(),
+                                    ParentID = $"{VL.Key}_{CongTrinh.Key}",
                                     ID = block.Key.ToString(),
                                     MaHieu = VT["MaVatLieu"].ToString(),
                                     TenCongViec = VT["VatTu"].ToString(),
@@ -171,7 +172,7 @@ namespace PhanMemQuanLyThiCong
                             continue;
                         }
                         // This group is itself the parent of another group in the data. Its ID
-                        // equals VL.Key, so its own materials attach to that same node.
+                        // is VL.Key with the work code, so its own materials attach to that node.
                         if (arr.Contains(VL.Key.ToString()))
                         {
                             if (!lstCodeAdd.Contains(VL.Key.ToString()))
@@ -181,7 +182,7 @@ namespace PhanMemQuanLyThiCong
                                 list.Add(new TCTU_TDKH()
                                 {
                                     ParentID = CongTrinh.Key.ToString(),
-                                    ID = Gop.Code,
+                                    ID = $"{Gop.Code}_{CongTrinh.Key}",
                                     MaHieu = Gop.MaHieu,
                                     TenCongViec = Gop.Ten,
                                     DonVi = Gop.DonVi,
@@ -193,7 +194,7 @@ namespace PhanMemQuanLyThiCong
                             list.Add(new TCTU_TDKH()
                             {
                                 ParentID = CongTrinh.Key.ToString(),
-                                ID = VL.Key.ToString(),
+                                ID = $"{VL.Key}_{CongTrinh.Key}",
                                 MaHieu = FirstTenGop["MaHieuGop"] != DBNull.Value ? FirstTenGop["MaHieuGop"].ToString() : "T_VT",
                                 TenCongViec = FirstTenGop["TenGop"].ToString(),
                                 DonVi = FirstTenGop["DonViGop"].ToString(),
@@ -205,7 +206,7 @@ namespace PhanMemQuanLyThiCong
                             list.Add(new TCTU_TDKH()
                             {
                                 STT = STT++,
-                                ParentID = VL.Key.ToString(),
+                                ParentID = $"{VL.Key}_{CongTrinh.Key}",
                                 ID = block.Key.ToString(),
                                 MaHieu = VT["MaVatLieu"].ToString(),
                                 TenCongViec = VT["VatTu"].ToString(),
@@ -283,7 +284,7 @@ namespace PhanMemQuanLyThiCong
                                 list.Add(new TCTU_TDKH()
                                 {
                                     ParentID = Key,
-                                    ID = VL.Key.ToString(),
+                                    ID = $"{VL.Key}_{hangmuc.Key}",
                                     MaHieu = FirstTenGop["MaHieuGop"] != DBNull.Value ? FirstTenGop["MaHieuGop"].ToString() : "T_VT",
                                     TenCongViec = FirstTenGop["TenGop"].ToString(),
                                     DonVi = FirstTenGop["DonViGop"].ToString(),
@@ -294,7 +295,7 @@ namespace PhanMemQuanLyThiCong
                                     list.Add(new TCTU_TDKH()
                                     {
                                         STT = STT++,
-                                        ParentID = VL.Key.ToString(),
+                                        ParentID = $"{VL.Key}_{hangmuc.Key}",
                                         ID = block.Key.ToString(),
                                         MaHieu = VT["MaVatLieu"].ToString(),
                                         TenCongViec = VT["VatTu"].ToString(),
@@ -892,8 +893,10 @@ namespace PhanMemQuanLyThiCong
                 {
                     WaitFormHelper.ShowWaitForm("Đang xóa Tên gộp Vật tư", "Vui lòng chờ");
                     // Materials still pointing at the deleted code read as ungrouped after reload,
-                    // because the loaders fetch the group through a LEFT JOIN.
+                    // because the loaders fetch the group through a LEFT JOIN. Its subgroups become
+                    // top groups.
                     DuAnHelper.DeleteDataRows("Tbl_TDKH_TenGopVatTu", new string[] { vt.ID });
+                    DataProvider.InstanceTHDA.ExecuteNonQuery("UPDATE Tbl_TDKH_TenGopVatTu SET CodeGopVatTu=NULL WHERE CodeGopVatTu=@Code", new System.Data.SQLite.SQLiteParameter("@Code", vt.ID));
                     // Fcn_LoadData also rebinds tl_GopVL and the lookup, so the lower tree
                     // refreshes through this call.
                     tl_VatLieu.DataSource = Fcn_LoadData("Vật liệu", _DVTH, _codeHM);
@@ -1078,6 +1081,7 @@ namespace PhanMemQuanLyThiCong
 
                     var sql = "DELETE FROM Tbl_TDKH_TenGopVatTu WHERE Code='" + EscapeSqlText(vt.ID) + "'";
                     DataProvider.InstanceTHDA.ExecuteNonQuery(sql);
+                    DataProvider.InstanceTHDA.ExecuteNonQuery("UPDATE Tbl_TDKH_TenGopVatTu SET CodeGopVatTu=NULL WHERE CodeGopVatTu=@Code", new System.Data.SQLite.SQLiteParameter("@Code", vt.ID));
 
                     tl_May.DataSource = Fcn_LoadData("Máy thi công", _DVTH, _codeHM);
                     tl_May.RefreshDataSource();
