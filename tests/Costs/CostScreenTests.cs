@@ -201,8 +201,11 @@ namespace Tests.Costs
         {
             var cost = await SeedCost("Lán trại", null, ("Mái", 120));
             var sub = (await subCosts.GetAll()).Dto.Single();
+            var insurance = new CostDto { ProjectId = "DA1", Name = "Bảo hiểm", Price = 2, Volumn = 150 };
+            await costs.Create(insurance);
             var uc = ShownCostList();
-            var path = Workbook(new object[] { 1, "CP1", "Lán trại tạm", "", "", "", cost.Id }, new object[] { "1.1", "CP1.1", "Mái tôn", 10, 15, "", sub.Id });
+            var path = Workbook(new object[] { 1, "CP1", "Lán trại tạm", "", "", "", cost.Id }, new object[] { "1.1", "CP1.1", "Mái tôn", 10, 15, "", sub.Id },
+                new object[] { 2, "CP2", "Bảo hiểm", 150, 3, "", insurance.Id });
 
             WithDialogs(() => F<SimpleButton>(uc, "bt_UpdateFromExcel").PerformClick(), ImportFile(path, import =>
             {
@@ -211,7 +214,8 @@ namespace Tests.Costs
             }));
 
             Assert.Equal("Cập nhật hoàn tất", XtraMessageBox.LastText);
-            Assert.Equal(new[] { "1|Lán trại tạm|150", "1.1|Mái tôn|150" }, ListRows(uc));
+            // A cost's mapped price and quantity apply as a sub-cost's do: 3 × 150.
+            Assert.Equal(new[] { "1|Lán trại tạm|150", "1.1|Mái tôn|150", "2|Bảo hiểm|450" }, ListRows(uc));
             // The file has no "Ghi chú" column: the notes are kept.
             Assert.Equal("ghi chú Lán trại", (await costs.GetById(cost.Id)).Dto.Note);
             Assert.Equal("n", (await subCosts.GetById(sub.Id)).Dto.Note);

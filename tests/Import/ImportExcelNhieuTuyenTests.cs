@@ -20,7 +20,8 @@ namespace Tests.Import
         // in a folder of its own: Mono's file dialog makes thumbnails of the images beside it and can hang on closing
         private readonly string file = Path.Combine(Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName, "DuToan.xlsx");
 
-        /// <summary>A project with its stage and a team; a works sheet whose route A is columns E-F (price G) and route B column H (price I).</summary>
+        /// <summary>A project with its stage and a team; a works sheet whose route A is columns E-F (price G) and route B column H (price I),
+        /// with a description row ("*T3") under the first work.</summary>
         public ImportExcelNhieuTuyenTests()
         {
             DataProvider.Open(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".sqlite")).ExecuteNonQuery(@"
@@ -34,7 +35,8 @@ INSERT INTO Tbl_ThongTinToDoiThiCong(Code, CodeDuAn, Ten) VALUES ('TD1', 'DA1', 
                 var ws = book.AddWorksheet("Dự toán");
                 var rows = new[]
                 {
-                    "STT|Mã hiệu|Tên công tác|Đơn vị|Tuyến A|||Tuyến B|", "1|AB.111|Đào đất|m3|4|6|100|3|110", "2|AB.112|Đắp đất|m3|1|1|50|2|55",
+                    "STT|Mã hiệu|Tên công tác|Đơn vị|Tuyến A|||Tuyến B|", "1|AB.111|Đào đất|m3|4|6|100|3|110", "1|*T3|Đào bằng máy|m3|1|1|0|1|0",
+                    "2|AB.112|Đắp đất|m3|1|1|50|2|55",
                     "3|AD.111|Móng cấp phối|m3|5|0|300|7|310", "4|AD.211|Lớp nhựa|m2|10|10|20|30|25", "5|AK.911|Cọc tiêu|cái|2|2|80|4|85",
                 };
                 for (int r = 0; r < rows.Length; r++)
@@ -54,7 +56,7 @@ INSERT INTO Tbl_ThongTinToDoiThiCong(Code, CodeDuAn, Ten) VALUES ('TD1', 'DA1', 
         }
 
         /// <summary>Opens the form as the menu does, answering its file dialog (Mono's) with the workbook, and maps
-        /// columns A-D, rows 2-6 and the two route groups.</summary>
+        /// columns A-D, rows 2-7 and the two route groups.</summary>
         private XtraForm_ImportExcelNhieuTuyen OpenMapped()
         {
             var form = new XtraForm_ImportExcelNhieuTuyen();
@@ -89,13 +91,14 @@ INSERT INTO Tbl_ThongTinToDoiThiCong(Code, CodeDuAn, Ten) VALUES ('TD1', 'DA1', 
         {
             var form = OpenMapped();
             Assert.Equal(file, F<HyperLinkEdit>(form, "hLE_File").EditValue);
-            Assert.Equal(6m, F<SpinEdit>(form, "nud_congtrinh_end").EditValue);
+            Assert.Equal(7m, F<SpinEdit>(form, "nud_congtrinh_end").EditValue);
             F<SimpleButton>(form, "sb_ReadExcel").PerformClick();
 
             Assert.True(form.IsDisposed);
             string routes = @"SELECT TP.Ten, COUNT(*), SUM(CT.KhoiLuongToanBo), SUM(CT.KhoiLuongToanBo * CT.DonGia), COUNT(DISTINCT CT.CodeHangMuc), MIN(CT.CodeToDoi)
                 FROM Tbl_TDKH_ChiTietCongTacTheoGiaiDoan CT JOIN Tbl_TDKH_PhanTuyen TP ON TP.Code = CT.CodePhanTuyen GROUP BY TP.Ten ORDER BY TP.Ten";
             Func<string[]> read = () => Query(routes).Rows.Cast<DataRow>().Select(x => string.Join("|", x.ItemArray)).ToArray();
+            // Five works a route: the "*T3" row describes a work and is none.
             Assert.Equal(new[] { "Tuyến A|5|41|3320|1|TD1", "Tuyến B|5|46|3700|1|TD1" }, read());
 
             form = OpenMapped();

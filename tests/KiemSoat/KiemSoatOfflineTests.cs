@@ -97,6 +97,8 @@ INSERT INTO Tbl_PAKT_GiaTriHangNgay(Code, CodeNhaThau, CodeNhaThauPhu, CodeToDoi
                 Assert.Equal("DA1", SharedControls.slke_ThongTinDuAn.EditValue);
                 Assert.Same(DashboardPage, SharedControls.tabMain.SelectedTabPage);
                 var page = Dashboard;
+                // The default range (six days to yesterday) stays at load, though the pickers are set before the choice.
+                Assert.Equal(DateTime.Today.AddDays(-6), Find<DateEdit>(page, "de_NBD").DateTime.Date);
                 Assert.Equal(new[] { "Giá trị tổng dự án 2100/380.5", "Mố cầu 1100/245.5", "Trụ cầu 1000/135" }, Rows(page, "gc_TongHopHangMuc"));
                 Assert.Equal(new[] { 50, 9.06, 40.94 }, Find<ChartControl>(page, "cc_HangMuc").Series[0].Points.Select(x => Math.Round(x.Values[0], 2)));
                 Assert.Equal(new[] { "Tổng giá trị 2100/380.5", "Máy thi công 100/0", "Nhân công 200/50", "Vật liệu 300/120", "Khác 1500/210.5" }, Rows(page, "gc_VL"));
@@ -138,10 +140,14 @@ INSERT INTO Tbl_PAKT_GiaTriHangNgay(Code, CodeNhaThau, CodeNhaThauPhu, CodeToDoi
                 Find<DateEdit>(page, "de_Thang").DateTime = new DateTime(2026, 11, 17);
                 Find<RadioGroup>(page, "rg_LuaChon").SelectedIndex = 1;
                 Assert.Equal((new DateTime(2026, 11, 1), new DateTime(2026, 11, 30, 23, 59, 59)), (Find<DateEdit>(page, "de_NBD").DateTime, Find<DateEdit>(page, "de_NKT").DateTime));
-                Assert.Equal(new DateTime(2026, 11, 30, 23, 59, 59), Find<DateEdit>(page, "de_KTDA").DateTime);
+                // Another month (year) picked while its choice is active moves the range.
+                Find<DateEdit>(page, "de_Thang").DateTime = new DateTime(2026, 12, 3);
+                Assert.Equal((new DateTime(2026, 12, 1), new DateTime(2026, 12, 31, 23, 59, 59)), (Find<DateEdit>(page, "de_NBD").DateTime, Find<DateEdit>(page, "de_NKT").DateTime));
+                Assert.Equal(new DateTime(2026, 12, 31, 23, 59, 59), Find<DateEdit>(page, "de_KTDA").DateTime);
 
-                Find<DateEdit>(page, "de_Nam").DateTime = new DateTime(2026, 5, 1);
+                Find<DateEdit>(page, "de_Nam").DateTime = new DateTime(2025, 5, 1);
                 Find<RadioGroup>(page, "rg_LuaChon").SelectedIndex = 2;
+                Find<DateEdit>(page, "de_Nam").DateTime = new DateTime(2026, 5, 1);
                 page.Fcn_TongHopHangMuc();
                 Assert.Equal(12, Points().Count);
                 Assert.Equal(new[] { "01/11/2026 250/40.5 LK 250/40.5", "01/12/2026 450/45 LK 700/85.5" }, Points().Skip(10));

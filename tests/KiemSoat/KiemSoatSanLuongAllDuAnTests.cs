@@ -18,8 +18,8 @@ namespace Tests.KiemSoat
     {
         /// <summary>
         /// Two shared projects and one of another licence; each shared project has a stage, a
-        /// subcontractor work, a team work, daily planned/actual quantities and contract periods.
-        /// DA1 also has a main-contractor work, which the page leaves out.
+        /// subcontractor work, a team work, daily planned/actual quantities and contract periods
+        /// (DA1's subcontractor work in both). DA1 also has a main-contractor work, which the page leaves out.
         /// </summary>
         private static void OpenProjectFile()
         {
@@ -39,7 +39,7 @@ INSERT INTO Tbl_TDKH_KhoiLuongCongViecTungNgay(Code, CodeCongTacTheoGiaiDoan, Ng
 INSERT INTO Tbl_HopDong_DotHopDong(Code, Ten, NgayBatDau, NgayKetThuc) VALUES
  ('DOT1', 'Tháng 3', '2024-03-01 00:00:00.000', '2024-03-31 00:00:00.000'), ('DOT2', 'Tháng 4', '2024-04-01 00:00:00.000', '2024-04-30 00:00:00.000');
 INSERT INTO Tbl_HopDong_PhuLucHD(Code, CodeDot, CodeCongTac, DonGia, KyNayHopDongNghiemThu, NghiemThuDuKien, KhoiLuongThanhToan, ThanhToanDuKien) VALUES
- ('PL1', 'DOT1', 'CT1', 1000, 6, 10, 5, 8), ('PL2', 'DOT2', 'CT3', 2000, 10, 20, 5, 15);");
+ ('PL1', 'DOT1', 'CT1', 1000, 6, 10, 5, 8), ('PL2', 'DOT2', 'CT3', 2000, 10, 20, 5, 15), ('PL3', 'DOT2', 'CT1', 1000, 4, 5, 2, 3);");
         }
 
         private static List<string> Rows(Ctrl_KiemSoatSanLuongAllDuAn page) =>
@@ -53,10 +53,11 @@ INSERT INTO Tbl_HopDong_PhuLucHD(Code, CodeDot, CodeCongTac, DonGia, KyNayHopDon
             using (var page = new Ctrl_KiemSoatSanLuongAllDuAn())
             {
                 page.Fcn_LoadData();
+                // CT1 counts its planned output once, though it has two contract periods.
                 Assert.Equal(new[]
                 {
-                    "1 ALL 321000/33200 NT 50000/26000 TT 38000/15000",
-                    "1.1 CA 120000/23200 NT 10000/6000 TT 8000/5000",
+                    "1 ALL 321000/33200 NT 55000/30000 TT 41000/17000",
+                    "1.1 CA 120000/23200 NT 15000/10000 TT 11000/7000",
                     "1.2 DB 201000/10000 NT 40000/20000 TT 30000/10000",
                 }, Rows(page));
 

@@ -133,6 +133,14 @@ INSERT INTO Tbl_PAKT_ChiPhiInNhaThau (Code, CodeChiPhi, CodeNhaThau, PAKT) VALUE
             Assert.Equal(7 * 5000, Row(ws, "TenCongTac", "BÊ TÔNG")["1_1_2024"].NumericValue);
             Assert.Equal(3 * 6500, Row(ws, "TypeRow", "SUMTT")["29_1_2024"].NumericValue);
             Assert.Equal("Dự án: Cầu Bến Thủy", ws.Range["A3"].Value.ToString());
+
+            // The last period, running into the next month, is cut at the month end too: "1-2" under "Tháng 2".
+            preview.PreviewSelectedIndex = 0;
+            ws = Fill360(0, new DateTime(2024, 1, 1), new DateTime(2024, 2, 2));
+            w2 = Row(ws, "TenCongTac", "Bê tông trụ");
+            Assert.Equal(periods.Take(6), w2.Keys.Where(k => k.EndsWith("_2024")));
+            Assert.Equal(new double[] { 12000, 8000 }, new[] { "29_1_2024", "1_2_2024" }.Select(p => w2[p].NumericValue));
+            Assert.Equal("Tháng 2", ws[6, Enumerable.Range(0, 50).First(c => ws[0, c].Value.ToString() == "1_2_2024")].Value.ToString());
         }
 
         [Fact]

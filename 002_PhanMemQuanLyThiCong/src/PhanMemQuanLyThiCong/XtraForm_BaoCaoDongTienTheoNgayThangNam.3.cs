@@ -178,8 +178,9 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                         else
                         {
                             // The last window is cut at the end date. Step 6 with begin on the 8th
-                            // and the end on the 10th gives "8-10".
-                            if (begin.AddDays((double)(se_BuocNhayNgay.Value)).Date > de_NKT.DateTime.Date)
+                            // and the end on the 10th gives "8-10". One that starts in an earlier
+                            // month is first cut at its month end below (29 Jan to 2 Feb: 29-31, then 1-2).
+                            if (begin.AddDays((double)(se_BuocNhayNgay.Value)).Date > de_NKT.DateTime.Date && begin.Month == de_NKT.DateTime.Month)
                             {
                                 ws.Columns.Insert(lastDa.RightColumnIndex, 1, ColumnFormatMode.FormatAsNext);
                                 rColumSttString[lastDa.RightColumnIndex].SetValue(string.Format("{0}-{1}", begin.Day, de_NKT.DateTime.Day));

@@ -211,15 +211,16 @@ namespace PhanMemQuanLyThiCong
                         var cost = _Costs?.SingleOrDefault(x => x.Id == idInfile);
                         if (cost != null)
                         {
-                            // Only code, name, process, project, value and note are copied onto an
-                            // existing cost, and of these only the mapped columns. The other mapped
-                            // columns are not applied to it.
+                            // Name, process and project are always set on an existing cost; the
+                            // other fields are copied only from mapped columns.
                             if (isMa) cost.Code = code;
                             cost.Name = name;
                             cost.ProcessId = _processId;
                             cost.ProjectId = _prjId;
                             if (isTmdt) cost.Value = value;
                             if (isGhiChu) cost.Note = note;
+                            if (isDonGia) cost.Price = price; if (isKhoiLuong) cost.Volumn = volumn; if (isDonVi) cost.Unit = unit;
+                            if (isMoTa) cost.Description = desc; if (isPTKH) cost.DepreciationRate = (decimal?)kh;
                         }
                         else if (addCost != null)
                         {

@@ -94,7 +94,8 @@ namespace PhanMemQuanLyThiCong
                 STT = txt_congtrinh_stt.Text, MaHieu = txtCTMaDuToan.Text, Ten = txtCTTenCongTac.Text, TenTrienKhai = CongTrinh_TenCongTacTrienKhai.Text,
                 DonVi = txtCTDonVi.Text, KhoiLuong = KhoiLuongTTTextEdit1.Text, NgayBatDau = te_KHBegin.Text, NgayKetThuc = te_KHEnd.Text,
                 DonGiaThanhPhan = new[] { txtCTDGVatLieu.Text, txtCTDGNhanCong.Text, txtCTDGMay.Text, txtCTDGVatLieuKhac.Text },
-            }, new KyHieu { Nhom = te_Nhom.Text, KetThucNhom = te_EndNhom.Text, PhanTuyen = te_PhanTuyen.Text, KetThucTuyen = te_EndTuyen.Text });
+            }, new KyHieu { Nhom = te_Nhom.Text, KetThucNhom = te_EndNhom.Text, PhanTuyen = te_PhanTuyen.Text, KetThucTuyen = te_EndTuyen.Text,
+                DienGiai = new[] { "*T3", "*T2", "*T1" } }); // "Đọc Excel"'s description markers; this form has no boxes for them
             int soNhom = (int)Math.Min(nud_SoNhom.Value, 4);
             if (soNhom > 0)
             {

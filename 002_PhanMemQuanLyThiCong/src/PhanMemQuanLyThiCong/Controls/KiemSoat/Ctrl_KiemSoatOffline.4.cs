@@ -53,6 +53,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 
         }
 
+        // Also raised by the month and year pickers. Load sets them before the choice: with none chosen nothing changes.
         private void rg_LuaChon_SelectedIndexChanged(object sender, EventArgs e)
         {
             if(rg_LuaChon.SelectedIndex == 0)
@@ -69,7 +70,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                 // to 31 Mar 23:59:59.
                 de_NKT.DateTime = de_NBD.DateTime.AddMonths(1).AddSeconds(-1);
             }    
-            else
+            else if (rg_LuaChon.SelectedIndex == 2)
             {
                 lci_Nam.Enabled = true;
                 lci_Thang.Enabled = lci_NBD.Enabled = lci_NKT.Enabled = false;

@@ -857,6 +857,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
             // de_Thang
             // 
             this.de_Thang.Name = "de_Thang";
+            this.de_Thang.EditValueChanged += new System.EventHandler(this.rg_LuaChon_SelectedIndexChanged);
             // 
             // lci_Thang
             // 
@@ -871,6 +872,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
             // de_Nam
             // 
             this.de_Nam.Name = "de_Nam";
+            this.de_Nam.EditValueChanged += new System.EventHandler(this.rg_LuaChon_SelectedIndexChanged);
             // 
             // lci_Nam
             // 

@@ -32,18 +32,20 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 			{
 				double? GiaTriSanXuatKH = 0, GiaTriSanXuatTC = 0, GiaTriNghiemThuTC = 0, GiaTriNghiemThuKH = 0, GiaTriThanhToanTC = 0, GiaTriThanhToanKH = 0;
 
-				// The date limits sit in the ON clause, so works with no period in range still
-				// appear, with null sums. Rows group by subcontractor code, or by team code when
-				// there is none, and works with a CodeNhaThau are left out.
+				// The periods are summed per work before the join, so a work with several
+				// periods counts its planned output once. The date limits sit in that sum, so
+				// works with no period in range still appear, with null sums. Rows group by
+				// subcontractor code, or by team code when there is none, and works with a
+				// CodeNhaThau are left out.
 				query = $"SELECT COALESCE(cttk.CodeNhaThauPhu, cttk.CodeToDoi) as CodeNT,cttk.CodeNhaThauPhu, cttk.CodeToDoi, " +
 					$"SUM(cttk.DonGia*cttk.KhoiLuongToanBo) AS GiaTriSanXuatKH," +
-					$"SUM(PLHD.DonGia*PLHD.KyNayHopDongNghiemThu) AS GiaTriNghiemThuTC," +
-					$"SUM(PLHD.DonGia*PLHD.NghiemThuDuKien) AS GiaTriNghiemThuKH," +
-					$"SUM(PLHD.DonGia*PLHD.KhoiLuongThanhToan) AS GiaTriThanhToanTC," +
-					$"SUM(PLHD.DonGia*PLHD.ThanhToanDuKien) AS GiaTriThanhToanKH " +
-					$"FROM Tbl_TDKH_ChiTietCongTacTheoGiaiDoan cttk\r\nLEFT JOIN view_CongTacTheoDotHopDong PLHD\r\n" +
-					$"ON PLHD.CodeCongTac = cttk.{nameof(CongTacTheoGiaiDoan.Code)} " +
-					$"{(ce_LocTheoNgay.Checked ? $"AND PLHD.NgayBatDau >='" + de_NBD.DateTime.Date.ToString("yyyy-MM-dd HH:mm:ss.fff") + $"' AND  PLHD.NgayKetThuc <='" + de_NKT.DateTime.Date.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' " : "")}" +
+					$"SUM(PLHD.GiaTriNghiemThuTC) AS GiaTriNghiemThuTC," +
+					$"SUM(PLHD.GiaTriNghiemThuKH) AS GiaTriNghiemThuKH," +
+					$"SUM(PLHD.GiaTriThanhToanTC) AS GiaTriThanhToanTC," +
+					$"SUM(PLHD.GiaTriThanhToanKH) AS GiaTriThanhToanKH " +
+					$"FROM Tbl_TDKH_ChiTietCongTacTheoGiaiDoan cttk\r\nLEFT JOIN (SELECT CodeCongTac,SUM(DonGia*KyNayHopDongNghiemThu) AS GiaTriNghiemThuTC,SUM(DonGia*NghiemThuDuKien) AS GiaTriNghiemThuKH,SUM(DonGia*KhoiLuongThanhToan) AS GiaTriThanhToanTC,SUM(DonGia*ThanhToanDuKien) AS GiaTriThanhToanKH FROM view_CongTacTheoDotHopDong PLHD " +
+					$"{(ce_LocTheoNgay.Checked ? $"WHERE PLHD.NgayBatDau >='" + de_NBD.DateTime.Date.ToString("yyyy-MM-dd HH:mm:ss.fff") + $"' AND  PLHD.NgayKetThuc <='" + de_NKT.DateTime.Date.ToString("yyyy-MM-dd HH:mm:ss.fff") + "' " : "")}" +
+					$"GROUP BY CodeCongTac) PLHD\r\nON PLHD.CodeCongTac = cttk.{nameof(CongTacTheoGiaiDoan.Code)} " +
 					$"LEFT JOIN Tbl_TDKH_GiaiDoanThucHien GD" +
 					$"\r\nON cttk.{nameof(CongTacTheoGiaiDoan.CodeGiaiDoan)} = GD.{nameof(GiaiDoanThucHien.Code)} " +
 					$"LEFT JOIN Tbl_ThongTinDuAn DA" +
