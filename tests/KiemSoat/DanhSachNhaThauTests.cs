@@ -105,13 +105,30 @@ INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeNhaThauPhu) VALUES ('C
         }
 
         [Fact]
-        public void CellEditsAreSavedWithUniqueFlagsAndGroupedEditsReachTheGroup()
+        public void ClearedCodesAreStoredAsNoCodeAndListedOneByOne()
         {
+            Edit("gc_DanhSachNhaThau", 0, "MaNhaThau", "");
+            C<CheckEdit>("ce_TongThau").Checked = true;
+            Edit("gc_DanhSachNhaThau", Array.IndexOf(Grid("gc_DanhSachNhaThau", "MaNhaThau"), "SD"), "MaNhaThau", "");
+            Assert.Equal(new[] { "C1", "C2", "C4", "C5" }, File("SELECT Code FROM Tbl_PAKT_DanhSachNhaThau WHERE MaNhaThau IS NULL ORDER BY Code"));
+            C<CheckEdit>("ce_TongThau").Checked = false;
+            C<CheckEdit>("ce_TongThau").Checked = true;
+            Assert.Equal(new[] { "HB|Hòa Bình", "|Hòa Bình", "|Minh Phát", "|Sông Đà", "|Tổ Lan" },
+                Grid("gc_DanhSachNhaThau", "MaNhaThau", "Ten").OrderBy(x => x, StringComparer.Ordinal));
+        }
+
+        [Fact]
+        public void CellEditsAreSavedWithFlagsUniqueInTheProjectAndGroupedEditsReachTheGroup()
+        {
+            SharedControls.slke_ThongTinDuAn.EditValue = "DA2";
+            Edit("gc_DanhSachNhaThau", 0, "IsHopDongChinhAB", true);
+            SharedControls.slke_ThongTinDuAn.EditValue = "DA1";
             Edit("gc_DanhSachNhaThau", 0, "DienThoai", "0911");
             Edit("gc_DanhSachNhaThau", 1, "NgayTao", "2024-05-02 14:30");
             Edit("gc_DanhSachNhaThau", 0, "IsHopDongChinhAB", true);
             Edit("gc_DanhSachNhaThau", 1, "IsHopDongChinhAB", true);
-            Assert.Equal(new[] { "C1|0911||False", "C2||2024-05-02 00:00:00.000|True" }, File("SELECT Code, DienThoai, NgayTao, IsHopDongChinhAB FROM Tbl_PAKT_DanhSachNhaThau WHERE CodeDuAn = 'DA1' AND MaNhaThau NOT NULL"));
+            // DA2's A-B row stays.
+            Assert.Equal(new[] { "C1|0911||False", "C2||2024-05-02 00:00:00.000|True", "C3|0902||True" }, File("SELECT Code, DienThoai, NgayTao, IsHopDongChinhAB FROM Tbl_PAKT_DanhSachNhaThau WHERE MaNhaThau NOT NULL"));
             Assert.Equal("False", Grid("gc_DanhSachNhaThau", "IsHopDongChinhAB")[0]);
 
             C<CheckEdit>("ce_TongThau").Checked = true;
@@ -124,6 +141,43 @@ INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeNhaThauPhu) VALUES ('C
             Assert.False(view.BeginEdit(false));
             view.CurrentCell = view.Rows[hb].Cells[2];
             Assert.True(view.BeginEdit(false));
+        }
+
+        [Fact]
+        public void AbCellTicksAndUnticksWithTheMouseAndTheKeyboard()
+        {
+            var view = (DataGridView)C<GridControl>("gc_DanhSachNhaThau").Controls[0];
+            int ab = view.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == "Hợp đồng chính A-B").Index;
+            void Call(Type type, Control control, string name, EventArgs e) => type.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            // The column lies past the right edge: the horizontal scroll bar is dragged to its end.
+            Application.DoEvents();
+            var bar = view.Controls.OfType<HScrollBar>().Single();
+            bar.Value = bar.Maximum - bar.LargeChange + 1;
+            Call(typeof(ScrollBar), bar, "OnScroll", new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Value));
+            string Flags() => string.Join(",", File("SELECT IsHopDongChinhAB FROM Tbl_PAKT_DanhSachNhaThau WHERE CodeDuAn = 'DA1' ORDER BY SortId"));
+            string Click(int row)
+            {
+                var cell = view.GetCellDisplayRectangle(ab, row, false);
+                var e = new MouseEventArgs(MouseButtons.Left, 1, cell.X + cell.Width / 2, cell.Y + cell.Height / 2, 0);
+                Call(typeof(DataGridView), view, "OnMouseDown", e);
+                Call(typeof(DataGridView), view, "OnMouseUp", e);
+                Call(typeof(DataGridView), view, "OnMouseClick", e);
+                return Flags();
+            }
+            string Space(int row)
+            {
+                view.CurrentCell = view.Rows[row].Cells[ab];
+                Call(typeof(DataGridView), view, "OnKeyDown", new KeyEventArgs(Keys.Space));
+                Call(typeof(DataGridView), view, "OnKeyUp", new KeyEventArgs(Keys.Space));
+                return Flags();
+            }
+
+            Assert.Equal("True,False,False", Click(0));
+            Assert.Equal("False,False,False", Click(0));
+            Assert.Equal("False,True,False", Space(1));
+            Assert.Equal("True,False,False", Click(0));
+            Assert.False((bool)view.Rows[1].Cells[ab].Value);
+            Assert.Equal("False,False,False", Space(0));
         }
 
         [Fact]
@@ -229,17 +283,20 @@ INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeNhaThauPhu) VALUES ('C
         public void UnitTabsListTheProjectUnitsAndSaveTheirEdits()
         {
             Tab("xtraTabPage_NhaThauPhu");
-            // The phone of the unit, else of the list (slip 4); the sum of the unit's contracts.
+            // The phone of the list row, where the tab saves it, else of the unit; the sum of the unit's contracts.
             Assert.Equal(new[] { "Thầu phụ A|Sông Đà|SD|0905|500", "Thầu phụ B||||" }, Grid("gc_NTP", "TenNhaThau", "Ten", "MaNhaThau", "DienThoai", "HDTongHop"));
 
             Edit("gc_NTP", 0, "TenNhaThau", "Thầu phụ Sông Đà");
-            Edit("gc_NTP", 0, "MaSoThue", "0101");
+            Edit("gc_NTP", 0, "DienThoai", "0912");
             XtraMessageBox.AutoAnswer = DialogResult.OK;
             Edit("gc_NTP", 1, "TenNhaThau", "Đổi tên");
             Assert.StartsWith("Nhà thầu chưa được thêm vào danh sách tổng", XtraMessageBox.LastText);
             Assert.Equal(new[] { "Thầu phụ Sông Đà", "Thầu phụ B" }, File("SELECT Ten FROM Tbl_ThongTinNhaThauPhu ORDER BY SortId"));
-            Assert.Equal(new[] { "0101" }, File("SELECT MaSoThue FROM Tbl_PAKT_DanhSachNhaThau WHERE Code = 'C2'"));
+            Assert.Equal(new[] { "0912" }, File("SELECT DienThoai FROM Tbl_PAKT_DanhSachNhaThau WHERE Code = 'C2'"));
             Assert.Equal("", Grid("gc_NTP", "TenNhaThau")[1]);
+            Tab("xtraTabPage_ToDoi");
+            Tab("xtraTabPage_NhaThauPhu");
+            Assert.Equal("0912", Grid("gc_NTP", "DienThoai")[0]);
 
             Tab("xtraTab_ThauChinh");
             Assert.Equal(new[] { "Thầu chính 1|Hòa Bình|0901" }, Grid("gc_ThauChinh", "TenNhaThau", "Ten", "DienThoai"));

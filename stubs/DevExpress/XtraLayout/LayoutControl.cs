@@ -90,7 +90,7 @@ namespace DevExpress.XtraLayout
                 {
                     if (!captions.TryGetValue(group, out var header)) Controls.Add(captions[group] = header = new Label { AutoSize = false, BackColor = SystemColors.ControlLight });
                     header.Text = group.Text;
-                    header.Bounds = new Rectangle(at.X, at.Y, System.Math.Max(10, group.Size.Width), 19);
+                    header.Bounds = new Rectangle(at.X, at.Y, System.Math.Max(10, LaidOutWidth(group)), 19);
                     header.Visible = !hidden;
                 }
                 if (!(item is LayoutControlItem ci) || ci.Control == null) continue;
@@ -113,6 +113,10 @@ namespace DevExpress.XtraLayout
                 else if (ci.Enabled && disabledByItem.Remove(ci.Control)) ci.Control.Enabled = true;
             }
         }
+
+        /// <summary>An item's width: its Size, else for a group the designer left unsized the extent of its items.</summary>
+        private static int LaidOutWidth(BaseLayoutItem item) =>
+            item.Size.Width > 0 || !(item is LayoutControlGroup group) || group.Items.Count == 0 ? item.Size.Width : group.Items.Max(x => x.Location.X + LaidOutWidth(x));
 
         /// <summary>The tab row of a tabbed group: one button per visible page, the selected one pressed.</summary>
         private void ArrangeTabs(TabbedGroup tabs, Point at, bool hidden)

@@ -255,8 +255,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
                 DataRow drNew = dtExport.NewRow();
                 dtExport.Rows.Add(drNew);
                 // Count already includes the row just added. With TopRowIndex 4, the first row
-                // gets rowIndex 5, and its formula refers to row 6 of the KhauTru and DaThanhToan
-                // columns.
+                // lands on sheet row 5 (rowIndex), and its formula refers to row 5 of the KhauTru
+                // and DaThanhToan columns.
                 int rowIndex = rangeData.TopRowIndex + dtExport.Rows.Count;
                 drNew["STT"] = dr["STT"];
                 drNew["MaNhaThau"] = dr["MaNhaThau"];
@@ -269,7 +269,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
                 // The formula is stored as text with a SYVILIOFormula marker.
                 // ReplaceAllFormulaAfterImport turns it into a real formula, so that call must
                 // stay after Import.
-                drNew["TTKhauTru"] = string.Format("{0}{1}{2}+{3}{4}", "SYVILIOFormula", dicCols["KhauTru"], rowIndex + 1, dicCols["DaThanhToan"], rowIndex + 1);
+                drNew["TTKhauTru"] = string.Format("{0}{1}{2}+{3}{4}", "SYVILIOFormula", dicCols["KhauTru"], rowIndex, dicCols["DaThanhToan"], rowIndex);
                 drNew["ThanhToanKyNay"] = dr["ThanhToanKyNay"];
                 drNew["NoiDungThanhToan"] = dr["NoiDungThanhToan"];
                 drNew["MaDVCS"] = dr["MaDVCS"];

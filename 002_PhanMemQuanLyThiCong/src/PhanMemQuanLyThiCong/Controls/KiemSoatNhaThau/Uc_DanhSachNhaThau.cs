@@ -244,7 +244,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             // to the master list has an empty Code, which gv_NTP_CellValueChanged checks. GROUP BY
             // NT.Code gives one row per entry, with HDTongHop summing all its contracts.
             // Subcontractors are limited to those with no CodeTongThau.
-            string query = $"SELECT 'False' as Chon,ROW_NUMBER( ) OVER (ORDER BY NT.SortID ) STT,DS.Ten, NT.Ten as TenNhaThau,COALESCE(NT.DienThoai, DS.DienThoai) as DienThoai,DS.*,NT.Code as CodeNhaThau,SUM(HD.GiaTriHopDong) AS HDTongHop FROM {Tbl} NT LEFT JOIN Tbl_PAKT_DanhSachNhaThau DS ON DS.Code=NT.CodeDanhSachNhaThau   LEFT JOIN Tbl_TaoHopDongMoi HD ON NT.Code=HD.CodeDonViThucHien  " +
+            string query = $"SELECT 'False' as Chon,ROW_NUMBER( ) OVER (ORDER BY NT.SortID ) STT,DS.Ten, NT.Ten as TenNhaThau,COALESCE(DS.DienThoai, NT.DienThoai) as DienThoai,DS.*,NT.Code as CodeNhaThau,SUM(HD.GiaTriHopDong) AS HDTongHop FROM {Tbl} NT LEFT JOIN Tbl_PAKT_DanhSachNhaThau DS ON DS.Code=NT.CodeDanhSachNhaThau   LEFT JOIN Tbl_TaoHopDongMoi HD ON NT.Code=HD.CodeDonViThucHien  " +
                  $"WHERE NT.CodeDuAn='{EscapeSql(SharedControls.slke_ThongTinDuAn.EditValue)}' " + ((Tbl == "Tbl_ThongTinNhaThauPhu") ? " AND NT.CodeTongThau IS NULL" : "") + " GROUP BY NT.Code ORDER BY NT.SortId ASC";
             var dt = DataProvider.InstanceTHDA.ExecuteQuery(query);
             GC.DataSource = dt;
@@ -371,22 +371,21 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
                 // default comma separator. That is why it is split on ',' here. A group with Codes
                 // a and b gives IN ('a','b'), so one edit is written to every row that shares the
                 // MaNhaThau.
-                query = $"UPDATE  {TableNames.Tbl_PAKT_DanhSachNhaThau} SET {e.Column.FieldName}='{EscapeSql(e.Value)}' WHERE \"Code\" IN ({MyFunction.fcn_Array2listQueryCondition(CodeTongHation.ToString().Split(','))})";
+                query = $"UPDATE  {TableNames.Tbl_PAKT_DanhSachNhaThau} SET {e.Column.FieldName}=NULLIF('{EscapeSql(e.Value)}','') WHERE \"Code\" IN ({MyFunction.fcn_Array2listQueryCondition(CodeTongHation.ToString().Split(','))})";
                 DataProvider.InstanceTHDA.ExecuteNonQuery(query);
             }
             else
             {
-                // Only one row in the table may carry IsHopDongChinhAB, and only one may carry
-                // IsDoanhThuKhac. Setting the flag here first clears it on the row that already
-                // has it. The lookup covers the whole table, not only the selected project.
-                // bool.Parse accepts only "True" or "False" (any case) and throws on anything
-                // else.
+                // Only one row of a project may carry IsHopDongChinhAB, and only one may carry
+                // IsDoanhThuKhac. Setting the flag here first clears it on the row of the same
+                // project that already has it.
+                // The column's check box cell gives True or False, which bool.Parse reads.
                 if (e.Column.FieldName == "IsHopDongChinhAB" || e.Column.FieldName == "IsDoanhThuKhac")
                 {
                     if (bool.Parse(e.Value.ToString()))
                     {
-                        query = $@"SELECT NT.* FROM {TableNames.Tbl_PAKT_DanhSachNhaThau} NT Where {e.Column.FieldName}='1'";
-                        var dt = DataProvider.InstanceTHDA.ExecuteQuery(query);
+                        query = $@"SELECT NT.* FROM {TableNames.Tbl_PAKT_DanhSachNhaThau} NT Where {e.Column.FieldName}='1' AND NT.CodeDuAn=@duAn";
+                        var dt = DataProvider.InstanceTHDA.ExecuteQuery(query, new System.Data.SQLite.SQLiteParameter("@duAn", gv_DanhSachNhaThau.GetFocusedRowCellValue("CodeDuAn")));
                         if (dt.Rows.Count > 0)
                         {
                             // '{0}' is an interpolated int, so the SQL gets the literal '0'.
@@ -426,7 +425,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
                     }
                     else
                     {
-                        query = $"UPDATE  {TableNames.Tbl_PAKT_DanhSachNhaThau} SET {e.Column.FieldName}='{EscapeSql(e.Value)}' WHERE \"Code\"='{id}'";
+                        query = $"UPDATE  {TableNames.Tbl_PAKT_DanhSachNhaThau} SET {e.Column.FieldName}=NULLIF('{EscapeSql(e.Value)}','') WHERE \"Code\"='{id}'";
                     }
                     DataProvider.InstanceTHDA.ExecuteNonQuery(query);
                 }
@@ -474,7 +473,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             }
             else
             {
-                query = $"UPDATE  {TableNames.Tbl_PAKT_DanhSachNhaThau} SET {e.Column.FieldName}='{EscapeSql(e.Value)}' WHERE \"Code\"='{id}'";
+                query = $"UPDATE  {TableNames.Tbl_PAKT_DanhSachNhaThau} SET {e.Column.FieldName}=NULLIF('{EscapeSql(e.Value)}','') WHERE \"Code\"='{id}'";
                 DataProvider.InstanceTHDA.ExecuteNonQuery(query);
             }
         }

@@ -39,6 +39,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         private DataGridView grid;
         private GridColumn[] shown = new GridColumn[0];
         private bool filling;
+        /// <summary>True while an edit of the grid is handed to the row and CellValueChanged.</summary>
+        private bool committing;
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
@@ -62,9 +64,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             grid.CellValueChanged += (s, e) =>
             {
                 if (filling || e.RowIndex < 0) return;
-                CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, shown[e.ColumnIndex], grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
-                SetRowCellValue(e.RowIndex, shown[e.ColumnIndex], grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                committing = true;
+                try
+                {
+                    CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, shown[e.ColumnIndex], grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value));
+                    SetRowCellValue(e.RowIndex, shown[e.ColumnIndex], grid.Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+                }
+                finally { committing = false; }
             };
+            // A check box commits its click or space bar at once.
+            grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && shown[e.ColumnIndex].ColumnEdit is XtraEditors.Repository.RepositoryItemCheckEdit) grid.EndEdit(); };
             grid.CurrentCellChanged += (s, e) => { if (!filling && grid.CurrentCell != null) { FocusedRowHandle = grid.CurrentCell.RowIndex; FocusedColumn = shown[grid.CurrentCell.ColumnIndex]; } };
             grid.CellBeginEdit += (s, e) =>
             {
@@ -94,12 +103,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 grid.MultiSelect = OptionsSelection.MultiSelect;
                 if (RowHeight > 0) grid.RowTemplate.Height = RowHeight;
                 grid.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                // Columns of their own widths may pass the right edge: they are scrolled to.
+                grid.ScrollBars = OptionsView.ColumnAutoWidth ? ScrollBars.Vertical : ScrollBars.Both;
                 shown = Columns.Where(x => x.Visible || x.GroupIndex >= 0).OrderBy(x => x.GroupIndex >= 0 ? x.GroupIndex - 1000 : x.VisibleIndex).ToArray();
                 foreach (var column in shown)
                 {
-                    // A button editor without its text box shows a button.
+                    // A button editor without its text box shows a button, a check editor a check box.
                     bool button = (column.ColumnEdit as XtraEditors.Repository.RepositoryItemButtonEdit)?.TextEditStyle == XtraEditors.Controls.TextEditStyles.HideTextEditor;
-                    var cell = new DataGridViewColumn(button ? new DataGridViewButtonCell() : (DataGridViewCell)new DataGridViewTextBoxCell())
+                    var cell = new DataGridViewColumn(column.ColumnEdit is XtraEditors.Repository.RepositoryItemCheckEdit ? new DataGridViewCheckBoxCell()
+                        : button ? new DataGridViewButtonCell() : (DataGridViewCell)new DataGridViewTextBoxCell())
                     {
                         HeaderText = column.GetCaption(),
                         ReadOnly = !OptionsBehavior.Editable || column.OptionsColumn.ReadOnly || !column.OptionsColumn.AllowEdit || button,
@@ -176,9 +188,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int[] GetSelectedRows() => grid == null ? new int[0] : grid.SelectedCells.Cast<DataGridViewCell>().Select(x => x.RowIndex).Distinct().OrderBy(x => x).ToArray();
 
-        public void CloseEditor() => grid?.EndEdit();
+        /// <summary>Commits the cell being edited; a value being committed (a CellValueChanged handler calling this) is not committed again.</summary>
+        public void CloseEditor() { if (!committing) grid?.EndEdit(); }
 
-        public bool UpdateCurrentRow() { grid?.EndEdit(); return true; }
+        public bool UpdateCurrentRow() { CloseEditor(); return true; }
 
         public event RowCellCustomDrawEventHandler CustomDrawCell;
 
