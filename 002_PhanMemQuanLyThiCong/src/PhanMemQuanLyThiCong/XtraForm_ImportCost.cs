@@ -219,8 +219,11 @@ namespace PhanMemQuanLyThiCong
                             cost.ProjectId = _prjId;
                             if (isTmdt) cost.Value = value;
                             if (isGhiChu) cost.Note = note;
-                            if (isDonGia) cost.Price = price; if (isKhoiLuong) cost.Volumn = volumn; if (isDonVi) cost.Unit = unit;
-                            if (isMoTa) cost.Description = desc; if (isPTKH) cost.DepreciationRate = (decimal?)kh;
+                            if (isDonGia) cost.Price = price;
+                            if (isKhoiLuong) cost.Volumn = volumn;
+                            if (isDonVi) cost.Unit = unit;
+                            if (isMoTa) cost.Description = desc;
+                            if (isPTKH) cost.DepreciationRate = (decimal?)kh;
                         }
                         else if (addCost != null)
                         {
