@@ -154,9 +154,10 @@ INSERT INTO Tbl_TDKH_HaoPhiVatTu(Code, CodeCongTac, VatTu, LoaiVatTu, DonGia, He
             var ws = Book.Worksheets["Chi phí khác"];
             Assert.Equal(new[] { "4500000000", "900000", "100000", "300000" }, new[] { "Lán trại", "Điện nước", "Cổng rào", "Ống nước" }.Select(x => Row(ws, x)["ThanhTien"]));
             // The summary's cost lines follow the reloaded sheet, after a menu edit and after "Tải lại chi phí khác".
-            Assert.Equal(new[] { "4500000000", "900000" }, new[] { "Lán trại", "Điện nước" }.Select(x => Row(Book.Worksheets["TỔNG HỢP"], x)["ThanhTien"]));
+            string[] SummaryCosts() => new[] { "Lán trại", "Điện nước" }.Select(x => Row(Book.Worksheets["TỔNG HỢP"], x)["ThanhTien"]).ToArray();
+            Assert.Equal(new[] { "4500000000", "900000" }, SummaryCosts());
             F<SimpleButton>("bt_Synthetic").PerformClick();
-            Assert.Equal(new[] { "4500000000", "900000" }, new[] { "Lán trại", "Điện nước" }.Select(x => Row(Book.Worksheets["TỔNG HỢP"], x)["ThanhTien"]));
+            Assert.Equal(new[] { "4500000000", "900000" }, SummaryCosts());
 
             WithDialogs(() => F<SimpleButton>("bt_Cost").PerformClick(), f =>
             {
