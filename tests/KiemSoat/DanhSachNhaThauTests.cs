@@ -178,6 +178,11 @@ INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeNhaThauPhu) VALUES ('C
             Assert.Equal("True,False,False", Click(0));
             Assert.False((bool)view.Rows[1].Cells[ab].Value);
             Assert.Equal("False,False,False", Space(0));
+
+            // Grouped, the page refuses the cell's edit: a click leaves it unticked on screen.
+            C<CheckEdit>("ce_TongThau").Checked = true;
+            Assert.Equal("False,False,False", Click(0));
+            Assert.False(((DataGridViewCheckBoxCell)view.Rows[0].Cells[ab]).EditingCellValueChanged);
         }
 
         [Fact]

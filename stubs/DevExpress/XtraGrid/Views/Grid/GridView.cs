@@ -72,8 +72,14 @@ namespace DevExpress.XtraGrid.Views.Grid
                 }
                 finally { committing = false; }
             };
-            // A check box commits its click or space bar at once.
-            grid.CellContentClick += (s, e) => { if (e.RowIndex >= 0 && shown[e.ColumnIndex].ColumnEdit is XtraEditors.Repository.RepositoryItemCheckEdit) grid.EndEdit(); };
+            // A check box commits its click or space bar at once; one whose edit ShowingEditor refused keeps its look.
+            grid.CellContentClick += (s, e) =>
+            {
+                if (e.RowIndex < 0 || !(shown[e.ColumnIndex].ColumnEdit is XtraEditors.Repository.RepositoryItemCheckEdit)) return;
+                if (grid.IsCurrentCellInEditMode) grid.EndEdit();
+                else ((DataGridViewCheckBoxCell)grid[e.ColumnIndex, e.RowIndex]).EditingCellValueChanged = false;
+                grid.InvalidateCell(e.ColumnIndex, e.RowIndex);
+            };
             grid.CurrentCellChanged += (s, e) => { if (!filling && grid.CurrentCell != null) { FocusedRowHandle = grid.CurrentCell.RowIndex; FocusedColumn = shown[grid.CurrentCell.ColumnIndex]; } };
             grid.CellBeginEdit += (s, e) =>
             {
