@@ -297,7 +297,11 @@ INSERT INTO Tbl_TDKH_KHVT_KhoiLuongHangNgay(Code, CodeVatTu, Ngay, KhoiLuongKeHo
 INSERT INTO Tbl_ThongTinHangMuc(Code, CodeCongTrinh, Ten, SortId) VALUES ('HM2', 'CTR1', 'Xà mũ trụ', 2);
 INSERT INTO Tbl_TDKH_TenGopVatTu(Code, CodeDuAn, Ten, DonVi, MaHieu) VALUES ('G0', 'DA1', 'Vật liệu rời', 'm3', 'VR'), ('G2', 'DA1', 'Kim loại', 'kg', 'KL');
 UPDATE Tbl_TDKH_TenGopVatTu SET CodeGopVatTu = 'G0' WHERE Code IN ('G1', 'G2');
-UPDATE Tbl_TDKH_KHVT_VatTu SET CodeGopVatTu = 'G2', CodeHangMuc = 'HM2' WHERE Code = 'VT4';");
+UPDATE Tbl_TDKH_KHVT_VatTu SET CodeGopVatTu = 'G2', CodeHangMuc = 'HM2' WHERE Code = 'VT4';
+INSERT INTO Tbl_TDKH_KHVT_VatTu(Code, CodeGiaiDoan, CodeHangMuc, CodeNhaThau, CodeToDoi, CodeGopVatTu, MaVatLieu, VatTu, DonVi, LoaiVatTu, DonGia, KhoiLuongKeHoach, SortId) VALUES
+ ('VT6', 'GD1', 'HM1', 'NT1', NULL, 'G0', 'DH', 'Đá hộc', 'm3', 'Vật liệu', 100, 30, 6), ('VT7', 'GD1', 'HM2', 'NT1', NULL, 'G0', 'G', 'Gạch', 'viên', 'Vật liệu', 40, 50, 3),
+ ('VT8', 'GD1', 'HM1', NULL, 'TD1', NULL, 'XM', 'Xi măng', 'tấn', 'Vật liệu', 1000, 20, 7), ('VT9', 'GD1', 'HM1', NULL, 'TD2', NULL, 'XM', 'Xi măng', 'tấn', 'Vật liệu', 1000, 30, 8);
+INSERT INTO Tbl_TDKH_KHVT_VatTuTheoDot(Code, CodeDotKHVT, CodeKHVT, KhoiLuongThiCong, DonGia) VALUES ('VD16', 'DOT1', 'VT6', 10, 100), ('VD27', 'DOT2', 'VT7', 20, 40);");
             Choose("_OFFLINE_Báo cáo vật tư theo đợt thi công.xlsx");
             F<RadioGroup>("rg_XuatTheo").SelectedIndex = 1;
             XtraMessageBox.AutoAnswer = DialogResult.Yes;
@@ -306,13 +310,18 @@ UPDATE Tbl_TDKH_KHVT_VatTu SET CodeGopVatTu = 'G2', CodeHangMuc = 'HM2' WHERE Co
             var data = ws.Range["Data"];
             var ten = MyFunction.fcn_getDicOfColumn(data)["TenCongTac"];
             var names = Enumerable.Range(data.TopRowIndex + 1, data.RowCount).Select(r => ws.Range[ten + r].Value.ToString()).ToList();
-            // Móng: Vật liệu rời > Cốt liệu (Cát, Đá); Xà mũ trụ: Vật liệu rời > Kim loại (Thép).
+            // Móng: Vật liệu rời > Cốt liệu (Cát, Đá), Đá hộc; Xà mũ trụ: Vật liệu rời > Gạch, Kim loại (Thép).
             Assert.Equal(new[] { 2, 1, 1 }, new[] { "Vật liệu rời", "Cốt liệu", "Kim loại" }.Select(x => names.Count(n => n == x)));
             Assert.Equal(Row(ws, "Vật liệu rời")["#"], Row(ws, "Cốt liệu")["RowCha"]);
-            // Batches 1 and 2: Xi măng 40 + 30 at 1000, Cát 20 at 200, Đá 15 at 300; Thép has none.
-            Assert.Equal(new[] { "78500", "0", "78500" }, new[] { "Móng", "Xà mũ trụ", "TỔNG CỘNG (trước thuế)" }.Select(x => Row(ws, x)["ThanhTien"]));
+            // Batches 1 and 2: Xi măng 40 + 30 at 1000, Cát 20 at 200, Đá 15 at 300, Đá hộc 10 at 100; Gạch 20 at 40; Thép has none.
+            Assert.Equal(new[] { "79500", "800", "80300" }, new[] { "Móng", "Xà mũ trụ", "TỔNG CỘNG (trước thuế)" }.Select(x => Row(ws, x)["ThanhTien"]));
+            // Vật liệu rời's own materials count in it, after its subgroup (Đá hộc) and before it (Gạch).
+            var tt = MyFunction.fcn_getDicOfColumn(data)["ThanhTien"];
+            var parents = Enumerable.Range(data.TopRowIndex + 1, data.RowCount).Where(r => ws.Range[ten + r].Value.ToString() == "Vật liệu rời");
+            Assert.Equal(new[] { "9500", "800" }, parents.Select(r => ws.Range[tt + r].Value.ToString()));
+            // Xi măng is handed to two teams (20 and 30).
             var xm = Row(ws, "Xi măng");
-            Assert.Equal(new[] { "40", "30", "70", "70" }, new[] { "KL_DOT1", "KL_DOT2", "KhoiLuongTong", "KhoiLuongConLai" }.Select(k => xm[k]));
+            Assert.Equal(new[] { "40", "30", "70", "50", "20" }, new[] { "KL_DOT1", "KL_DOT2", "KhoiLuongTong", "KhoiLuongDaGiao", "KhoiLuongConLai" }.Select(k => xm[k]));
             xm = Row(Book.Worksheets[1], "Xi măng");
             Assert.Equal(new[] { "100", "100000" }, new[] { "KLHopDong", "ThanhTien" }.Select(k => xm[k]));
         }

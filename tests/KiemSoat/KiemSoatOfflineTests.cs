@@ -118,6 +118,12 @@ INSERT INTO Tbl_PAKT_GiaTriHangNgay(Code, CodeNhaThau, CodeNhaThauPhu, CodeToDoi
                 Assert.Equal((0.42, 0.22, 0.8, 0.8), (ratios.KeHoach, ratios.ThanhToan, ratios.ThiCong, ratios.NghiemThu));
                 Assert.Equal(0.33, ((GiaTriNhaThau)gv.GetRowCellValue(sub, "col_TienDo")).ThiCong);
                 Assert.Equal(new object[] { 1e9, 4e8, 122e6 }, new[] { "te_TongThu", "te_TongChi", "te_DangDo" }.Select(x => Find<TextEdit>(page, x).EditValue));
+
+                // A second stage row of DM2 (NT1, 100 at 0.1 M, 90 done at 140 k): the work's executed value counts once.
+                DataProvider.InstanceTHDA.ExecuteNonQuery(@"INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeGiaiDoan, CodeCongTac, CodeNhaThau, DonGia, DonGiaThiCong, KhoiLuongToanBo) VALUES ('CT4', 'GD1', 'DM2', 'NT1', 100000, 140000, 100);
+INSERT INTO Tbl_TDKH_KhoiLuongCongViecTungNgay(Code, CodeCongTacTheoGiaiDoan, Ngay, KhoiLuongThiCong) VALUES ('K11', 'CT4', '2026-12-06', 90);");
+                page.Fcn_TongHopHangMuc();
+                Assert.Equal(new[] { "Giá trị tổng dự án 2110/393.1", "Mố cầu 1110/258.1", "Trụ cầu 1000/135" }, Rows(page, "gc_TongHopHangMuc"));
             }
         }
 

@@ -73,7 +73,7 @@ namespace PhanMemQuanLyThiCong
                        "  VT.VatTu || ';' || VT.DonVi || ';' || VT.DonGia AS CombineVT,COALESCE(VT.KhoiLuongTong,VT.KhoiLuongKeHoach) as KhoiLuongTongGiao,hpnt.KhoiLuongKeHoach as KhoiLuongDaGiao " +
                        " FROM view_VatTuKeHoachThiCong VT " +
                        " JOIN Tbl_TDKH_KHVT_VatTu hp ON VT.Code=hp.Code" +
-                        $"{Environment.NewLine}" + "LEFT JOIN Tbl_TDKH_KHVT_VatTu hpnt\r\n" +
+                        $"{Environment.NewLine}" + "LEFT JOIN (SELECT MaVatLieu, VatTu, DonVi, DonGia, LoaiVatTu, CodePhanTuyen, CodeMuiThiCong, CodeNhaThau, CodeHangMuc, SUM(KhoiLuongKeHoach) AS KhoiLuongKeHoach FROM Tbl_TDKH_KHVT_VatTu GROUP BY COALESCE(MaVatLieu,'KHONGMA'), VatTu, DonVi, DonGia, LoaiVatTu, COALESCE(CodePhanTuyen, ''), COALESCE(CodeMuiThiCong, ''), CodeNhaThau, CodeHangMuc) hpnt\r\n" +
                         "ON (COALESCE(hpnt.MaVatLieu,'KHONGMA') || ';' || hpnt.VatTu || ';' || hpnt.DonVi || ';' || hpnt.DonGia || ';' || hpnt.LoaiVatTu || ';' || COALESCE(hpnt.CodePhanTuyen, '') || ';' || COALESCE(hpnt.CodeMuiThiCong, '')" +
                         "= COALESCE(VT.MaVatLieu,'KHONGMA') || ';' || VT.VatTu || ';' || VT.DonVi || ';' || VT.DonGia || ';' || VT.LoaiVatTu || ';' || COALESCE(VT.CodePhanTuyen, '') || ';' || COALESCE(VT.CodeMuiThiCong, ''))" + $"{Environment.NewLine}" + "AND hpnt.CodeNhaThau IS NULL AND" +
                         $" hpnt.CodeHangMuc=VT.CodeHangMuc" +
@@ -436,7 +436,7 @@ namespace PhanMemQuanLyThiCong
                                         dataRowDotChaVatLieu["MaHieuCongTac"] = DataRowPT["MaVatLieu"];
                                         dataRowDotChaVatLieu["TenCongTac"] = DataRowPT["VatTu"];
                                         dataRowDotChaVatLieu["DonVi"] = DataRowPT["DonVi"];
-                                        dataRowDotChaVatLieu["RowCha"] = $"{FormulaPattern}ROW(A{_topRowPhanTuyen.GetValueOrDefault(_topRowHM) + 1})";
+                                        dataRowDotChaVatLieu["RowCha"] = $"{FormulaPattern}ROW(A{_topRowGopCha + 1})";
                                         dataRowDotChaVatLieu["TypeRow"] = "CVCha";
 
                                         dataRowDotChaVatLieu["ThanhTien"] = $"{FormulaPattern}{DicColumn["DonGia"]}{_topRow + 1}*{DicColumn["KLHopDong"]}{_topRow + 1}";
@@ -595,7 +595,7 @@ namespace PhanMemQuanLyThiCong
                                         dataRowDotChaVatLieu["MaHieuCongTac"] = DataRowPT["MaVatLieu"];
                                         dataRowDotChaVatLieu["TenCongTac"] = DataRowPT["VatTu"];
                                         dataRowDotChaVatLieu["DonVi"] = DataRowPT["DonVi"];
-                                        dataRowDotChaVatLieu["RowCha"] = $"{FormulaPattern}ROW(A{_topRowPhanTuyen.GetValueOrDefault(_topRowHM) + 1})";
+                                        dataRowDotChaVatLieu["RowCha"] = $"{FormulaPattern}ROW(A{_topRowGopCha + 1})";
                                         dataRowDotChaVatLieu["TypeRow"] = "CVCha";
 
                                         dataRowDotChaVatLieu["ThanhTien"] = $"{FormulaPattern}{DicColumn["DonGia"]}{_topRow + 1}*{DicColumn["KLHopDong"]}{_topRow + 1}";

@@ -37,9 +37,9 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
             // daily rows that have a quantity and rounded to whole units. Contract value only
             // counts stage rows with a contractor. Rows are grouped per item of the selected
             // project, and quotes in the project code are doubled.
-            var query = "WITH TempTC AS\r\n(SELECT ct.CodeCongTac, \r\nROUND(SUM(klhn.KhoiLuongThiCong*ct.DonGiaThiCong),0) AS GiaTriThucHien\r\nFROM Tbl_TDKH_ChiTietCongTacTheoGiaiDoan ct\r\nJOIN Tbl_TDKH_KhoiLuongCongViecTungNgay klhn\r\nON ct.Code = klhn.CodeCongTacTheoGiaiDoan AND klhn.KhoiLuongThiCong IS NOT NULL\r\nGROUP BY ct.CodeCongTac)\r\nSELECT HM.Ten as LoaiChiPhi,ROUND(Sum(cttk.KhoiLuongToanBo*cttk.DonGia),0) as GiaTriHD,SUM(TC.GiaTriThucHien) AS GiaTriThucHien FROM Tbl_ThongTinHangMuc HM JOIN Tbl_ThongTinCongTrinh CTR ON CTR.Code= HM.CodeCongTrinh " +
+            var query = "WITH TempTC AS\r\n(SELECT ct.CodeCongTac, \r\nROUND(SUM(klhn.KhoiLuongThiCong*ct.DonGiaThiCong),0) AS GiaTriThucHien\r\nFROM Tbl_TDKH_ChiTietCongTacTheoGiaiDoan ct\r\nJOIN Tbl_TDKH_KhoiLuongCongViecTungNgay klhn\r\nON ct.Code = klhn.CodeCongTacTheoGiaiDoan AND klhn.KhoiLuongThiCong IS NOT NULL\r\nGROUP BY ct.CodeCongTac)\r\nSELECT HM.Ten as LoaiChiPhi,ROUND(Sum(cttk.GiaTriHD),0) as GiaTriHD,SUM(TC.GiaTriThucHien) AS GiaTriThucHien FROM Tbl_ThongTinHangMuc HM JOIN Tbl_ThongTinCongTrinh CTR ON CTR.Code= HM.CodeCongTrinh " +
                 " LEFT JOIN Tbl_TDKH_DanhMucCongTac dmct ON dmct.CodeHangMuc=HM.Code " +
-                " LEFT JOIN Tbl_TDKH_ChiTietCongTacTheoGiaiDoan cttk ON dmct.Code=cttk.CodeCongTac AND cttk.CodeNhaThau NOT NULL " +
+                " LEFT JOIN (SELECT CodeCongTac, SUM(KhoiLuongToanBo*DonGia) AS GiaTriHD FROM Tbl_TDKH_ChiTietCongTacTheoGiaiDoan WHERE CodeNhaThau NOT NULL GROUP BY CodeCongTac) cttk ON dmct.Code=cttk.CodeCongTac " +
                 " LEFT JOIN TempTC TC ON dmct.Code=TC.CodeCongTac " +
                 $"WHERE CTR.CodeDuAn='{SharedControls.slke_ThongTinDuAn.EditValue?.ToString().Replace("'", "''")}' GROUP BY HM.Code";
             var phanBoConPhatSinh = DataProvider.InstanceTHDA.ExecuteQueryModel<GiaTriDuAn>(query);
