@@ -37,10 +37,16 @@ namespace DralaTia
         {
             var q = _firestoreDb.Collection("FirestoreDbViewModel");
 
-            // The listener's first snapshot reports every existing document as Added, so
-            // notifications already stored are forwarded again on each service start.
+            // The listener's first snapshot reports every existing document as Added, so it is
+            // skipped and only notifications added after the service starts are forwarded.
+            var isInitialSnapshot = true;
             var listenToAllDocumentsInQuery = q.Listen(snapshot =>
             {
+                if (isInitialSnapshot)
+                {
+                    isInitialSnapshot = false;
+                    return;
+                }
                 foreach (var change in snapshot.Changes)
                 {
                     if (change.ChangeType == DocumentChange.Type.Added)

@@ -28,9 +28,13 @@ namespace Tests.DralaTia
         }
 
         // Program.Main hands this instance to ServiceBase.Run, whose host then calls OnStart.
-        private static void StartService() =>
+        // The listener's first snapshot (the documents already stored) is taken within one poll.
+        private static void StartService()
+        {
             typeof(NotificationService).GetMethod("OnStart", BindingFlags.Instance | BindingFlags.NonPublic)
                 .Invoke(new NotificationService(), new object[] { new string[0] });
+            Thread.Sleep(600);
+        }
 
         private void Store(string id, string title, string body) =>
             File.WriteAllText(Path.Combine(_store, "FirestoreDbViewModel", id + ".json"),
@@ -57,15 +61,15 @@ namespace Tests.DralaTia
         }
 
         [Fact]
-        public void Notifications_stored_before_the_start_are_sent_at_start()
+        public void Notifications_stored_before_the_start_are_not_sent_again()
         {
             Store("a", "Old 1", "Body 1");
             Store("b", "Old 2", "Body 2");
 
             StartService();
+            Store("c", "New", "Body 3");
 
-            Assert.Equal("Old 1|Body 1\n", _toasts.Next());
-            Assert.Equal("Old 2|Body 2\n", _toasts.Next());
+            Assert.Equal("New|Body 3\n", _toasts.Next());
         }
 
         [Fact]
