@@ -26,9 +26,9 @@ namespace PhanMemQuanLyThiCong.Common.Helper
                         var cell = range[i];
                         if (cell.Value.IsEmpty == false)
                         {
-                            // A repeated caption makes Add throw, and the catch then returns only
-                            // the captions read before it.
-                            dictionaryHeaderExcel.Add(cell.Value.ToString(), i + range.LeftColumnIndex);
+                            // A repeated caption keeps the column of its first occurrence.
+                            if (!dictionaryHeaderExcel.ContainsKey(cell.Value.ToString()))
+                                dictionaryHeaderExcel.Add(cell.Value.ToString(), i + range.LeftColumnIndex);
                         }
 
                     }
@@ -42,7 +42,8 @@ namespace PhanMemQuanLyThiCong.Common.Helper
                         var cell = range[i];
                         if (cell.Value.IsEmpty == false)
                         {
-                            dictionaryHeaderExcel.Add(cell.Value.ToString(), i);
+                            if (!dictionaryHeaderExcel.ContainsKey(cell.Value.ToString()))
+                                dictionaryHeaderExcel.Add(cell.Value.ToString(), i);
                         }
                     }
                 }
