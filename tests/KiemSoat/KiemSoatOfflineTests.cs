@@ -180,6 +180,12 @@ INSERT INTO Tbl_TDKH_KhoiLuongCongViecTungNgay(Code, CodeCongTacTheoGiaiDoan, Ng
                 Find<CheckEdit>(page, "ce_NhanCongHienTheoNgay").Checked = false;
                 Assert.Equal(new[] { 11, 16, 22, 22, 3 }, ((Dictionary<string, int>)chart.DataSource).Values);
                 Assert.Equal("09/11/2026-10/11/2026", ((Dictionary<string, int>)chart.DataSource).Keys.Last());
+
+                // A day with no planned quantity counts as 0.
+                DataProvider.InstanceTHDA.ExecuteNonQuery("INSERT INTO Tbl_TDKH_KHVT_KhoiLuongHangNgay(Code, CodeVatTu, Ngay, KhoiLuongThiCong) VALUES ('L11', 'VT2', '2026-11-11', 1)");
+                Find<CheckEdit>(page, "ce_NhanCongHienTheoNgay").Checked = true;
+                Find<CheckEdit>(page, "ce_NhanCongHienTheoNgay").Checked = false;
+                Assert.Equal(new[] { "11/11/2026 0" }, ((Dictionary<string, int>)chart.DataSource).Skip(5).Select(x => $"{x.Key} {x.Value}"));
             }
         }
 

@@ -208,17 +208,17 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                     for (var i = NBD.Date; i <= Last.Date; i = i.AddDays(quotient))
                     {
                         var LastDate = i.AddDays(quotient - 1).Date;
-                        var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date <= LastDate && x.Ngay >= i).Sum(x => x.KhoiLuongKeHoach.Value));
+                        var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date <= LastDate && x.Ngay >= i).Sum(x => x.KhoiLuongKeHoach ?? 0));
                         dicData.Add(i.ToString("dd/MM/yyyy") + "-" + LastDate.ToString("dd/MM/yyyy"), data);
                     }
                     if (miniunit == 1)
                     {
-                        var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date == NKT).Sum(x => x.KhoiLuongKeHoach.Value));
+                        var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date == NKT).Sum(x => x.KhoiLuongKeHoach ?? 0));
                         dicData.Add(NKT.ToString("dd/MM/yyyy") + "" + "", data);
                     }
                     else if (miniunit > 1)
                     {
-                        var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date <= NKT && x.Ngay >= Last.AddDays(1).Date).Sum(x => x.KhoiLuongKeHoach.Value));
+                        var data = (int)Math.Ceiling(lstKLKHCu.Where(x => x.Ngay.Date <= NKT && x.Ngay >= Last.AddDays(1).Date).Sum(x => x.KhoiLuongKeHoach ?? 0));
                         dicData.Add(Last.AddDays(1).Date.ToString("dd/MM/yyyy") + "-" + NKT.ToString("dd/MM/yyyy"), data);
                     }
                     chartControl_NhanCong.DataSource = dicData;
