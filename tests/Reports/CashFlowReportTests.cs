@@ -114,6 +114,8 @@ INSERT INTO Tbl_PAKT_ChiPhiInNhaThau (Code, CodeChiPhi, CodeNhaThau, PAKT) VALUE
             Choose("Tổng hợp dòng tiền 360.xlsx");
             Assert.Equal("TH DÒNG TIỀN", preview.SpreadSheet.ActiveWorksheet.Name);
             Assert.Equal(0, preview.PreviewSelectedIndex);
+            Set("slke_ChonMauBaoCao", null);
+            Assert.Equal("TH DÒNG TIỀN", preview.SpreadSheet.ActiveWorksheet.Name);
         }
 
         [Fact]

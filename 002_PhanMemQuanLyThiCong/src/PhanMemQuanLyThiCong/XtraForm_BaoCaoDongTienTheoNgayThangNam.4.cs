@@ -31,9 +31,16 @@ namespace PhanMemQuanLyThiCong
         private void slke_ChonMauBaoCao_EditValueChanged(object sender, EventArgs e)
         {
             WaitFormHelper.ShowWaitForm("Đang tải dữ liệu cài đặt, Vui lòng chờ!!!!!", "Vui lòng chờ", null, nameof(slke_ChonMauBaoCao_EditValueChanged));
+            var selectedFile = slke_ChonMauBaoCao.GetSelectedDataRow() as Model.FileViewModel;
+            if (selectedFile == null)
+            {
+                lc_Tong.EndUpdate();
+                WaitFormHelper.CloseWaitForm(nameof(slke_ChonMauBaoCao_EditValueChanged));
+                return;
+            }
             // Requires a selected FileViewModel row; the file name must match exactly, including
             // case and extension.
-            if ((slke_ChonMauBaoCao.GetSelectedDataRow() as Model.FileViewModel).FileName == "Tổng hợp dòng tiền 360.xlsx")
+            if (selectedFile.FileName == "Tổng hợp dòng tiền 360.xlsx")
             {
                 lcg_ThongSoCaiDat.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 lcg_LocTuDo.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
