@@ -85,6 +85,8 @@ namespace PhanMemQuanLyThiCong
                 return;
             }    
             WaitFormHelper.ShowWaitForm("Đang đọc dữ liệu");
+            try
+            {
             string prjCostId = null;
             List<SYVILIO.Application.Dtos.Cost.CostDto> prjCosts = new List<SYVILIO.Application.Dtos.Cost.CostDto>();
             List<SYVILIO.Application.Dtos.Cost.SubCostDto> prjSubCosts = new List<SYVILIO.Application.Dtos.Cost.SubCostDto>();
@@ -307,6 +309,12 @@ namespace PhanMemQuanLyThiCong
                     this.Close();
                 }
             }    
+            }
+            catch (Exception ex)
+            {
+                WaitFormHelper.CloseWaitForm();
+                MessageShower.ShowWarning($"Lỗi đọc vào\r\n{ex.Message}");
+            }
         }
         private void XtraForm_ImportCost_Load(object sender, EventArgs e)
         {
