@@ -31,6 +31,8 @@ namespace PhanMemQuanLyThiCong
 	{
 		private void slke_ThongTinDuAn_EditValueChanged(object sender, EventArgs e)
 		{
+			if(slke_ThongTinDuAn.EditValue == null)
+				return;
 			DuAnHelper.GetDonViThucHiens(this.ctrl_DonViThucHienDuAn, false, slke_ThongTinDuAn.EditValue.ToString(), false, true);
 		}
 
@@ -151,7 +153,8 @@ namespace PhanMemQuanLyThiCong
 				{
 					RichEditControl customRichEditControl = this.uc_BaoCao1.RichEditControl;
 					customRichEditControl.Options.DocumentSaveOptions.CurrentFileName = fileName + ".docx";
-					customRichEditControl.SaveDocumentAs();
+					if(!customRichEditControl.SaveDocumentAs())
+						return;
 					// The name is read back after the save dialog because the user may have
 					// changed the folder or name there.
 					fileName = customRichEditControl.Options.DocumentSaveOptions.CurrentFileName;
@@ -184,7 +187,7 @@ namespace PhanMemQuanLyThiCong
 		private void sb_GopNC_Click(object sender, EventArgs e)
 		{
 			// Merging only applies to this template when the preview is at index 1.
-			if(( this.slke_ChonMauBaoCao.GetSelectedDataRow() as FileViewModel).FileName == "_OFFLINE_Kế hoạch cung ứng vật tư.xlsx" && uc_BaoCao1.PreviewSelectedIndex == 1)
+			if(( this.slke_ChonMauBaoCao.GetSelectedDataRow() as FileViewModel)?.FileName == "_OFFLINE_Kế hoạch cung ứng vật tư.xlsx" && uc_BaoCao1.PreviewSelectedIndex == 1)
 			{
 				DonViThucHien dvth = this.ctrl_DonViThucHienDuAn.SelectedDVTH;
 				XtraForm_DanhSachGopCongTacVaNhanCong frm = new XtraForm_DanhSachGopCongTacVaNhanCong();
@@ -199,7 +202,7 @@ namespace PhanMemQuanLyThiCong
 
 		private void sb_GopVatTu_Click(object sender, EventArgs e)
 		{
-			if(( this.slke_ChonMauBaoCao.GetSelectedDataRow() as FileViewModel).FileName == "_OFFLINE_Kế hoạch cung ứng vật tư.xlsx" && uc_BaoCao1.PreviewSelectedIndex == 1)
+			if(( this.slke_ChonMauBaoCao.GetSelectedDataRow() as FileViewModel)?.FileName == "_OFFLINE_Kế hoạch cung ứng vật tư.xlsx" && uc_BaoCao1.PreviewSelectedIndex == 1)
 			{
 				DonViThucHien dvth = this.ctrl_DonViThucHienDuAn.SelectedDVTH;
 				XtraForm_DanhSachGopVatTu frm = new XtraForm_DanhSachGopVatTu();
