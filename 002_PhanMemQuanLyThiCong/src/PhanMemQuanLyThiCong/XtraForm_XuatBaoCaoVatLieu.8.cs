@@ -21,6 +21,9 @@ namespace PhanMemQuanLyThiCong
             // Work-site rows carry plain row numbers, while group and material rows point to their
             // parent with ROW() formulas in RowCha.
             WaitFormHelper.ShowWaitForm("Đang tải báo cáo!", "Vui lòng chờ");
+            bool daBeginUpdate = false;
+            try
+            {
             DonViThucHien dViThucHien = this.ctrl_DonViThucHienDuAn.SelectedDVTH;
             Worksheet wsheet = this.uc_BaoCao1.SpreadSheet.Document.Worksheets[NameSheet];
             CellRange dataRange = wsheet.Range["Data"];
@@ -143,6 +146,7 @@ namespace PhanMemQuanLyThiCong
             // Sheet updates are batched from here to EndUpdate; the data table above is built
             // without touching the sheet.
             this.uc_BaoCao1.SpreadSheet.BeginUpdate();
+            daBeginUpdate = true;
 
             //Tên dự án
             wsheet.Rows[2]["C"].SetValueFromText(datas1.Rows[0]["MaDuAn"].ToString());
@@ -183,8 +187,13 @@ namespace PhanMemQuanLyThiCong
                 code: dicColumnName["Code"],
                 maHieuCongTac: dicColumnName["MaHieuCongTac"],
                 showChildRow: ce_HienChiTiet.Checked);
-            uc_BaoCao1.SpreadSheet.EndUpdate();
-            WaitFormHelper.CloseWaitForm(nameof(Fcn_LoadVatTuCungUngCTR));
+            }
+            finally
+            {
+                if (daBeginUpdate)
+                    uc_BaoCao1.SpreadSheet.EndUpdate();
+                WaitFormHelper.CloseWaitForm(nameof(Fcn_LoadVatTuCungUngCTR));
+            }
         }
 
 
@@ -197,6 +206,9 @@ namespace PhanMemQuanLyThiCong
             // Same report without the work-site level. Material groups point straight at the TỔNG
             // row, so the grand total sums the group rows directly.
             WaitFormHelper.ShowWaitForm("Đang tải báo cáo!", "Vui lòng chờ");
+            bool daBeginUpdate = false;
+            try
+            {
             DonViThucHien dViThucHien = this.ctrl_DonViThucHienDuAn.SelectedDVTH;
             Worksheet wsheet = this.uc_BaoCao1.SpreadSheet.Document.Worksheets[NameSheet];
             CellRange dataRange = wsheet.Range["Data"];
@@ -279,6 +291,7 @@ namespace PhanMemQuanLyThiCong
             }
 
             this.uc_BaoCao1.SpreadSheet.BeginUpdate();
+            daBeginUpdate = true;
             //Tên dự án
             wsheet.Rows[2]["C"].SetValueFromText(datas1.Rows[0]["MaDuAn"].ToString());
             wsheet.Rows[3]["C"].SetValueFromText(datas1.Rows[0]["TenDuAn"].ToString());
@@ -310,9 +323,14 @@ namespace PhanMemQuanLyThiCong
                 code: dicColumnName["Code"],
                 maHieuCongTac: dicColumnName["MaHieuCongTac"],
                 showChildRow: ce_HienChiTiet.Checked);
-            uc_BaoCao1.SpreadSheet.EndUpdate();
+            }
+            finally
+            {
+                if (daBeginUpdate)
+                    uc_BaoCao1.SpreadSheet.EndUpdate();
 
-            WaitFormHelper.CloseWaitForm(nameof(Fcn_LoadVatTuCungUngDA));
+                WaitFormHelper.CloseWaitForm(nameof(Fcn_LoadVatTuCungUngDA));
+            }
         }
     }
 }
