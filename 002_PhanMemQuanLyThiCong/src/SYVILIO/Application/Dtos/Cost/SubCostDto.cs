@@ -64,7 +64,7 @@ namespace SYVILIO.Application.Dtos.Cost
                 {
                     if (Volumn is not null)
                     {
-                        Price = Math.Round(value.Value / (decimal)Volumn, 0);
+                        Price = value.HasValue ? Math.Round(value.Value / (decimal)Volumn, 0) : (decimal?)null;
                     }
                 }
             }
