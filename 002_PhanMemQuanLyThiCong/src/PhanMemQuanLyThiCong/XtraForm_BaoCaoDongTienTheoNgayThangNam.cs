@@ -190,7 +190,8 @@ namespace PhanMemQuanLyThiCong
                     richEditControl.Options.DocumentSaveOptions.CurrentFileName = file + ".docx";
                     // SaveDocumentAs lets the user change the suggested name and folder. The path
                     // is then read back so the file that gets opened is the one actually saved.
-                    richEditControl.SaveDocumentAs();
+                    if (!richEditControl.SaveDocumentAs())
+                        return;
                     file = (richEditControl.Options.DocumentSaveOptions.CurrentFileName);
                     if (PhanMemQuanLyThiCong.Common.Helper.MessageShower.ShowYesNoQuestion("File lưu thành công. Bạn có muốn mở file luôn hay không ???", "Thông báo", null, nameof(uc_BaoCao1_CustomExportMau)) == System.Windows.Forms.DialogResult.Yes)
                     {
