@@ -124,6 +124,11 @@ INSERT INTO Tbl_MTC_DanhSachMay(Code, CodeDuAn, Ten, No, DonVi, GiaCaMayDA, HaoP
             Assert.Equal(LayoutVisibility.Always, F<LayoutControlGroup>("lcg_KyTruoc").Visibility);
             // The unit's batches, by SortId.
             Assert.Equal(new object[] { "Đợt 1", "Đợt 2" }, F<ComboBoxEdit>("cbe_DotBatDau").Properties.Items);
+
+            // Clearing the template or the project leaves the form as it was.
+            F<SearchLookUpEdit>("slke_ChonMauBaoCao").EditValue = null;
+            F<SearchLookUpEdit>("slke_ThongTinDuAn").EditValue = null;
+            Assert.Equal(LayoutVisibility.Never, F<LayoutControlGroup>("lcg_KyNay").Visibility);
         }
 
         [Fact]

@@ -278,6 +278,8 @@ namespace PhanMemQuanLyThiCong
         private void slke_ChonMauBaoCao_EditValueChanged(object sender, EventArgs e)
         {
             FileViewModel fileViewModel = slke_ChonMauBaoCao.GetSelectedDataRow() as FileViewModel;
+            if (fileViewModel == null)
+                return;
             lcg_KyTruoc.Visibility = lcg_KyNay.Visibility = lct_XuatTheo.Visibility = LayoutVisibility.Always;
             lcgTheoThang.Visibility = lci_DonViThucHien.Visibility = lci_HienChiTiet.Visibility = lci_LayTheoCongTrinh.Visibility =
                                       lci_NhanCong.Visibility = lci_CostSynthetic.Visibility = lci_VatTu.Visibility = LayoutVisibility.Never;
