@@ -94,8 +94,7 @@ namespace PhanMemQuanLyThiCong.Model.TDKH
         {
             get
             {
-                var start = new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
-                return start;
+                return new DateTime(DateTime.Now.Year, DateTime.Now.Month, DateTime.Now.Day, 0, 0, 0);
             }
         }
         /// <summary>

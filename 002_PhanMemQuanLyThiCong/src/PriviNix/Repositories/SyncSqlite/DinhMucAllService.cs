@@ -24,8 +24,7 @@ namespace PriviNix.Repositories.SyncSqlite
         public async Task<ResultMessage<bool>> AddDinhMucWithHaoPhiForce(List<DinhMucAllDto> rq)
         {
             var url = "DinhMucAll" + "/AddDinhMucWithHaoPhiForce";
-            var res = await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<bool>(url, rq);
-            return res;
+            return await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<bool>(url, rq);
         }
 
         /// <summary>
@@ -34,8 +33,7 @@ namespace PriviNix.Repositories.SyncSqlite
         public async Task<ResultMessage<List<DinhMucAllDto>>> SearchBy(string rq)
         {
             var url = "DinhMucAll" + "/SearchBy";
-            var res = await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<List<DinhMucAllDto>>(url, rq);
-            return res;
+            return await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<List<DinhMucAllDto>>(url, rq);
         }
 
         /// <summary>
@@ -45,15 +43,13 @@ namespace PriviNix.Repositories.SyncSqlite
         public async Task<ResultMessage<List<DinhMucAllDto>>> GetAllWithDinhMucWithHaoPhi()
         {
             var url = "DinhMucAll" + "/GetAllWithDinhMuc";
-            var res = await CusHttpClient.InstanceCustomer.MGetAsync<List<DinhMucAllDto>>(url);
-            return res;
+            return await CusHttpClient.InstanceCustomer.MGetAsync<List<DinhMucAllDto>>(url);
         }
 
         public async Task<ResultMessage<bool>> DeleteMulti(List<string> dms)
         {
             var url = "DinhMucAll" + "/DeleteMulti";
-            var res = await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<bool>(url, dms);
-            return res;
+            return await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<bool>(url, dms);
         }
 
         /// <summary>
@@ -63,8 +59,7 @@ namespace PriviNix.Repositories.SyncSqlite
         public async Task<ResultMessage<List<DinhMucAllDto>>> SearchHaoPhiBy(string rq)
         {
             var url = "DinhMucAll" + "/SearchBy";
-            var res = await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<List<DinhMucAllDto>>(url, rq);
-            return res;
+            return await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<List<DinhMucAllDto>>(url, rq);
         }
     }
 }

@@ -25,8 +25,7 @@ namespace PriviNix.Repositories.SyncSqlite
         public async Task<ResultMessage<List<HaoPhiNguoiDungDto>>> GetByDinhMucId(string MaDM)
         {
             var url = "HaoPhiNguoiDung" + "/GetByDinhMucId";
-            var res = await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<List<HaoPhiNguoiDungDto>>(url, MaDM);
-            return res;
+            return await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<List<HaoPhiNguoiDungDto>>(url, MaDM);
         }
 
         /// <summary>
@@ -35,8 +34,7 @@ namespace PriviNix.Repositories.SyncSqlite
         public async Task<ResultMessage<bool>> DeleteMulti(List<System.Guid> Ids)
         {
             var url = "HaoPhiNguoiDung" + "/DeleteMulti";
-            var res = await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<bool>(url, Ids);
-            return res;
+            return await CusHttpClient.InstanceCustomer.MPostAsJsonAsync<bool>(url, Ids);
         }
     }
 }

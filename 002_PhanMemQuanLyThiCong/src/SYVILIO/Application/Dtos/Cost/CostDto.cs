@@ -29,8 +29,7 @@ namespace SYVILIO.Application.Dtos.Cost
                 // units, e.g. 1500.4 × 2 → 3001. Otherwise it is the stored Value, or 0.
                 if (Price.HasValue && Volumn.HasValue)
                 {
-                    var value = Math.Round(Price.Value * (decimal)Volumn.Value, 0);
-                    return value;
+                    return Math.Round(Price.Value * (decimal)Volumn.Value, 0);
                 }
                 return Value ?? 0;
             } 

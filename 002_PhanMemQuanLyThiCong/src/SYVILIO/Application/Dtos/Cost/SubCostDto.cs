@@ -49,8 +49,7 @@ namespace SYVILIO.Application.Dtos.Cost
                 // otherwise Value or 0.
                 if (Price.HasValue && Volumn.HasValue)
                 {
-                    var value = Math.Round(Price.Value * (decimal)Volumn.Value, 0);
-                    return value;
+                    return Math.Round(Price.Value * (decimal)Volumn.Value, 0);
                 }
                 return Value ?? 0;
             }
