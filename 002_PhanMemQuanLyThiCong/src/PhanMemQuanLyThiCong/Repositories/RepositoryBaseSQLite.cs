@@ -308,10 +308,10 @@ namespace PhanMemQuanLyThiCong.Repositories
 
             try
             {
-                var sortId = typeof(TDto).GetProperty("SortId");
+                var sortIdProperty = typeof(TDto).GetProperty("SortId");
                 for (int i = 0; i < ls.Count; i++)
                 {
-                    sortId.SetValue(ls[i], i);
+                    sortIdProperty.SetValue(ls[i], i);
                 }
                 int counter = _unitOfWork.AddOrUpdate($"UPDATE_{controllerName}", ls, false, true);
                 if(counter < 0)

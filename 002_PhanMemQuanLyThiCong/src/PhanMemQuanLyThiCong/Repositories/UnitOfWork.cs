@@ -27,14 +27,14 @@ namespace PhanMemQuanLyThiCong.Repositories
                 if (columns.Count == 0) throw new Exception($"Không có bảng {table}");
                 var properties = typeof(T).GetProperties().Where(x => x.CanRead && x.GetIndexParameters().Length == 0 && columns.Contains(x.Name)).ToList();
                 var names = properties.Select(x => x.Name).ToList();
-                var id = properties.FirstOrDefault(x => x.Name.Equals("Id", StringComparison.OrdinalIgnoreCase));
+                var idProperty = properties.FirstOrDefault(x => x.Name.Equals("Id", StringComparison.OrdinalIgnoreCase));
                 string insert = DataProvider.InsertSql(table, names), update = DataProvider.UpdateSql(table, names, "Id");
                 int counter = 0;
                 transaction = provider.Connection.BeginTransaction();
                 foreach (T item in items ?? new List<T>())
                 {
                     var parameters = DataProvider.Values(properties.Select(x => ToDbValue(x.GetValue(item))));
-                    int written = action == "UPDATE" ? provider.ExecuteNonQuery(update, parameters.Append(new SQLiteParameter("@key", ToDbValue(id?.GetValue(item)))).ToArray()) : 0;
+                    int written = action == "UPDATE" ? provider.ExecuteNonQuery(update, parameters.Append(new SQLiteParameter("@key", ToDbValue(idProperty?.GetValue(item)))).ToArray()) : 0;
                     if (written == 0)
                     {
                         written = provider.ExecuteNonQuery(insert, parameters);

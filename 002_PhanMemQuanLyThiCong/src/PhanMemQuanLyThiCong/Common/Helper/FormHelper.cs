@@ -54,7 +54,7 @@ namespace PhanMemQuanLyThiCong.Common.Helper
         private static int GetZOrder(IntPtr hWnd)
         {
             int zOrder = 0;
-            for (IntPtr wndBelow = hWnd; wndBelow != IntPtr.Zero; wndBelow = GetWindow(wndBelow, GetWindowCmd.GW_HWNDPREV))
+            for (IntPtr wnd = hWnd; wnd != IntPtr.Zero; wnd = GetWindow(wnd, GetWindowCmd.GW_HWNDPREV))
             {
                 zOrder++;
             }

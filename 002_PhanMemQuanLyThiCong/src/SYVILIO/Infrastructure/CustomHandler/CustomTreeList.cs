@@ -34,7 +34,7 @@ namespace SYVILIO.Infrastructure.CustomHandler
             DataSourceChanged += OnDataSourceChanged;
             MouseDown += OnMouseDown;
             DragOver += OnDragOver;
-            CalcNodeDragImageIndex += treeList1_CalcNodeDragImageIndex;
+            CalcNodeDragImageIndex += OnCalcNodeDragImageIndex;
             MouseMove += OnMouseMove;
 
             Appearance.VertLine.BackColor = Color.Black;
@@ -156,16 +156,16 @@ namespace SYVILIO.Infrastructure.CustomHandler
                 // are numbered.
                 var olstNode = from x in ctrl.GetNodeList() where x.ParentNode == node.ParentNode && x.Id < node.Id select x;
                 // Root nodes have no parent STT, so they get only their position, e.g. "1".
-                var sVl = node.ParentNode?.GetValue("STT")?.ToString();
-                if (!string.IsNullOrEmpty(sVl))
+                var stt = node.ParentNode?.GetValue("STT")?.ToString();
+                if (!string.IsNullOrEmpty(stt))
                 {
-                    sVl += ".";
+                    stt += ".";
                 }
-                sVl += (olstNode.Count() + 1).ToString();
+                stt += (olstNode.Count() + 1).ToString();
                 // Any failure to store STT is ignored, and that node stays unnumbered.
                 try
                 {
-                    node.SetValue("STT", sVl);
+                    node.SetValue("STT", stt);
                 }
                 catch { }
 
@@ -205,7 +205,7 @@ namespace SYVILIO.Infrastructure.CustomHandler
             }
         }
 
-        private void treeList1_CalcNodeDragImageIndex(object sender, CalcNodeDragImageIndexEventArgs e)
+        private void OnCalcNodeDragImageIndex(object sender, CalcNodeDragImageIndexEventArgs e)
         {
             DXDragEventArgs args = ((TreeList)sender).GetDXDragEventArgs(e.DragArgs);
             // Hides the drop indicator in the cases OnDragOver refuses, except a drop onto the

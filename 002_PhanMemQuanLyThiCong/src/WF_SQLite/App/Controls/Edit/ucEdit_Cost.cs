@@ -15,7 +15,7 @@ using Unity;
 namespace WF_SQLite.App.Controls.Edit {
     public partial class ucEdit_Cost : XtraUserControl {
         private CostDto _item;
-        private string _categoryId;
+        private string _costId;
         private string _parentName;
 
         public ActionTypeEnum _Mode;
@@ -39,7 +39,7 @@ namespace WF_SQLite.App.Controls.Edit {
                 _item.ProjectId = parentId;
                 _item.ProjectName = parentName;
             } else {
-                _categoryId = Id;
+                _costId = Id;
                 _parentName = parentName;
             }
             InitializeComponent();
@@ -85,7 +85,7 @@ namespace WF_SQLite.App.Controls.Edit {
         private async void ucEdit_Cost_Load(object sender, EventArgs e) {
             // _item is null only when an Id was passed to the constructor.
             if(_item == null) {
-                var respone = await _CostService.GetById(_categoryId);
+                var respone = await _CostService.GetById(_costId);
                 if(!respone.MESSAGE_TYPECODE) {
                     MessageShower.ShowWarning("Không thể lấy danh sách chi phí"); this.Dispose(); return;
                 }
