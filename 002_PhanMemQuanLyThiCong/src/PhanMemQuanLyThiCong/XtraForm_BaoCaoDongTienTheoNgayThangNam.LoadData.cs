@@ -311,8 +311,8 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                 DateTime beginAt = new DateTime();
                 DateTime endAt = new DateTime();
                 int period;
-                string vanityName;
-                string proName;
+                string tenNuaDauThang;
+                string tenNuaCuoiThang;
                 if (cbbe_WeekBegin.SelectedIndex == 0)
                 {
                     beginAt = new DateTime(de_ThangBD.DateTime.Year, de_ThangBD.DateTime.Month, 1).Date;
@@ -329,16 +329,16 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                 }
                 else
                 {
-                    var startOfNextMonth = new DateTime(de_ThangKT.DateTime.Year, de_ThangKT.DateTime.Month, 1);
+                    var startOfEndMonth = new DateTime(de_ThangKT.DateTime.Year, de_ThangKT.DateTime.Month, 1);
                     // Ending on the first half stops on the 14th of the end month. Index 1 stops
                     // on its last day.
-                    endAt = startOfNextMonth.AddDays(13);
+                    endAt = startOfEndMonth.AddDays(13);
                 }
                 // A half-month window is i to i + 13, 14 days, and the loop moves 14 days at a
                 // time.
                 period = 13;
-                vanityName = "W.1-2";
-                proName = "W.3-4";
+                tenNuaDauThang = "W.1-2";
+                tenNuaCuoiThang = "W.3-4";
                 // Start and end in the same month (and year): at most two half-month columns come
                 // out.
                 if (de_ThangBD.DateTime.Month == de_ThangKT.DateTime.Month && de_ThangBD.DateTime.Year == de_ThangKT.DateTime.Year)
@@ -350,7 +350,7 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                             lstDayStr.Add(string.Format("{0}_{1}_{2}", i.Day, i.Month, i.Year));
                             if (cbbe_WeekBegin.SelectedIndex == 0)
                             {
-                                rColumSttString[lastDa.RightColumnIndex - 1].SetValue(vanityName ?? string.Empty);
+                                rColumSttString[lastDa.RightColumnIndex - 1].SetValue(tenNuaDauThang ?? string.Empty);
                                 rRowYear[lastDa.RightColumnIndex - 1].SetValueFromText($"{i.Day}_{i.Month}_{i.Year}");
                                 dicDayStrInRange.Add($"{i.Day}_{i.Month}_{i.Year}", new KeyValuePair<DateTime, DateTime>(i, i.AddDays(period)));
                                 dicListKLHNBriefPTpByDay.Add($"{i.Day}_{i.Month}_{i.Year}", MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, lstCodeCaseWork, i.Date, i.AddDays(period).Date));
@@ -360,7 +360,7 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                             {
                                 var startOfNextMonth = new DateTime(i.AddMonths(1).Year, i.AddMonths(1).Month, 1);
                                 var lastDayOfTheMonth = startOfNextMonth.AddDays(-1);
-                                rColumSttString[lastDa.RightColumnIndex - 1].SetValue(proName ?? string.Empty);
+                                rColumSttString[lastDa.RightColumnIndex - 1].SetValue(tenNuaCuoiThang ?? string.Empty);
                                 rRowYear[lastDa.RightColumnIndex - 1].SetValueFromText($"{i.Day}_{i.Month}_{i.Year}");
                                 dicDayStrInRange.Add($"{i.Day}_{i.Month}_{i.Year}", new KeyValuePair<DateTime, DateTime>(i, lastDayOfTheMonth));
                                 dicListKLHNBriefPTpByDay.Add($"{i.Day}_{i.Month}_{i.Year}", MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, lstCodeCaseWork, i.Date, lastDayOfTheMonth.Date));
@@ -378,7 +378,7 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                                 var lastDayOfTheMonth = startOfNextMonth.AddDays(-1);
                                 lstDayStr.Add(string.Format("{0}_{1}_{2}", i.Day, i.Month, i.Year));
                                 ws.Columns.Insert(lastDa.RightColumnIndex, 1, ColumnFormatMode.FormatAsNext);
-                                rColumSttString[lastDa.RightColumnIndex].SetValue(proName ?? string.Empty);
+                                rColumSttString[lastDa.RightColumnIndex].SetValue(tenNuaCuoiThang ?? string.Empty);
                                 rRowYear[lastDa.RightColumnIndex].SetValueFromText($"{i.Day}_{i.Month}_{i.Year}");
                                 dicDayStrInRange.Add($"{i.Day}_{i.Month}_{i.Year}", new KeyValuePair<DateTime, DateTime>(i, lastDayOfTheMonth));
                                 dicListKLHNBriefPTpByDay.Add($"{i.Day}_{i.Month}_{i.Year}", MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, lstCodeCaseWork, i.Date, lastDayOfTheMonth.Date));
@@ -397,7 +397,7 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                         {
                             if (cbbe_WeekBegin.SelectedIndex == 0)
                             {
-                                rColumSttString[lastDa.RightColumnIndex - 1].SetValue(vanityName ?? string.Empty);
+                                rColumSttString[lastDa.RightColumnIndex - 1].SetValue(tenNuaDauThang ?? string.Empty);
                                 rRowYear[lastDa.RightColumnIndex - 1].SetValueFromText($"{i.Day}_{i.Month}_{i.Year}");
                                 dicDayStrInRange.Add($"{i.Day}_{i.Month}_{i.Year}", new KeyValuePair<DateTime, DateTime>(i, i.AddDays(period)));
                                 dicListKLHNBriefPTpByDay.Add($"{i.Day}_{i.Month}_{i.Year}", MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, lstCodeCaseWork, i.Date, i.AddDays(period).Date));
@@ -407,7 +407,7 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                             {
                                 var startOfNextMonth = new DateTime(i.AddMonths(1).Year, i.AddMonths(1).Month, 1);
                                 var lastDayOfTheMonth = startOfNextMonth.AddDays(-1);
-                                rColumSttString[lastDa.RightColumnIndex - 1].SetValue(proName ?? string.Empty);
+                                rColumSttString[lastDa.RightColumnIndex - 1].SetValue(tenNuaCuoiThang ?? string.Empty);
                                 rRowYear[lastDa.RightColumnIndex - 1].SetValueFromText($"{i.Day}_{i.Month}_{i.Year}");
                                 dicDayStrInRange.Add($"{i.Day}_{i.Month}_{i.Year}", new KeyValuePair<DateTime, DateTime>(i, lastDayOfTheMonth));
                                 dicListKLHNBriefPTpByDay.Add($"{i.Day}_{i.Month}_{i.Year}", MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, lstCodeCaseWork, i.Date, lastDayOfTheMonth.Date));
@@ -426,7 +426,7 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                             // runs to the month end, e.g. 15 to 31.
                             if (i.Day >= 14)
                             {
-                                rColumSttString[lastDa.RightColumnIndex].SetValue(proName ?? string.Empty);
+                                rColumSttString[lastDa.RightColumnIndex].SetValue(tenNuaCuoiThang ?? string.Empty);
                                 var startOfNextMonth = new DateTime(i.AddMonths(1).Year, i.AddMonths(1).Month, 1);
                                 var lastDayOfTheMonth = startOfNextMonth.AddDays(-1);
                                 rRowYear[lastDa.RightColumnIndex].SetValueFromText($"{i.Day}_{i.Month}_{i.Year}");
@@ -440,7 +440,7 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                             }
                             else
                             {
-                                rColumSttString[lastDa.RightColumnIndex].SetValue(vanityName ?? string.Empty);
+                                rColumSttString[lastDa.RightColumnIndex].SetValue(tenNuaDauThang ?? string.Empty);
                                 rRowYear[lastDa.RightColumnIndex].SetValueFromText($"{i.Day}_{i.Month}_{i.Year}");
                                 dicDayStrInRange.Add($"{i.Day}_{i.Month}_{i.Year}", new KeyValuePair<DateTime, DateTime>(i, i.AddDays(period)));
                                 dicListKLHNBriefPTpByDay.Add($"{i.Day}_{i.Month}_{i.Year}", MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, lstCodeCaseWork, i.Date, i.AddDays(period).Date));
@@ -529,8 +529,7 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
             var groupDTCtr = dt.AsEnumerable().GroupBy(x => x["CodeCongTrinh"]);
             int begR = da.TopRowIndex;
             int stt1 = 0;
-            var pt = MyFunction.fcn_Array2listQueryCondition(lstNhom);
-            sql = "SELECT * FROM Tbl_TDKH_NhomCongTac WHERE Code IN (" + pt + ")";
+            sql = "SELECT * FROM Tbl_TDKH_NhomCongTac WHERE Code IN (" + MyFunction.fcn_Array2listQueryCondition(lstNhom) + ")";
             var dtAllNhom = DataProvider.InstanceTHDA.ExecuteQuery(sql);
             string minDate = string.Empty; string maxDate = string.Empty;
             string FormulaChild = string.Empty;
@@ -573,8 +572,8 @@ ORDER BY ctrinh.SortId, hmpt.SortId, cttk.SortId ";
                 {
                     DataRow hmCVCha = oneRowDataTable.NewRow();
                     oneRowDataTable.Rows.Add(hmCVCha);
-                    var uu = groupHM.First();
-                    hmCVCha["TenCongTac"] = $"{uu["TenHangMuc"]}".ToUpper();
+                    var infoHM = groupHM.First();
+                    hmCVCha["TenCongTac"] = $"{infoHM["TenHangMuc"]}".ToUpper();
                     hmCVCha["MaHieuCongTac"] = "HM";
                     hmCVCha["TypeRow"] = "HM";
                     hmCVCha["RowCha"] = prefixFormula + "ROW(A" + begRCtr + ")";

@@ -247,11 +247,11 @@ namespace PhanMemQuanLyThiCong
                     // node IDs must be unique. Group node IDs are therefore suffixed with the item
                     // code. Example: group G1 used in items H1 and H2 gives nodes "G1_H1" and
                     // "G1_H2".
-                    var hiveHMs = CongTrinh.GroupBy(x => x["CodeHangMuc"]);
+                    var HangMucs = CongTrinh.GroupBy(x => x["CodeHangMuc"]);
                     // STT restarts per work, not per item, so numbering runs on across the items
                     // of one work.
                     STT = 1;
-                    foreach (var hangmuc in hiveHMs)
+                    foreach (var hangmuc in HangMucs)
                     {
                         list.Add(new TCTU_TDKH()
                         {
@@ -494,8 +494,8 @@ namespace PhanMemQuanLyThiCong
                     MaHieu = "CTR",
                     TenCongViec = CongTrinh.FirstOrDefault()["TenCongTrinh"].ToString(),
                 });
-                var hiveHMs = CongTrinh.GroupBy(x => x["CodeHangMuc"]);
-                foreach (var hangmuc in hiveHMs)
+                var HangMucs = CongTrinh.GroupBy(x => x["CodeHangMuc"]);
+                foreach (var hangmuc in HangMucs)
                 {
                     list.Add(new TCTU_TDKH()
                     {
@@ -718,8 +718,7 @@ namespace PhanMemQuanLyThiCong
                             // The new group gets a fresh GUID code and copies unit and MaHieu from
                             // its parent. The insert has to run before the materials point at the
                             // code.
-                            var newGUID = Guid.NewGuid();
-                            string code = newGUID.ToString();
+                            string code = Guid.NewGuid().ToString();
                             var sql = "INSERT INTO Tbl_TDKH_TenGopVatTu (\"Code\", \"CodeDuAn\", \"Ten\",\"DonVi\",\"MaHieu\", \"CodeGopVatTu\") VALUES " +
                                 $"('{code}', '{EscapeSqlText(SharedControls.slke_ThongTinDuAn.EditValue)}', '{resultText.Replace("'", "''")}', '{TenGop.DonVi?.Replace("'", "''")}', '{TenGop.MaHieu?.Replace("'", "''")}', '{EscapeSqlText(TenGop.Code)}')";
                             DataProvider.InstanceTHDA.ExecuteNonQuery(sql);
@@ -769,8 +768,7 @@ namespace PhanMemQuanLyThiCong
                             {
                                 return;
                             }
-                            var newGUID = Guid.NewGuid();
-                            string code = newGUID.ToString();
+                            string code = Guid.NewGuid().ToString();
                             var sql = "INSERT INTO Tbl_TDKH_TenGopVatTu (\"Code\", \"CodeDuAn\", \"Ten\",\"DonVi\",\"MaHieu\", \"CodeGopVatTu\") VALUES " +
                                 $"('{code}', '{EscapeSqlText(SharedControls.slke_ThongTinDuAn.EditValue)}', '{resultText.Replace("'", "''")}', '{TenGop.DonVi?.Replace("'", "''")}', '{TenGop.MaHieu?.Replace("'", "''")}', '{EscapeSqlText(TenGop.Code)}')";
                             DataProvider.InstanceTHDA.ExecuteNonQuery(sql);

@@ -27,10 +27,10 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
             var dt = DataProvider.InstanceTHDA.ExecuteQuery(query);
             var lstDVTH = SharedControls.ctrl_DonViThucHienDuAnTDKH.DataSource;
             var lstNT = new List<GiaTriNhaThau>();
-            var lstTo = lstDVTH.Where(x => x.ColCodeFK == "CodeNhaThauPhu").Select(x => x.Code).ToArray();
+            var lstNTP = lstDVTH.Where(x => x.ColCodeFK == "CodeNhaThauPhu").Select(x => x.Code).ToArray();
             var lstDoi = lstDVTH.Where(x => x.ColCodeFK == "CodeToDoi").Select(x => x.Code).ToArray();
             var lstKLHNCha = MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, null, de_NBD.DateTime.Date, de_NKT.DateTime.Date, "CodeNhaThau='" + lstDVTH.Where(x => x.IsGiaoThau).FirstOrDefault().Code + "'");
-            var lstKLHNTo = MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, null, de_NBD.DateTime.Date, de_NKT.DateTime.Date, "CodeNhaThauPhu IN (" + MyFunction.fcn_Array2listQueryCondition(lstTo) + ")");
+            var lstKLHNNTP = MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, null, de_NBD.DateTime.Date, de_NKT.DateTime.Date, "CodeNhaThauPhu IN (" + MyFunction.fcn_Array2listQueryCondition(lstNTP) + ")");
             var lstKLHNDoi = MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, null, de_NBD.DateTime.Date, de_NKT.DateTime.Date, "CodeToDoi IN (" + MyFunction.fcn_Array2listQueryCondition(lstDoi) + ")");
 
             _dicBieuDo.Clear();
@@ -58,7 +58,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                     var lstBrief = new List<KLHNBriefViewModel>();
                     if (item.ColCodeFK == "CodeNhaThauPhu")
                     {
-                        lstBrief = lstKLHNTo.Where(x => x.CodeNhaThauPhu == item.Code).ToList();
+                        lstBrief = lstKLHNNTP.Where(x => x.CodeNhaThauPhu == item.Code).ToList();
                     }
                     else
                     {
@@ -199,8 +199,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                     var dicData = new Dictionary<string, int>();
                     var NKT = lstKLKHCu.Max(x => x.Ngay).Date;
                     var NBD = lstKLKHCu.Min(x => x.Ngay).Date;
-                    var lyDo = NKT - NBD;
-                    double length = lyDo.TotalDays + 1;
+                    var khoangThoiGian = NKT - NBD;
+                    double length = khoangThoiGian.TotalDays + 1;
                     var quotient = (int)length / 5;
                     var miniunit = (int)length % 5;
                     (cc_HangNgay.Diagram as XYDiagram).AxisX.DateTimeScaleOptions.GridSpacing = 1;

@@ -42,22 +42,22 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                 " LEFT JOIN (SELECT CodeCongTac, SUM(KhoiLuongToanBo*DonGia) AS GiaTriHD FROM Tbl_TDKH_ChiTietCongTacTheoGiaiDoan WHERE CodeNhaThau NOT NULL GROUP BY CodeCongTac) cttk ON dmct.Code=cttk.CodeCongTac " +
                 " LEFT JOIN TempTC TC ON dmct.Code=TC.CodeCongTac " +
                 $"WHERE CTR.CodeDuAn='{SharedControls.slke_ThongTinDuAn.EditValue?.ToString().Replace("'", "''")}' GROUP BY HM.Code";
-            var phanBoConPhatSinh = DataProvider.InstanceTHDA.ExecuteQueryModel<GiaTriDuAn>(query);
+            var lstGiaTriHangMuc = DataProvider.InstanceTHDA.ExecuteQueryModel<GiaTriDuAn>(query);
             var gtda = new GiaTriDuAn();
             gtda.LoaiChiPhi = "Giá trị tổng dự án";
-            gtda.GiaTriHD = phanBoConPhatSinh.Sum(x => x.GiaTriHD);
-            gtda.GiaTriThucHien = phanBoConPhatSinh.Sum(x => x.GiaTriThucHien);
+            gtda.GiaTriHD = lstGiaTriHangMuc.Sum(x => x.GiaTriHD);
+            gtda.GiaTriThucHien = lstGiaTriHangMuc.Sum(x => x.GiaTriThucHien);
             // The total row goes in at index 0 only after the sums, so it is never counted in
             // itself.
-            phanBoConPhatSinh.Insert(0,gtda);
+            lstGiaTriHangMuc.Insert(0,gtda);
 
             var seriesHM = cc_HangMuc.Series[0];
             // Each slice is a share of HD + executed + remaining, in percent. HD 100, executed 40
             // and remaining 60 give 50, 20 and 30. This is computed before the grid rows are
             // scaled to Tỷ or Triệu, so it uses raw amounts.
-            seriesHM.Points[0].Values = new double[] { (double)gtda.GiaTriHD * 100 / (gtda.GiaTriHD + gtda.GiaTriThucHien + gtda.ConLai) };
-            seriesHM.Points[1].Values = new double[] { (double)gtda.GiaTriThucHien * 100 / (gtda.GiaTriHD + gtda.GiaTriThucHien + gtda.ConLai) };
-            seriesHM.Points[2].Values = new double[] { (double)gtda.ConLai * 100 / (gtda.GiaTriHD + gtda.GiaTriThucHien + gtda.ConLai) };
+            seriesHM.Points[0].Values = new double[] { gtda.GiaTriHD * 100 / (gtda.GiaTriHD + gtda.GiaTriThucHien + gtda.ConLai) };
+            seriesHM.Points[1].Values = new double[] { gtda.GiaTriThucHien * 100 / (gtda.GiaTriHD + gtda.GiaTriThucHien + gtda.ConLai) };
+            seriesHM.Points[2].Values = new double[] { gtda.ConLai * 100 / (gtda.GiaTriHD + gtda.GiaTriThucHien + gtda.ConLai) };
             cc_HangMuc.RefreshData();
 
             // Materials, labour and machinery are limited to the contractor marked IsGiaoThau, and
@@ -102,9 +102,9 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
             GiaTriVLNCMay.Insert(0, tongGtVLNCMay);
 
             var seriesVLNCMay = cc_VLNCMay.Series[0];
-            seriesVLNCMay.Points[0].Values = new double[] { (double)tongGtVLNCMay.GiaTriHD * 100 / (tongGtVLNCMay.GiaTriHD + tongGtVLNCMay.GiaTriThucHien + tongGtVLNCMay.ConLai) };
-            seriesVLNCMay.Points[1].Values = new double[] { (double)tongGtVLNCMay.GiaTriThucHien * 100 / (tongGtVLNCMay.GiaTriHD + tongGtVLNCMay.GiaTriThucHien + tongGtVLNCMay.ConLai) };
-            seriesVLNCMay.Points[2].Values = new double[] { (double)tongGtVLNCMay.ConLai * 100 / (tongGtVLNCMay.GiaTriHD + tongGtVLNCMay.GiaTriThucHien + tongGtVLNCMay.ConLai) };
+            seriesVLNCMay.Points[0].Values = new double[] { tongGtVLNCMay.GiaTriHD * 100 / (tongGtVLNCMay.GiaTriHD + tongGtVLNCMay.GiaTriThucHien + tongGtVLNCMay.ConLai) };
+            seriesVLNCMay.Points[1].Values = new double[] { tongGtVLNCMay.GiaTriThucHien * 100 / (tongGtVLNCMay.GiaTriHD + tongGtVLNCMay.GiaTriThucHien + tongGtVLNCMay.ConLai) };
+            seriesVLNCMay.Points[2].Values = new double[] { tongGtVLNCMay.ConLai * 100 / (tongGtVLNCMay.GiaTriHD + tongGtVLNCMay.GiaTriThucHien + tongGtVLNCMay.ConLai) };
             cc_VLNCMay.RefreshData();
 
             // The unit follows executed value when any exists, otherwise contract value. Above
@@ -115,27 +115,27 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
             {
                 if (gtda.GiaTriThucHien > 1000000000)
                 {
-                    phanBoConPhatSinh.ForEach(x => x.Fcn_TyDongKH());
+                    lstGiaTriHangMuc.ForEach(x => x.Fcn_TyDongKH());
                     lc_GiaTriDA.Text = "GIÁ TRỊ DỰ ÁN (Tỷ đồng)";
                 }
                 else
                 {
-                    phanBoConPhatSinh.ForEach(x => x.Fcn_TrieuDongKH());
+                    lstGiaTriHangMuc.ForEach(x => x.Fcn_TrieuDongKH());
                     lc_GiaTriDA.Text = "GIÁ TRỊ DỰ ÁN (Triệu đồng)";
                 }
             }
             else if (gtda.GiaTriHD > 1000000000)
             {
-                phanBoConPhatSinh.ForEach(x => x.Fcn_TyDongKH());
+                lstGiaTriHangMuc.ForEach(x => x.Fcn_TyDongKH());
                 lc_GiaTriDA.Text = "GIÁ TRỊ DỰ ÁN (Tỷ đồng)";
             }
             else
             {
-                phanBoConPhatSinh.ForEach(x => x.Fcn_TrieuDongKH());
+                lstGiaTriHangMuc.ForEach(x => x.Fcn_TrieuDongKH());
                 lc_GiaTriDA.Text = "GIÁ TRỊ DỰ ÁN (Triệu đồng)";
             }
             
-            gc_TongHopHangMuc.DataSource = phanBoConPhatSinh;
+            gc_TongHopHangMuc.DataSource = lstGiaTriHangMuc;
 
             if (tongGtVLNCMay.GiaTriThucHien > 0)
             {
@@ -214,11 +214,11 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                 else
                 {
                     // Tạo danh sách các ngày trong toàn bộ khoảng thời gian
-                    var a = (int)totalDays / 5;
-                    var b = (int)totalDays % 5;
+                    var buocNgay = (int)totalDays / 5;
+                    var soNgayDu = (int)totalDays % 5;
                     xyDiagram.AxisX.DateTimeScaleOptions.GridSpacing = 1;
-                    var tempKetThuc = NgayKetThuc.AddDays(-b);
-                    for (DateTime day = NgayBatDau.Date; day <= tempKetThuc.Date; day = day.AddDays(a))
+                    var tempKetThuc = NgayKetThuc.AddDays(-soNgayDu);
+                    for (DateTime day = NgayBatDau.Date; day <= tempKetThuc.Date; day = day.AddDays(buocNgay))
                     {
                         lstPeriod.Add(day.Date);
                     }
@@ -248,10 +248,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                     var lastValue = group.Where(x => x.Ngay.Date == lastDayOfMonth).ToList();
                     LKTTKH = lastValue.Sum(x => x.LuyKeThanhTienKeHoach);
                     LKTTTC = lastValue.Sum(x => x.LuyKeThanhTienThiCong);
-                    var tempTtkh = LKTTKH - firstValue.Sum(x => x.LuyKeThanhTienKeHoachKyTruoc);
-                    TTKH = tempTtkh;
-                    var tempTttc = LKTTTC - firstValue.Sum(x => x.LuyKeThanhTienThiCongKyTruoc);
-                    TTTC = tempTttc;
+                    TTKH = LKTTKH - firstValue.Sum(x => x.LuyKeThanhTienKeHoachKyTruoc);
+                    TTTC = LKTTTC - firstValue.Sum(x => x.LuyKeThanhTienThiCongKyTruoc);
 
                     lstdataBieuDo.Add(new KLHNBriefViewModel
                     {

@@ -97,10 +97,10 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
 				{
 					// Without the filter, only actual output comes from here; planned output was
 					// already summed from SQL.
-					var lci = MyFunction.Fcn_CalKLKHNewWithoutKeHoachLuyKe(Common.Enums.TypeKLHN.BySubToDoi, null, default, default, $"CodeNhaThauPhu IN ({MyFunction.fcn_Array2listQueryCondition(ctyPhu)})");
-					GiaTriSanXuatTC += lci.Sum(x => x.ThanhTienThiCong);
-					var mtc = MyFunction.Fcn_CalKLKHNewWithoutKeHoachLuyKe(Common.Enums.TypeKLHN.BySubToDoi, null, default, default, $"CodeToDoi IN ({MyFunction.fcn_Array2listQueryCondition(ctyIn)})");
-					GiaTriSanXuatTC += mtc.Sum(x => x.ThanhTienThiCong);
+					var lstThauPhu = MyFunction.Fcn_CalKLKHNewWithoutKeHoachLuyKe(Common.Enums.TypeKLHN.BySubToDoi, null, default, default, $"CodeNhaThauPhu IN ({MyFunction.fcn_Array2listQueryCondition(ctyPhu)})");
+					GiaTriSanXuatTC += lstThauPhu.Sum(x => x.ThanhTienThiCong);
+					var lstToDoi = MyFunction.Fcn_CalKLKHNewWithoutKeHoachLuyKe(Common.Enums.TypeKLHN.BySubToDoi, null, default, default, $"CodeToDoi IN ({MyFunction.fcn_Array2listQueryCondition(ctyIn)})");
+					GiaTriSanXuatTC += lstToDoi.Sum(x => x.ThanhTienThiCong);
 				}
 
 				// Values are rounded to 3 decimals in đồng before any unit scaling.

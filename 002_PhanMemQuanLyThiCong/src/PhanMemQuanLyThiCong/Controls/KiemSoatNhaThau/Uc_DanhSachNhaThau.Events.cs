@@ -102,8 +102,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             {
                 foreach (int ID in HangMucs)
                 {
-                    string TenNT = View.GetRowCellValue(ID, "CodeNhaThau").ToString();
-                    Codes.Add(TenNT);
+                    string Code = View.GetRowCellValue(ID, "CodeNhaThau").ToString();
+                    Codes.Add(Code);
                 }
             }
             else
@@ -324,8 +324,8 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             List<string> Codes = new List<string>();
             foreach (int ID in HangMucs)
             {
-                string TenNT = gv_DanhSachNhaThau.GetRowCellValue(ID, "Code").ToString();
-                Codes.Add(TenNT);
+                string Code = gv_DanhSachNhaThau.GetRowCellValue(ID, "Code").ToString();
+                Codes.Add(Code);
             }
             // This deletes from the company-wide contractor list, not from a single project's
             // tables.

@@ -366,12 +366,12 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau
             var query = string.Empty;
             if (ce_TongThau.Checked)
             {
-                var CodeTongHation = gv_DanhSachNhaThau.GetFocusedRowCellValue("CodeTongHop");
+                var CodeTongHop = gv_DanhSachNhaThau.GetFocusedRowCellValue("CodeTongHop");
                 // CodeTongHop holds the Codes of every row in the group, joined with SQLite's
                 // default comma separator. That is why it is split on ',' here. A group with Codes
                 // a and b gives IN ('a','b'), so one edit is written to every row that shares the
                 // MaNhaThau.
-                query = $"UPDATE  {TableNames.Tbl_PAKT_DanhSachNhaThau} SET {e.Column.FieldName}=NULLIF('{EscapeSql(e.Value)}','') WHERE \"Code\" IN ({MyFunction.fcn_Array2listQueryCondition(CodeTongHation.ToString().Split(','))})";
+                query = $"UPDATE  {TableNames.Tbl_PAKT_DanhSachNhaThau} SET {e.Column.FieldName}=NULLIF('{EscapeSql(e.Value)}','') WHERE \"Code\" IN ({MyFunction.fcn_Array2listQueryCondition(CodeTongHop.ToString().Split(','))})";
                 DataProvider.InstanceTHDA.ExecuteNonQuery(query);
             }
             else
