@@ -30,7 +30,7 @@ namespace PhanMemQuanLyThiCong
             // The previous-year window runs from 1 January to 31 December of the year before
             // de_Nam. For de_Nam 2025 that is all of 2024.
             var dateToCalcKLHN = new DateTime(KHNamCu, 12, 31);
-            var lastDateCalcKLHN = new DateTime(KHNamCu, 1, 1);
+            var dateFromCalcKLHN = new DateTime(KHNamCu, 1, 1);
             var lstKLKHBrief = new List<Common.ViewModel.KLHN.KLHNBriefViewModel>();
             var lstLKDaCapDenNay = new List<Common.ViewModel.KLHN.KLHNBriefViewModel>();
             Dictionary<DateTime, List<Common.ViewModel.KLHN.KLHNBriefViewModel>> kvlHangThangTrongNamKHTH = new Dictionary<DateTime, List<Common.ViewModel.KLHN.KLHNBriefViewModel>>();
@@ -42,7 +42,7 @@ namespace PhanMemQuanLyThiCong
             // form is closed before returning.
             if (DateTime.Compare(ngayKTKHTH, ngayBDKHTH) >= 0)
             {
-                lstKLKHBrief = MyFunction.CalcKLHNBrief(TypeKLHN.VatLieu, CodeVTs, lastDateCalcKLHN.Date, dateToCalcKLHN.Date);
+                lstKLKHBrief = MyFunction.CalcKLHNBrief(TypeKLHN.VatLieu, CodeVTs, dateFromCalcKLHN.Date, dateToCalcKLHN.Date);
                 // A null start date makes this a running total from the first record up to
                 // de_begin.
                 lstLKDaCapDenNay = MyFunction.CalcKLHNBrief(Common.Enums.TypeKLHN.VatLieu, CodeVTs, null, de_begin.DateTime.Date);
@@ -88,8 +88,8 @@ namespace PhanMemQuanLyThiCong
             }
             dataRange = sheet.Range["Data"];
             var starting = dataRange.TopRowIndex + 1;
-            var analysisArrID = starting;
-            var analysisStringID = starting + 1;
+            var LoaiRowIndex = starting;
+            var LoaiRowCha = starting + 1;
             DataTable dataTbl = new DataTable();
             var dicColumnNameBinding = MyFunction.fcn_getDicOfColumn(dataRange, 0);
             const string SYVILIOFormula = "SYVILIOFormula";
@@ -106,7 +106,7 @@ namespace PhanMemQuanLyThiCong
                 dataTbl.Rows.Add(DuAnRow);
                 // Right after Add, TopRowIndex + 1 + Count is the sheet row number the new row
                 // will have once it is imported one row below TopRowIndex.
-                var DuAnRowIndex = analysisStringID = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
+                var DuAnRowIndex = LoaiRowCha = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
                 int RowIndex;
                 DuAnRow["Stt"] = lstDuAnID++;
                 DuAnRow["TenCongTac"] = DuAn.FirstOrDefault()["TenDuAn"];
@@ -124,16 +124,16 @@ namespace PhanMemQuanLyThiCong
                         LoaiRow["Stt"] = "I";
                         LoaiRow["TenCongTac"] = "Vật tư".ToUpper();
                         LoaiRow["TypeRow"] = nameof(Common.Enums.RowTypeEnum.PhanTuyen);
-                        LoaiRow["RowCha"] = analysisStringID;
-                        analysisArrID = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
+                        LoaiRow["RowCha"] = LoaiRowCha;
+                        LoaiRowIndex = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
                     }
                     else if (Loai.Key.ToString() == "Máy thi công")
                     {
                         LoaiRow["Stt"] = "II";
                         LoaiRow["TenCongTac"] = "Máy thi công".ToUpper();
                         LoaiRow["TypeRow"] = nameof(Common.Enums.RowTypeEnum.PhanTuyen);
-                        LoaiRow["RowCha"] = analysisStringID;
-                        analysisArrID = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
+                        LoaiRow["RowCha"] = LoaiRowCha;
+                        LoaiRowIndex = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
                     }
                     else
                     {
@@ -141,8 +141,8 @@ namespace PhanMemQuanLyThiCong
                         LoaiRow["TenCongTac"] = "Nhân công".ToUpper();
                         LoaiRow["DonVi"] = "đồng";
                         LoaiRow["TypeRow"] = nameof(Common.Enums.RowTypeEnum.PhanTuyen);
-                        LoaiRow["RowCha"] = analysisStringID;
-                        analysisArrID = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
+                        LoaiRow["RowCha"] = LoaiRowCha;
+                        LoaiRowIndex = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
                     }
 
                     var lstCT = Loai.AsEnumerable().GroupBy(x => x["CodeCongTrinh"]);
@@ -156,8 +156,8 @@ namespace PhanMemQuanLyThiCong
                         CTRow["MaHieuCongTac"] = "CTR";
                         CTRow["TenCongTac"] = CT.FirstOrDefault()["TenCongTrinh"];
                         CTRow["TypeRow"] = "CTR";
-                        CTRow["RowCha"] = analysisArrID;
-                        var g = RowIndex = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
+                        CTRow["RowCha"] = LoaiRowIndex;
+                        var CTRRowIndex = RowIndex = starting = dataRange.TopRowIndex + 1 + dataTbl.Rows.Count;
                         foreach (var hm in lstHM)
                         {
                             var HMRow = dataTbl.NewRow();
@@ -167,7 +167,7 @@ namespace PhanMemQuanLyThiCong
                             HMRow["Code"] = HMRow["Code"] = hm.Key;
                             // Every formula is stored as text with the SYVILIOFormula prefix.
                             // ReplaceAllFormulaAfterImport is then run over the imported range.
-                            HMRow["RowCha"] = $"{SYVILIOFormula}ROW(A{g})";
+                            HMRow["RowCha"] = $"{SYVILIOFormula}ROW(A{CTRRowIndex})";
                             HMRow["MaHieuCongTac"] = "HM";
                             HMRow["TenCongTac"] = vattu["TenHangMuc"];
                             HMRow["TypeRow"] = "HM";
@@ -231,14 +231,14 @@ namespace PhanMemQuanLyThiCong
                         RowIndex = starting = dataRange.TopRowIndex + dataTbl.Rows.Count;
                         foreach (var KLHNvt in lstThonKeCuoiKy)
                         {
-                            addr = TDKHHelper.GetFormulaSumChild(g, RowIndex, dicColumnNameBinding[KLHNvt], dicColumnNameBinding["RowCha"]);
+                            addr = TDKHHelper.GetFormulaSumChild(CTRRowIndex, RowIndex, dicColumnNameBinding[KLHNvt], dicColumnNameBinding["RowCha"]);
                             CTRow[KLHNvt] = SYVILIOFormula + addr;
                         }
                     }
                     RowIndex = starting = dataRange.TopRowIndex + dataTbl.Rows.Count;
                     foreach (var KLHNvt in lstThonKeCuoiKy)
                     {
-                        addr = TDKHHelper.GetFormulaSumChild(analysisArrID, RowIndex, dicColumnNameBinding[KLHNvt], dicColumnNameBinding["RowCha"]);
+                        addr = TDKHHelper.GetFormulaSumChild(LoaiRowIndex, RowIndex, dicColumnNameBinding[KLHNvt], dicColumnNameBinding["RowCha"]);
                         LoaiRow[KLHNvt] = SYVILIOFormula + addr;
                     }
                 }

@@ -221,7 +221,7 @@ namespace PhanMemQuanLyThiCong
                         }
                     }
 
-                    ((CellRange)(worksheet.Rows[6]["A"])).SetValueFromText($"DỰ ÁN: {slke_ThongTinDuAn.Text}");
+                    worksheet.Rows[6]["A"].SetValueFromText($"DỰ ÁN: {slke_ThongTinDuAn.Text}");
                     // BeginUpdate and EndUpdate wrap the insert, import and formatting as one
                     // batch.
                     uc_BaoCao1.SpreadSheet.BeginUpdate();
@@ -230,7 +230,7 @@ namespace PhanMemQuanLyThiCong
                     // instead of being overwritten. ro + 1 rows are inserted.
                     worksheet.Rows.Insert(dataInRange_Header.TopRowIndex + 1, ro + 1);
                     worksheet.Import(dt_ExportData, false, dataInRange_Header.TopRowIndex, 0);
-                    ((Formatting)worksheet.Columns[(dicField_FieldName["TenCongTac"])]).Alignment.WrapText = true;
+                    worksheet.Columns[dicField_FieldName["TenCongTac"]].Alignment.WrapText = true;
                     // The named range is read again because the inserted rows changed its extent.
                     dataInRange_Header = worksheet.Range["Data"];
                     SpreadsheetHelper.ReplaceAllFormulaAfterImport(dataInRange_Header);

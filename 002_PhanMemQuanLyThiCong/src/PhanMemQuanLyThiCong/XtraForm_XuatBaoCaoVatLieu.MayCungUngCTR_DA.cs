@@ -114,7 +114,7 @@ namespace PhanMemQuanLyThiCong
                             // This is the planned quantity in the period for one staged work item.
                             // Every consumption row joined to that item multiplies the same
                             // quantity.
-                            double klNghiemThu = (double)(lstKLHN.Where(x => x.ParentCode == congtac.Key).ToList().Sum(x => x.KhoiLuongKeHoach));
+                            double klKeHoach = (double)(lstKLHN.Where(x => x.ParentCode == congtac.Key).ToList().Sum(x => x.KhoiLuongKeHoach));
                             foreach (var row in congtac)
                             {
                                 // A value that does not parse, including a DBNull read as an empty
@@ -122,8 +122,8 @@ namespace PhanMemQuanLyThiCong
                                 double.TryParse(row["HeSo"].ToString(), out var hesonguoidung);
                                 double.TryParse(row["DinhMuc"].ToString(), out var dinhmucnguoidung);
                                 double.TryParse(row["DonGiaHaoPhi"].ToString(), out var dongiahaophi);
-                                thanhtienTong += klNghiemThu * hesonguoidung * dinhmucnguoidung * dongiahaophi;
-                                socaTong += klNghiemThu * hesonguoidung * dinhmucnguoidung;
+                                thanhtienTong += klKeHoach * hesonguoidung * dinhmucnguoidung * dongiahaophi;
+                                socaTong += klKeHoach * hesonguoidung * dinhmucnguoidung;
                             }
                         }
                         if (!string.IsNullOrEmpty(phamvi))
@@ -135,7 +135,7 @@ namespace PhanMemQuanLyThiCong
                             // ThanhTien is the formula DonGia*SoCa, so the sheet shows 2800.05,
                             // not the summed 2800. With no shifts the price is 0 rather than a
                             // division by zero.
-                            data1["DonGia"] = socaTong == 0 ? 0 : Math.Round((double)thanhtienTong / socaTong, 2);
+                            data1["DonGia"] = socaTong == 0 ? 0 : Math.Round(thanhtienTong / socaTong, 2);
                         }
                     }
                     topRowIndex = dataRange.TopRowIndex + tbl.Rows.Count;
@@ -277,21 +277,21 @@ namespace PhanMemQuanLyThiCong
                     foreach (var congtac in lstCTGiaiDoan)
                     {
                         phamvi += string.Format("- {0} \n", congtac.FirstOrDefault()["TenCongTac"]);
-                        double klNghiemThu = (double)(lstKLHN.Where(x => x.ParentCode == congtac.Key).ToList().Sum(x => x.KhoiLuongKeHoach));
+                        double klKeHoach = (double)(lstKLHN.Where(x => x.ParentCode == congtac.Key).ToList().Sum(x => x.KhoiLuongKeHoach));
                         foreach (var row in congtac)
                         {
                             double.TryParse(row["HeSo"].ToString(), out var hesonguoidung);
                             double.TryParse(row["DinhMuc"].ToString(), out var dinhmucnguoidung);
                             double.TryParse(row["DonGiaHaoPhi"].ToString(), out var dongiahaophi);
-                            thanhtienTong += klNghiemThu * hesonguoidung * dinhmucnguoidung * dongiahaophi;
-                            socaTong += klNghiemThu * hesonguoidung * dinhmucnguoidung;
+                            thanhtienTong += klKeHoach * hesonguoidung * dinhmucnguoidung * dongiahaophi;
+                            socaTong += klKeHoach * hesonguoidung * dinhmucnguoidung;
                         }
                     }
                     if (!string.IsNullOrEmpty(phamvi))
                     {
                         data1["PhamVi"] = "SYVILIODate" + phamvi;
                         data1["SoCa"] = socaTong;
-                        data1["DonGia"] = socaTong == 0 ? 0 : Math.Round((double)thanhtienTong / socaTong, 2);
+                        data1["DonGia"] = socaTong == 0 ? 0 : Math.Round(thanhtienTong / socaTong, 2);
                     }
                 }
                 topRowIndex = dataRange.TopRowIndex + tbl.Rows.Count;

@@ -200,10 +200,10 @@ namespace PhanMemQuanLyThiCong
                 else if (item.NgayBatDau.Month + 1 == item.NgayBatDau.Month)
                 {
                     var T0 = new DateTime(item.NgayBatDau.Year, item.NgayBatDau.Month, 1);
-                    var TypeEnd = T0.AddMonths(1).AddDays(-1);
+                    var firstMonthEnd = T0.AddMonths(1).AddDays(-1);
 
-                    newRow[$"KL_{item.NgayBatDau.Month}_{item.NgayBatDau.Year}"] = $"{"SYVILIOFormula"}{(TypeEnd.Date - item.NgayBatDau.Date).TotalDays + 1}*{dicDuAn[item.Code]}";
-                    newRow[$"KL_{item.NgayKetThuc.Month}_{item.NgayKetThuc.Year}"] = $"{"SYVILIOFormula"}{(item.NgayKetThuc.Date - TypeEnd.AddDays(1).Date).TotalDays + 1}*{dicDuAn[item.Code]}";
+                    newRow[$"KL_{item.NgayBatDau.Month}_{item.NgayBatDau.Year}"] = $"{"SYVILIOFormula"}{(firstMonthEnd.Date - item.NgayBatDau.Date).TotalDays + 1}*{dicDuAn[item.Code]}";
+                    newRow[$"KL_{item.NgayKetThuc.Month}_{item.NgayKetThuc.Year}"] = $"{"SYVILIOFormula"}{(item.NgayKetThuc.Date - firstMonthEnd.AddDays(1).Date).TotalDays + 1}*{dicDuAn[item.Code]}";
                 }
                 else
                 {
@@ -218,8 +218,8 @@ namespace PhanMemQuanLyThiCong
                     }
 
                     var T1 = new DateTime(item.NgayBatDau.Year, item.NgayBatDau.Month, 1);
-                    var typeEnd = T1.AddMonths(1).AddDays(-1);
-                    newRow[$"KL_{item.NgayBatDau.Month}_{item.NgayBatDau.Year}"] = $"{formula}{(typeEnd.Date - item.NgayBatDau.Date).TotalDays + 1}*{dicDuAn[item.Code]}";
+                    var firstMonthEnd = T1.AddMonths(1).AddDays(-1);
+                    newRow[$"KL_{item.NgayBatDau.Month}_{item.NgayBatDau.Year}"] = $"{formula}{(firstMonthEnd.Date - item.NgayBatDau.Date).TotalDays + 1}*{dicDuAn[item.Code]}";
 
                     var auxBegin = new DateTime(item.NgayKetThuc.Year, item.NgayKetThuc.Month, 1);
                     newRow[$"KL_{item.NgayKetThuc.Month}_{item.NgayKetThuc.Year}"] = $"{formula}{(item.NgayKetThuc.Date - auxBegin.Date).TotalDays + 1}*{dicDuAn[item.Code]}";

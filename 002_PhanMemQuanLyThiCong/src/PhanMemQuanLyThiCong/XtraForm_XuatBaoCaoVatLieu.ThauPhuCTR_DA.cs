@@ -26,7 +26,7 @@ namespace PhanMemQuanLyThiCong
             // lookup fails before anything is written.
             Worksheet worksheet = uc_BaoCao1.SpreadSheet.Document.Worksheets["KH cung ứng thầu phụ"];
             CellRange cellRangeData = worksheet.Range["Data"];
-            Row rowDonViXuLyNoiBo = worksheet.Rows[cellRangeData.TopRowIndex];
+            Row dataHeaderRow = worksheet.Rows[cellRangeData.TopRowIndex];
             string sqlstr = string.Format("SELECT * FROM {0} WHERE \"Code\"='{1}'", "Tbl_ThongTinDuAn", Convert.ToString(slke_ThongTinDuAn.EditValue).Replace("'", "''"));
             DataTable dtfrm = DataProvider.InstanceTHDA.ExecuteQuery(sqlstr);
             // In SQLite, NULLs sort first under ASC. Tasks without a crew group therefore come
@@ -43,8 +43,7 @@ namespace PhanMemQuanLyThiCong
             // Codes are made distinct so each task's planned quantity is computed once for the
             // previous-period date range.
             string[] arrCodeCV = dtsrc.AsEnumerable().Select(x => x["Code"].ToString()).Distinct().ToArray();
-            int typecal = (int)Common.Enums.TypeKLHN.CongViecThauPhu;
-            List<KLHN> lstklGiaoViec = MyFunction.Fcn_CalKLKHNew((TypeKLHN)typecal, arrCodeCV, de_StartDatePrevPeriod.DateTime.Date, de_EndDatePrevPeriod.DateTime.Date);
+            List<KLHN> lstklGiaoViec = MyFunction.Fcn_CalKLKHNew(TypeKLHN.CongViecThauPhu, arrCodeCV, de_StartDatePrevPeriod.DateTime.Date, de_EndDatePrevPeriod.DateTime.Date);
             // Work sites appear in the order their first task comes out of the query, not in order
             // of site code.
             IEnumerable<IGrouping<object, DataRow>> grbCT = dtsrc.AsEnumerable().GroupBy(x => x["CodeCongTrinh"]);
@@ -175,7 +174,7 @@ namespace PhanMemQuanLyThiCong
             {
                 // The total row's range starts at its own sheet row, the top of "Data", and runs
                 // to the last outline row.
-                string formula = TDKHHelper.GetFormulaSumChild(rowDonViXuLyNoiBo.Index + 1, startrowdata1,
+                string formula = TDKHHelper.GetFormulaSumChild(dataHeaderRow.Index + 1, startrowdata1,
                             dictColumn[col], dictColumn["RowCha"]);
                 totalrow[col] = "SYVILIOFormula" + formula;
             }
@@ -216,7 +215,7 @@ namespace PhanMemQuanLyThiCong
             DonViThucHien dvth = ctrl_DonViThucHienDuAn.SelectedDVTH;
             Worksheet worksheet = uc_BaoCao1.SpreadSheet.Document.Worksheets["KH cung ứng thầu phụ"];
             CellRange cellRangeData = worksheet.Range["Data"];
-            Row rowDonViXuLyNoiBo = worksheet.Rows[cellRangeData.TopRowIndex];
+            Row dataHeaderRow = worksheet.Rows[cellRangeData.TopRowIndex];
             string sqlstr = string.Format("SELECT * FROM {0} WHERE \"Code\"='{1}'", "Tbl_ThongTinDuAn", Convert.ToString(slke_ThongTinDuAn.EditValue).Replace("'", "''"));
             DataTable dtfrm = DataProvider.InstanceTHDA.ExecuteQuery(sqlstr);
             sqlstr = "SELECT cttk.Code,cttk.DonGia,dmct.MaHieuCongTac,dmct.TenCongTac,dmct.DonVi,dmct.CodeHangMuc,cttk.NgayBatDau,cttk.NgayKetThuc,GOPNC.Ten as TenGop,GOPNC.Code as CodeGop,GOPNC.DonVi as DonViGop,GOPNC.MaHieu as MaHieuGop,HM.Ten as TenHangMuc,CT.Ten as TenCongTrinh,CT.Code as CodeCongTrinh " +
@@ -229,8 +228,7 @@ namespace PhanMemQuanLyThiCong
                 string.Format(" AND CT.CodeDuAn='{0}' ORDER BY GOPNC.Code ASC", Convert.ToString(slke_ThongTinDuAn.EditValue).Replace("'", "''"));
             DataTable dtsrc = DataProvider.InstanceTHDA.ExecuteQuery(sqlstr);
             string[] arrCodeCV = dtsrc.AsEnumerable().Select(x => x["Code"].ToString()).Distinct().ToArray();
-            int typecal = (int)Common.Enums.TypeKLHN.CongViecThauPhu;
-            List<KLHN> lstklGiaoViec = MyFunction.Fcn_CalKLKHNew((TypeKLHN)typecal, arrCodeCV, de_StartDatePrevPeriod.DateTime.Date, de_EndDatePrevPeriod.DateTime.Date);
+            List<KLHN> lstklGiaoViec = MyFunction.Fcn_CalKLKHNew(TypeKLHN.CongViecThauPhu, arrCodeCV, de_StartDatePrevPeriod.DateTime.Date, de_EndDatePrevPeriod.DateTime.Date);
             int startrowdata1 = cellRangeData.TopRowIndex + 1;
             DataTable dtdata = new DataTable();
             Dictionary<string, string> dictColumn = cellRangeData.fcn_getDicOfColumn();
@@ -254,7 +252,7 @@ namespace PhanMemQuanLyThiCong
                     newRowDVA["TenCongTac"] = haveGop ? fstDVA["TenGop"] : "KHÁC";
                     // Crew rows point at the top "Data" row, which receives the TỔNG total row on
                     // import.
-                    newRowDVA["RowCha"] = string.Format("{0}ROW(A{1})", strformula, rowDonViXuLyNoiBo.Index + 1);
+                    newRowDVA["RowCha"] = string.Format("{0}ROW(A{1})", strformula, dataHeaderRow.Index + 1);
                     newRowDVA["TypeRow"] = "PhanTuyen";
                     int startrowcalhmsrc = cellRangeData.TopRowIndex + dtdata.Rows.Count;
                     foreach (DataRow item in grph)
@@ -312,7 +310,7 @@ namespace PhanMemQuanLyThiCong
             totalrow["TenCongTac"] = "TỔNG";
             foreach (string col in arrcaltotalsrc)
             {
-                string formula = TDKHHelper.GetFormulaSumChild(rowDonViXuLyNoiBo.Index + 1, startrowdata1,
+                string formula = TDKHHelper.GetFormulaSumChild(dataHeaderRow.Index + 1, startrowdata1,
                             dictColumn[col], dictColumn["RowCha"]);
                 totalrow[col] = "SYVILIOFormula" + formula;
             }

@@ -78,7 +78,7 @@ namespace PhanMemQuanLyThiCong
             for (int crRow = definedNameVTCU.TopRowIndex; crRow <= definedNameVTCU.BottomRowIndex; crRow++)
             {
                 var row = wsVTCU.Rows[crRow];
-                var typeRow = ((DevExpress.Spreadsheet.CellRange)row[dicVTCU["TypeRow"]]).Value.ToString();
+                var typeRow = row[dicVTCU["TypeRow"]].Value.ToString();
                 if (typeLoadTongHop.Contains(typeRow))
                 {
                     rowTong = dtData.NewRow();
@@ -87,7 +87,7 @@ namespace PhanMemQuanLyThiCong
                     // 12 this gives 'KH cung ứng vật tư'!<column>13. The quotes are needed because
                     // the sheet names contain spaces.
                     rowTong["TenCongTac"] = $"{prefixFormula}'{wsVTCU.Name}'!{dicVTCU["TenCongTac"]}{crRow + 1}";
-                    rowTong["Stt"] = ((DevExpress.Spreadsheet.CellRange)row[dicVTCU["Stt"]]).Value.ToString();
+                    rowTong["Stt"] = row[dicVTCU["Stt"]].Value.ToString();
                     rowTong["ThanhTien"] = $"{prefixFormula}'{wsVTCU.Name}'!{dicVTCU["ThanhTien"]}{crRow + 1}";
                     rowTong["TypeRow"] = typeRow;
                 }
@@ -108,13 +108,13 @@ namespace PhanMemQuanLyThiCong
                 for (int crRow = definedNameCUTP.TopRowIndex; crRow <= definedNameCUTP.BottomRowIndex; crRow++)
                 {
                     var row = wsCUTP.Rows[crRow];
-                    var typeRow = ((DevExpress.Spreadsheet.CellRange)row[dicCUTP["TypeRow"]]).Value.ToString();
+                    var typeRow = row[dicCUTP["TypeRow"]].Value.ToString();
                     if (typeLoadTongHop.Contains(typeRow))
                     {
                         rowTong = dtData.NewRow();
                         dtData.Rows.Add(rowTong);
                         rowTong["TenCongTac"] = $"{prefixFormula}'{wsCUTP.Name}'!{dicCUTP["TenCongTac"]}{crRow + 1}";
-                        rowTong["Stt"] = ((DevExpress.Spreadsheet.CellRange)row[dicCUTP["Stt"]]).Value.ToString();
+                        rowTong["Stt"] = row[dicCUTP["Stt"]].Value.ToString();
                         rowTong["ThanhTien"] = $"{prefixFormula}'{wsCUTP.Name}'!{dicCUTP["ThanhTien"]}{crRow + 1}";
                         rowTong["TypeRow"] = typeRow;
                     }
@@ -132,13 +132,13 @@ namespace PhanMemQuanLyThiCong
                 for (int crRow = definedNameCUNC.TopRowIndex; crRow <= definedNameCUNC.BottomRowIndex; crRow++)
                 {
                     var row = wsCUNC.Rows[crRow];
-                    var typeRow = ((DevExpress.Spreadsheet.CellRange)row[dicCUNC["TypeRow"]]).Value.ToString();
+                    var typeRow = row[dicCUNC["TypeRow"]].Value.ToString();
                     if (typeLoadTongHop.Contains(typeRow))
                     {
                         rowTong = dtData.NewRow();
                         dtData.Rows.Add(rowTong);
                         rowTong["TenCongTac"] = $"{prefixFormula}'{wsCUNC.Name}'!{dicCUNC["TenCongTac"]}{crRow + 1}";
-                        rowTong["Stt"] = ((DevExpress.Spreadsheet.CellRange)row[dicCUNC["Stt"]]).Value.ToString();
+                        rowTong["Stt"] = row[dicCUNC["Stt"]].Value.ToString();
                         rowTong["ThanhTien"] = $"{prefixFormula}'{wsCUNC.Name}'!{dicCUNC["ThanhTien"]}{crRow + 1}";
                         rowTong["TypeRow"] = typeRow;
                     }
@@ -157,13 +157,13 @@ namespace PhanMemQuanLyThiCong
             for (int crRow = definedNameMM.TopRowIndex; crRow <= definedNameMM.BottomRowIndex; crRow++)
             {
                 var row = wsMM.Rows[crRow];
-                var typeRow = ((DevExpress.Spreadsheet.CellRange)row[dicMM["TypeRow"]]).Value.ToString();
+                var typeRow = row[dicMM["TypeRow"]].Value.ToString();
                 if (typeLoadTongHop.Contains(typeRow))
                 {
                     rowTong = dtData.NewRow();
                     dtData.Rows.Add(rowTong);
                     rowTong["TenCongTac"] = $"{prefixFormula}'{wsMM.Name}'!{dicMM["TenCongTac"]}{crRow + 1}";
-                    rowTong["Stt"] = ((DevExpress.Spreadsheet.CellRange)row[dicMM["Stt"]]).Value.ToString();
+                    rowTong["Stt"] = row[dicMM["Stt"]].Value.ToString();
                     rowTong["ThanhTien"] = $"{prefixFormula}'{wsMM.Name}'!{dicMM["ThanhTien"]}{crRow + 1}";
                     rowTong["TypeRow"] = typeRow;
                 }
@@ -181,7 +181,7 @@ namespace PhanMemQuanLyThiCong
             for (int crRow = definedNameK.TopRowIndex; crRow <= definedNameK.BottomRowIndex; crRow++)
             {
                 var row = wsK.Rows[crRow];
-                var typeRow = ((DevExpress.Spreadsheet.CellRange)row[dicK["TypeRow"]]).Value.ToString();
+                var typeRow = row[dicK["TypeRow"]].Value.ToString();
                 if (typeLoadTongHop.Contains(typeRow))
                 {
                     rowTong = dtData.NewRow();
@@ -189,7 +189,7 @@ namespace PhanMemQuanLyThiCong
                     rowTong["TenCongTac"] = $"{prefixFormula}'{wsK.Name}'!{dicK["TenCongTac"]}{crRow + 1}";
                     // Other-cost rows sit under section 4 here, so their own STT is prefixed,
                     // giving 4.2 for source STT 2.
-                    rowTong["Stt"] = $"4.{((DevExpress.Spreadsheet.CellRange)row[dicK["STT"]]).Value}";
+                    rowTong["Stt"] = $"4.{row[dicK["STT"]].Value}";
                     rowTong["ThanhTien"] = $"{prefixFormula}'{wsK.Name}'!{dicK["ThanhTien"]}{crRow + 1}";
                     rowTong["TypeRow"] = typeRow;
                 }
@@ -198,13 +198,13 @@ namespace PhanMemQuanLyThiCong
             // Header cells and the import run inside BeginUpdate and EndUpdate, so the control
             // redraws once at the end.
             uc_BaoCao1.SpreadSheet.BeginUpdate();
-            ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[2]["C"]).SetValueFromText(dtDuAn.Rows[0]["MaDuAn"].ToString());
-            ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[3]["C"]).SetValueFromText(dtDuAn.Rows[0]["TenDuAn"].ToString());
-            ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[4]["C"]).SetValueFromText(DVTH.Ten);
-            ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[2]["F"]).SetValueFromText(de_begin.DateTime.ToString("dd/MM/yyyy"));
-            ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[3]["F"]).SetValueFromText(BaseFrom.BanQuyenKeyInfo.FullName);
-            ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[4]["F"]).SetValueFromText(de_StartDatePrevPeriod.DateTime.ToString("dd/MM/yyyy"));
-            ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[4]["H"]).SetValueFromText(de_EndDatePrevPeriod.DateTime.ToString("dd/MM/yyyy"));
+            wsVT.Rows[2]["C"].SetValueFromText(dtDuAn.Rows[0]["MaDuAn"].ToString());
+            wsVT.Rows[3]["C"].SetValueFromText(dtDuAn.Rows[0]["TenDuAn"].ToString());
+            wsVT.Rows[4]["C"].SetValueFromText(DVTH.Ten);
+            wsVT.Rows[2]["F"].SetValueFromText(de_begin.DateTime.ToString("dd/MM/yyyy"));
+            wsVT.Rows[3]["F"].SetValueFromText(BaseFrom.BanQuyenKeyInfo.FullName);
+            wsVT.Rows[4]["F"].SetValueFromText(de_StartDatePrevPeriod.DateTime.ToString("dd/MM/yyyy"));
+            wsVT.Rows[4]["H"].SetValueFromText(de_EndDatePrevPeriod.DateTime.ToString("dd/MM/yyyy"));
             var countRow = dtData.Rows.Count;
             //Tổng chi phí
             rowTong = dtData.NewRow();
@@ -367,13 +367,13 @@ namespace PhanMemQuanLyThiCong
                     }
                 }
                 uc_BaoCao1.SpreadSheet.BeginUpdate();
-                ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[2]["C"]).SetValueFromText(dtDuAn.Rows[0]["MaDuAn"].ToString());
-                ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[3]["C"]).SetValueFromText(dtDuAn.Rows[0]["TenDuAn"].ToString());
-                ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[4]["C"]).SetValueFromText(DVTH.Ten);
-                ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[2]["G"]).SetValueFromText(de_begin.DateTime.ToString("dd/MM/yyyy"));
-                ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[3]["G"]).SetValueFromText(BaseFrom.BanQuyenKeyInfo.FullName);
-                ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[4]["G"]).SetValueFromText(de_StartDatePrevPeriod.DateTime.ToString("dd/MM/yyyy"));
-                ((DevExpress.Spreadsheet.CellRange)wsVT.Rows[4]["I"]).SetValueFromText(de_EndDatePrevPeriod.DateTime.ToString("dd/MM/yyyy"));
+                wsVT.Rows[2]["C"].SetValueFromText(dtDuAn.Rows[0]["MaDuAn"].ToString());
+                wsVT.Rows[3]["C"].SetValueFromText(dtDuAn.Rows[0]["TenDuAn"].ToString());
+                wsVT.Rows[4]["C"].SetValueFromText(DVTH.Ten);
+                wsVT.Rows[2]["G"].SetValueFromText(de_begin.DateTime.ToString("dd/MM/yyyy"));
+                wsVT.Rows[3]["G"].SetValueFromText(BaseFrom.BanQuyenKeyInfo.FullName);
+                wsVT.Rows[4]["G"].SetValueFromText(de_StartDatePrevPeriod.DateTime.ToString("dd/MM/yyyy"));
+                wsVT.Rows[4]["I"].SetValueFromText(de_EndDatePrevPeriod.DateTime.ToString("dd/MM/yyyy"));
                 var countRow = dtData.Rows.Count;
                 //Tổng chi phí
                 var rowTong = dtData.NewRow();

@@ -86,7 +86,7 @@ namespace PhanMemQuanLyThiCong
                     nHangMuc["Code"] = itemHM.Key;
                     // ROW(A n) returns the parent's 1-based row number and keeps pointing at that
                     // row if rows are later inserted above it.
-                    nHangMuc["RowCha"] = (SYVILIOFormula + "ROW(A" + (indexRowCTR + 1)).ToString() + ")";
+                    nHangMuc["RowCha"] = SYVILIOFormula + "ROW(A" + (indexRowCTR + 1) + ")";
                     nHangMuc["MaHieuCongTac"] = "HM";
                     nHangMuc["TenCongTac"] = FirstRow["TenHangMuc"];
                     nHangMuc["TypeRow"] = "HM";

@@ -70,7 +70,7 @@ namespace PhanMemQuanLyThiCong
                 var groups = item.GroupBy(x => x["Combine"].ToString());
                 foreach (var group in groups)
                 {
-                    bool tonTaiTenGop = !string.IsNullOrEmpty(group.Key) ? true : false;
+                    bool tonTaiTenGop = !string.IsNullOrEmpty(group.Key);
                     int? insertedRowGRowIndex = null;
                     DataRow firstDataRow = group.First();
                     //Insert row cha cho mã vật tư
@@ -238,7 +238,7 @@ namespace PhanMemQuanLyThiCong
             var groups = datas.AsEnumerable().GroupBy(x => x["Combine"].ToString());
             foreach (var group in groups)
             {
-                bool tonTaiTenGop = !string.IsNullOrEmpty(group.Key) ? true : false;
+                bool tonTaiTenGop = !string.IsNullOrEmpty(group.Key);
                 int? insertedRowGRowIndex = null;
                 DataRow firstDataRow = group.First();
                 //Insert row cha cho mã vật tư

@@ -13,7 +13,7 @@ namespace PhanMemQuanLyThiCong
         #region Methods utility
         private void Fcn_LoadVatTuDeXuat()
         {
-            // This is closed at line 564 once the sheet has been filled.
+            // This is closed at the end of this method once the sheet has been filled.
             WaitFormHelper.ShowWaitForm("Đang tải báo cáo!", "Vui lòng chờ");
             DonViThucHien dvth = ctrl_DonViThucHienDuAn.SelectedDVTH;
             // The template must contain this sheet and the named range "Data".
@@ -37,7 +37,7 @@ namespace PhanMemQuanLyThiCong
             // plain number does not.
             string valueFormulaTao = "SYVILIOFormula";
             List<string> gopIded = new List<string>();
-            // Columns are added in dictionary order, and line 557 imports them left to right from
+            // Columns are added in dictionary order, and the Import below writes them left to right from
             // column 0 in that same order.
             foreach (var item in dicColumnImport)
             {
@@ -222,7 +222,7 @@ namespace PhanMemQuanLyThiCong
                                 }
                                 indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
                                 // The group's rows are already written above. Continuing here
-                                // keeps the loop at line 279 from writing them a second time.
+                                // keeps the ungrouped-rows loop below from writing them a second time.
                                 continue;
                             }
 
@@ -296,7 +296,7 @@ namespace PhanMemQuanLyThiCong
                                     row2["TypeRow"] = "CVCha";
                                 }
                                 indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
-                                // The rows are already written above, so the loop at line 279 is
+                                // The rows are already written above, so the ungrouped-rows loop below is
                                 // skipped.
                                 continue;
                             }
@@ -349,7 +349,7 @@ namespace PhanMemQuanLyThiCong
             // work header did.
             stt = 1;
             // OrderByDescending on a bool puts true first, so materials (II) come before machinery
-            // (III). The query returns only these two types, and the labels at line 313 rely on
+            // (III). The query returns only these two types, and the II/III labels below rely on
             // that.
             foreach (var vatTuChung in dtVatTu.AsEnumerable().GroupBy(x => x.Field<object>("LoaiVatTu")).OrderByDescending(g => g.Key.Equals("Vật liệu")))
             {
@@ -599,7 +599,7 @@ namespace PhanMemQuanLyThiCong
                     }
                 }
             }
-            // Redrawing is held off until EndUpdate at line 563, while rows are inserted, imported
+            // Redrawing is held off until EndUpdate below, while rows are inserted, imported
             // and formatted.
             uc_BaoCao1.SpreadSheet.BeginUpdate();
             // Rows is zero-based, so these are cells C7 and C8. dtDuAn.Rows[0] assumes the

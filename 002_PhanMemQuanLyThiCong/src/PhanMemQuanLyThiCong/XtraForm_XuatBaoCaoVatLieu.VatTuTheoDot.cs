@@ -166,7 +166,7 @@ namespace PhanMemQuanLyThiCong
             book.BeginUpdate();
 
             // Every batch in codesDotBatDau gets three columns whose row-0 keys are Nhap_, Xuat_
-            // and Ton_ plus the batch code. Line 304 looks these keys up in dicCount for every
+            // and Ton_ plus the batch code. The Ton_ loop below looks these keys up in dicCount for every
             // batch, so none may be skipped.
             foreach (DataRow iD in dtDotBatDau.Rows)
             {

@@ -55,8 +55,8 @@ namespace PhanMemQuanLyThiCong {
             }
             // Holds the period Code values, which both filter the material query and name the
             // period columns. If there are none, the load stops before the sheet is touched.
-            var SortIdDotKeoLuyKe = NgayDot.AsEnumerable().Select(x => x["Code"].ToString()).ToArray();
-            if (!SortIdDotKeoLuyKe.Any()) {
+            var CodesDot = NgayDot.AsEnumerable().Select(x => x["Code"].ToString()).ToArray();
+            if (!CodesDot.Any()) {
                 //Khắc phục việc cảnh bảo nhiều lần giảm hiệu năng của hàm
                 // BỎ sự kiện và load form lại
                 uc_BaoCao1.CustomPreviewIndexChanged -= this.uc_BaoCao1_CustomPreviewIndexChanged;
@@ -86,7 +86,7 @@ $"LEFT JOIN (SELECT MaVatLieu, VatTu, DonVi, DonGia, LoaiVatTu, CodePhanTuyen, C
 "ON (COALESCE(hpnt.MaVatLieu,'KHONGMA') || ';' || hpnt.VatTu || ';' || hpnt.DonVi || ';' || hpnt.DonGia || ';' || hpnt.LoaiVatTu || ';' || COALESCE(hpnt.CodePhanTuyen, '') || ';' || COALESCE(hpnt.CodeMuiThiCong, '')= COALESCE(VT.MaVatLieu,'KHONGMA') || ';' || VT.VatTu || ';' || VT.DonVi || ';' || VT.DonGia || ';' || VT.LoaiVatTu || ';' || COALESCE(VT.CodePhanTuyen, '') || ';' || COALESCE(VT.CodeMuiThiCong, ''))\r\nAND hpnt.CodeNhaThau IS NULL AND hpnt.CodeHangMuc=VT.CodeHangMuc\r\n" +
                                                                                             $"LEFT JOIN Tbl_TDKH_TenGopVatTu GOPVT ON GOPVT.Code=hp.CodeGopVatTu" +
                             $" LEFT JOIN {Tbl_TDKH_KHVT_VatTuTheoDot.NameTable} VTTheoDot ON VTTheoDot.CodeKHVT=hp.Code " +
-                              $" AND VTTheoDot.CodeDotKHVT IN ({MyFunction.fcn_Array2listQueryCondition(SortIdDotKeoLuyKe)})" +
+                              $" AND VTTheoDot.CodeDotKHVT IN ({MyFunction.fcn_Array2listQueryCondition(CodesDot)})" +
                             $" LEFT JOIN {Tbl_ThongTinHangMuc.NameTable} HM ON HM.Code=VT.CodeHangMuc " +
                              $" LEFT JOIN {Tbl_ThongTinCongTrinh.NameTable} CTR ON CTR.Code=HM.CodeCongTrinh " +
                              $"WHERE VT.{dvth.ColCodeFK}='{dvth.Code}'" +

@@ -116,7 +116,7 @@ namespace PhanMemQuanLyThiCong
                 return;
             }
             slke_ChonMauBaoCao.Properties.DataSource = data;
-            slke_ChonMauBaoCao.EditValue = data.First() as object;
+            slke_ChonMauBaoCao.EditValue = data.First();
         }
         private void XtraForm_XuatBaoCaoVatLieu_Load(object sender, EventArgs e)
         {
@@ -161,10 +161,8 @@ namespace PhanMemQuanLyThiCong
             // Distinct work codes are passed to the planned-quantity calculation.
             string[] collect = dataCongTac.AsEnumerable().Select(x => x["Code"].ToString()).Distinct().ToArray();
 
-            int startgfrow = 5;
-            // startgfrow is only used here, cast to TypeKLHN; it is not a row index. The dates are
-            // truncated to midnight so the planned-quantity window covers whole days.
-            var KLHN = MyFunction.Fcn_CalKLKHNew((TypeKLHN)startgfrow, collect, de_StartDatePrevPeriod.DateTime.Date, de_EndDatePrevPeriod.DateTime.Date, null);
+            // The dates are truncated to midnight so the planned-quantity window covers whole days.
+            var KLHN = MyFunction.Fcn_CalKLKHNew(TypeKLHN.CongViecThauPhu, collect, de_StartDatePrevPeriod.DateTime.Date, de_EndDatePrevPeriod.DateTime.Date, null);
             var grdata = dataCongTac.AsEnumerable().GroupBy(x => x["CodeCongTrinh"]);
             // i holds the 0-based sheet row of the last DataTable row. The total row is inserted
             // at index 0 before import, so DataTable row n lands on sheet row TopRowIndex + n + 1,
@@ -260,9 +258,9 @@ namespace PhanMemQuanLyThiCong
                         }
                         // The group row's start and end dates are formulas taking the earliest
                         // start and latest end of its work rows.
-                        PhanMemQuanLyThiCong.Common.Helper.TDKHHelper.GetFormulaMimMaxDate(startPT + 1, i, dicCol["NBD"], dicCol["NKT"],out var fompas, out var fontas);
-                        phanTuyenRow["NBD"] = "SYVILIOFormula" + fompas;
-                        phanTuyenRow["NKT"] = "SYVILIOFormula" + fontas;
+                        PhanMemQuanLyThiCong.Common.Helper.TDKHHelper.GetFormulaMimMaxDate(startPT + 1, i, dicCol["NBD"], dicCol["NKT"],out var formulaMin, out var formulaMax);
+                        phanTuyenRow["NBD"] = "SYVILIOFormula" + formulaMin;
+                        phanTuyenRow["NKT"] = "SYVILIOFormula" + formulaMax;
                         foreach (var c in arrColToCal)
                         {
                             var sum = PhanMemQuanLyThiCong.Common.Helper.TDKHHelper.GetFormulaSumChild(startPT + 1, i, dicCol[c], dicCol["RowCha"]);

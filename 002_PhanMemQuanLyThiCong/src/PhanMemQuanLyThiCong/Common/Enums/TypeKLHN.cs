@@ -1,7 +1,7 @@
 namespace PhanMemQuanLyThiCong.Common.Enums
 {
     /// <summary>
-    /// Which items a quantity calculation reads; the report form casts 5 for CongViecThauPhu.
+    /// Which items a quantity calculation reads.
     /// </summary>
     public enum TypeKLHN
     {
