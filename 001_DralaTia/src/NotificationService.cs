@@ -40,7 +40,7 @@ namespace DralaTia
             // The listener's first snapshot reports every existing document as Added, so it is
             // skipped and only notifications added after the service starts are forwarded.
             var isInitialSnapshot = true;
-            var listenToAllDocumentsInQuery = q.Listen(snapshot =>
+            q.Listen(snapshot =>
             {
                 if (isInitialSnapshot)
                 {
