@@ -124,6 +124,14 @@ INSERT INTO Tbl_PAKT_GiaTriHangNgay(Code, CodeNhaThau, CodeNhaThauPhu, CodeToDoi
 INSERT INTO Tbl_TDKH_KhoiLuongCongViecTungNgay(Code, CodeCongTacTheoGiaiDoan, Ngay, KhoiLuongThiCong) VALUES ('K11', 'CT4', '2026-12-06', 90);");
                 page.Fcn_TongHopHangMuc();
                 Assert.Equal(new[] { "Giá trị tổng dự án 2110/393.1", "Mố cầu 1110/258.1", "Trụ cầu 1000/135" }, Rows(page, "gc_TongHopHangMuc"));
+
+                // A project with a team but no main contractor loads with empty category rows and no labour chart.
+                DataProvider.InstanceTHDA.ExecuteNonQuery("INSERT INTO Tbl_ThongTinDuAn(Code, TenDuAn) VALUES ('DA3', 'Đường C'); INSERT INTO Tbl_ThongTinToDoiThiCong(Code, CodeDuAn, Ten) VALUES ('TD3', 'DA3', 'Tổ đội E');");
+                main.Fcn_LoadDuAn();
+                SharedControls.slke_ThongTinDuAn.EditValue = "DA3";
+                page.Fcn_TongHopHangMuc();
+                Assert.Equal(new[] { "Tổng giá trị 0/0", "Vật liệu 0/0", "Nhân công 0/0", "Máy thi công 0/0", "Khác 0/0" }, Rows(page, "gc_VL"));
+                Assert.Null(Find<ChartControl>(page, "chartControl_NhanCong").DataSource);
             }
         }
 

@@ -29,7 +29,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
             var lstNT = new List<GiaTriNhaThau>();
             var lstNTP = lstDVTH.Where(x => x.ColCodeFK == "CodeNhaThauPhu").Select(x => x.Code).ToArray();
             var lstDoi = lstDVTH.Where(x => x.ColCodeFK == "CodeToDoi").Select(x => x.Code).ToArray();
-            var lstKLHNCha = MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, null, de_NBD.DateTime.Date, de_NKT.DateTime.Date, "CodeNhaThau='" + lstDVTH.Where(x => x.IsGiaoThau).FirstOrDefault().Code + "'");
+            var lstKLHNCha = MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, null, de_NBD.DateTime.Date, de_NKT.DateTime.Date, "CodeNhaThau='" + lstDVTH.Where(x => x.IsGiaoThau).FirstOrDefault()?.Code + "'");
             var lstKLHNNTP = MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, null, de_NBD.DateTime.Date, de_NKT.DateTime.Date, "CodeNhaThauPhu IN (" + MyFunction.fcn_Array2listQueryCondition(lstNTP) + ")");
             var lstKLHNDoi = MyFunction.CalcKLHNBrief(TypeKLHN.CongTac, null, de_NBD.DateTime.Date, de_NKT.DateTime.Date, "CodeToDoi IN (" + MyFunction.fcn_Array2listQueryCondition(lstDoi) + ")");
 
@@ -168,6 +168,12 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
         }
         private void LoadBieuDoNhanCong(DonViThucHien DVTH)
         {
+            // A project without a main contractor has no labour plan to chart.
+            if (DVTH == null)
+            {
+                chartControl_NhanCong.DataSource = null;
+                return;
+            }
             var query = "SELECT hp.Code FROM Tbl_TDKH_KHVT_VatTu hp WHERE hp." + DVTH.ColCodeFK + " = '" + DVTH.Code + "' "
                 + $"AND hp.CodeGiaiDoan = '{SharedControls.cbb_DBKH_ChonDot.SelectedValue}' "
                 + "AND LoaiVatTu = 'Nhân công'";

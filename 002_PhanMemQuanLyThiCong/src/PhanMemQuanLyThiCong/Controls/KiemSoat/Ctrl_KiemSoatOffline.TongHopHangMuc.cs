@@ -64,7 +64,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
             // quotes in its code are doubled. Executed value links through CodeGiaoThau to daily
             // quantities.
             query = "WITH TempTC AS\r\n(SELECT ct.Code,\r\n ROUND(SUM(klhn.KhoiLuongThiCong*ct.DonGia),0) AS GiaTriThucHien\r\nFROM Tbl_TDKH_KHVT_VatTu ct\r\nJOIN view_VatTuKeHoachThiCong cttc\r\nON ct.CodeNhaThau IS NOT NULL AND ct.Code = cttc.CodeGiaoThau\r\nJOIN Tbl_TDKH_KHVT_KhoiLuongHangNgay klhn\r\nON cttc.Code = klhn.CodeVatTu AND KhoiLuongThiCong IS NOT NULL\r\nGROUP BY ct.Code\r\n)\r\nSELECT hp.LoaiVatTu as LoaiChiPhi,ROUND(Sum(hp.KhoiLuongHopDong*hp.DonGia),0) as GiaTriHD,SUM(klhn.GiaTriThucHien) AS GiaTriThucHien " +
-                " FROM view_VatTuKeHoachThiCong hp LEFT JOIN TempTC klhn ON klhn.Code = hp.Code\r\nWHERE hp.CodeNhaThau IS NOT NULL AND hp.CodeNhaThau='"+ selectedNhaThau.Code?.Replace("'", "''") + "'" +
+                " FROM view_VatTuKeHoachThiCong hp LEFT JOIN TempTC klhn ON klhn.Code = hp.Code\r\nWHERE hp.CodeNhaThau IS NOT NULL AND hp.CodeNhaThau='"+ selectedNhaThau?.Code?.Replace("'", "''") + "'" +
                 " GROUP BY hp.LoaiVatTu";
             var GiaTriVLNCMay = DataProvider.InstanceTHDA.ExecuteQueryModel<GiaTriDuAn>(query);
             var tongHopHMCP = GiaTriVLNCMay.Sum(x => x.GiaTriHD);
@@ -227,7 +227,7 @@ namespace PhanMemQuanLyThiCong.Controls.KiemSoat
                 }
             }
             // The plan and execution figures use the same contractor as the VL-NC-MTC grid.
-            var phamViSelectTheoNhaThau = "CodeNhaThau='"+selectedNhaThau.Code?.Replace("'", "''")+"'";
+            var phamViSelectTheoNhaThau = "CodeNhaThau='"+selectedNhaThau?.Code?.Replace("'", "''")+"'";
             var lstKHTC = MyFunction.Fcn_CalKLKHNew(TypeKLHN.CongTac, null, lstPeriod,phamViSelectTheoNhaThau);
 
             var lstdataBieuDo = new List<KLHNBriefViewModel>();
