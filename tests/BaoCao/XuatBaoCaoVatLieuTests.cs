@@ -3,6 +3,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using PhanMemQuanLyThiCong;
+using PhanMemQuanLyThiCong.Common.ViewModel;
 using PhanMemQuanLyThiCong.Controls.BaoCao;
 using PhanMemQuanLyThiCong.Model;
 using System;
@@ -129,6 +130,11 @@ INSERT INTO Tbl_MTC_DanhSachMay(Code, CodeDuAn, Ten, No, DonVi, GiaCaMayDA, HaoP
             F<SearchLookUpEdit>("slke_ChonMauBaoCao").EditValue = null;
             F<SearchLookUpEdit>("slke_ThongTinDuAn").EditValue = null;
             Assert.Equal(LayoutVisibility.Never, F<LayoutControlGroup>("lcg_KyNay").Visibility);
+
+            // A "Manage" project is left out of the form's list, not out of the main window's.
+            Start("INSERT INTO Tbl_ThongTinDuAn(Code, TenDuAn) VALUES ('Manage', 'Quản lý');");
+            Assert.Equal(new[] { "DA1" }, ((List<ThongTinDuAnExtensionViewModel>)F<SearchLookUpEdit>("slke_ThongTinDuAn").Properties.DataSource).Select(x => x.Code));
+            Assert.Contains("Manage", ((List<ThongTinDuAnExtensionViewModel>)SharedControls.slke_ThongTinDuAn.Properties.DataSource).Select(x => x.Code));
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using DevExpress.Spreadsheet;
 using DevExpress.XtraEditors;
 using PhanMemQuanLyThiCong;
+using PhanMemQuanLyThiCong.Common.ViewModel;
 using PhanMemQuanLyThiCong.Controls.BaoCao;
 using PhanMemQuanLyThiCong.Controls.KiemSoatNhaThau;
 using PhanMemQuanLyThiCong.Model;
@@ -116,6 +117,12 @@ INSERT INTO Tbl_PAKT_ChiPhiInNhaThau (Code, CodeChiPhi, CodeNhaThau, PAKT) VALUE
             Assert.Equal(0, preview.PreviewSelectedIndex);
             Set("slke_ChonMauBaoCao", null);
             Assert.Equal("TH DÒNG TIỀN", preview.SpreadSheet.ActiveWorksheet.Name);
+
+            // A "Manage" project is left out of the form's list, not out of the main window's.
+            DataProvider.InstanceTHDA.ExecuteNonQuery("INSERT INTO Tbl_ThongTinDuAn (Code, TenDuAn) VALUES ('Manage', 'Quản lý')");
+            main.Fcn_LoadDuAn();
+            Assert.Equal(new[] { "DA1" }, ((List<ThongTinDuAnExtensionViewModel>)F<SearchLookUpEdit>(form, "slke_ThongTinDuAn").Properties.DataSource).Select(x => x.Code));
+            Assert.Contains("Manage", ((List<ThongTinDuAnExtensionViewModel>)SharedControls.slke_ThongTinDuAn.Properties.DataSource).Select(x => x.Code));
         }
 
         [Fact]

@@ -299,9 +299,9 @@ namespace PhanMemQuanLyThiCong
         }
         public void Fcn_UpdateDA()
         {
-            // The "as" cast yields the same list object, not a copy. Removing from it also changes
-            // the list behind SharedControls.slke_ThongTinDuAn.
-            var dataSource = SharedControls.slke_ThongTinDuAn.Properties.DataSource as List<Common.ViewModel.ThongTinDuAnExtensionViewModel>;
+            // A copy of the shared list, so removing "Manage" here leaves the list behind
+            // SharedControls.slke_ThongTinDuAn as it is.
+            var dataSource = (SharedControls.slke_ThongTinDuAn.Properties.DataSource as List<Common.ViewModel.ThongTinDuAnExtensionViewModel>).ToList();
             var dataRemove = dataSource.FindAll(x => x.Code == "Manage").ToList();
             if (dataRemove.Count() != 0)
             {

@@ -120,9 +120,8 @@ namespace PhanMemQuanLyThiCong
         }
         private void XtraForm_XuatBaoCaoVatLieu_Load(object sender, EventArgs e)
         {
-            // This is the same list object bound to the shared lookup, so removing "Manage" also
-            // removes it there.
-            var data = SharedControls.slke_ThongTinDuAn.Properties.DataSource as List<ThongTinDuAnExtensionViewModel>;
+            // A copy of the list bound to the shared lookup, so removing "Manage" leaves it there.
+            var data = (SharedControls.slke_ThongTinDuAn.Properties.DataSource as List<ThongTinDuAnExtensionViewModel>).ToList();
             var DataLisdidden = data.FindAll(x => x.Code == "Manage").ToList();
             if (DataLisdidden.Count() != 0)
             {
