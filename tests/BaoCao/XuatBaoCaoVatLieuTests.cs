@@ -279,6 +279,21 @@ INSERT INTO Tbl_TDKH_KHVT_KhoiLuongHangNgay(Code, CodeVatTu, Ngay, KhoiLuongKeHo
         }
 
         [Fact]
+        public void TaltaTroOfAProjectWithoutStageFillsNothingAndClosesTheWaitForm()
+        {
+            Dispose();
+            Start("DELETE FROM Tbl_TDKH_GiaiDoanThucHien;");
+            Choose("_OFFLINE_ Biểu mẫu TaltaTro - Nam đỊnh 2025.xlsx");
+            Uc.PreviewSelectedIndex = 1;
+            Assert.Empty(Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>());
+            foreach (var name in new[] { "4. TH Vật tư", "5. Xuất nhập Vật tư", "6. Phiếu nhập Vật tư", "2. Giá điều chỉnh - Tiến độ KH" })
+            {
+                Book.Worksheets.ActiveWorksheet = Book.Worksheets[name];
+                Assert.Empty(Application.OpenForms.OfType<DevExpress.XtraWaitForm.WaitForm>());
+            }
+        }
+
+        [Fact]
         public void ExportWritesThePdfAndTheWorkbook()
         {
             var folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;

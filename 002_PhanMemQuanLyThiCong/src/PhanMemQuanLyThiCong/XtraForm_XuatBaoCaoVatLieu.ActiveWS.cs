@@ -40,7 +40,8 @@ namespace PhanMemQuanLyThiCong
                 uc_BaoCao1.SpreadSheet.ActiveSheetChanged += uc_BaoCao1_ActiveWS;
 
                 // The wait form is shown for every sheet that passes the checks above, including
-                // sheets matched by no branch below. It is closed under the same key at the end.
+                // sheets matched by no branch below. It is closed under the same key at the end,
+                // or before a branch returns early for a project without a stage.
                 WaitFormHelper.ShowWaitForm("Đang tải báo cáo!", "Vui lòng chờ", null, "uc_BaoCao1_ActiveWS");
                 // These four sheets share one material summary layout. They differ only in the
                 // title cell and the supplier header row.
@@ -50,6 +51,11 @@ namespace PhanMemQuanLyThiCong
                     // literal.
                     string _cmd = $"SELECT \"Code\" FROM {Tbl_TDKH_GiaiDoanThucHienConstance.tableName} WHERE \"CodeDuAn\"='{slke_ThongTinDuAn.EditValue?.ToString().Replace("'", "''")}'";
                     var dtGiaiDoan = DataProvider.InstanceTHDA.ExecuteQuery(_cmd);
+                    if (dtGiaiDoan.Rows.Count == 0)
+                    {
+                        WaitFormHelper.CloseWaitForm("uc_BaoCao1_ActiveWS");
+                        return;
+                    }
                     var ws = uc_BaoCao1.SpreadSheet.ActiveWorksheet;
                     var rangeData = ws.Range["Data"];
                     int rowstart = rangeData.TopRowIndex + 1;
@@ -166,6 +172,11 @@ namespace PhanMemQuanLyThiCong
                 {
                     string _cmd = $"SELECT \"Code\" FROM {Tbl_TDKH_GiaiDoanThucHienConstance.tableName} WHERE \"CodeDuAn\"='{slke_ThongTinDuAn.EditValue?.ToString().Replace("'", "''")}'";
                     var dtGiaiDoan = DataProvider.InstanceTHDA.ExecuteQuery(_cmd);
+                    if (dtGiaiDoan.Rows.Count == 0)
+                    {
+                        WaitFormHelper.CloseWaitForm("uc_BaoCao1_ActiveWS");
+                        return;
+                    }
                     var ws = uc_BaoCao1.SpreadSheet.ActiveWorksheet;
                     var rangeData = ws.Range["Data"];
                     int rowstart = rangeData.TopRowIndex + 1;
@@ -239,6 +250,11 @@ namespace PhanMemQuanLyThiCong
                 {
                     string _cmd = $"SELECT \"Code\" FROM {Tbl_TDKH_GiaiDoanThucHienConstance.tableName} WHERE \"CodeDuAn\"='{slke_ThongTinDuAn.EditValue?.ToString().Replace("'", "''")}'";
                     var dtGiaiDoan = DataProvider.InstanceTHDA.ExecuteQuery(_cmd);
+                    if (dtGiaiDoan.Rows.Count == 0)
+                    {
+                        WaitFormHelper.CloseWaitForm("uc_BaoCao1_ActiveWS");
+                        return;
+                    }
                     var ws = uc_BaoCao1.SpreadSheet.ActiveWorksheet;
                     var rangeData = ws.Range["Data"];
                     int rowstart = rangeData.TopRowIndex + 1;
@@ -308,6 +324,11 @@ namespace PhanMemQuanLyThiCong
                 {
                     string _cmd = $"SELECT \"Code\" FROM {Tbl_TDKH_GiaiDoanThucHienConstance.tableName} WHERE \"CodeDuAn\"='{slke_ThongTinDuAn.EditValue?.ToString().Replace("'", "''")}'";
                     var dtGiaiDoan = DataProvider.InstanceTHDA.ExecuteQuery(_cmd);
+                    if (dtGiaiDoan.Rows.Count == 0)
+                    {
+                        WaitFormHelper.CloseWaitForm("uc_BaoCao1_ActiveWS");
+                        return;
+                    }
                     var ws = uc_BaoCao1.SpreadSheet.ActiveWorksheet;
                     var rangeData = ws.Range["Data"];
                     int rowstart = rangeData.TopRowIndex + 1;

@@ -23,8 +23,9 @@ namespace PhanMemQuanLyThiCong
         {
             FileViewModel fileViewModel = slke_ChonMauBaoCao.GetSelectedDataRow() as FileViewModel;
             string fullName = fileViewModel.FilePath;
-            // Only this method's final line closes the wait form. The two early returns below
-            // never reach it.
+            // This method's final line closes the wait form, and so does the early return for a
+            // project without a stage. The two early returns of the template preview never reach
+            // it.
             if (uc_BaoCao1.PreviewAccessibleName != "HoanChinh")
             {
                 if (fileViewModel.FileName.EndsWith(".xlsx"))
@@ -133,6 +134,11 @@ namespace PhanMemQuanLyThiCong
                     // empty string in the condition.
                     string strSql = $@"SELECT ""Code"" FROM Tbl_TDKH_GiaiDoanThucHien WHERE ""CodeDuAn""='{slke_ThongTinDuAn.EditValue?.ToString().Replace("'", "''")}'";
                     DataTable dt = DataProvider.InstanceTHDA.ExecuteQuery(strSql);
+                    if (dt.Rows.Count == 0)
+                    {
+                        WaitFormHelper.CloseWaitForm();
+                        return;
+                    }
 
                     Worksheet worksheet = uc_BaoCao1.SpreadSheet.ActiveWorksheet;
                     var dataInRange_Header = worksheet.Range["Data"];
