@@ -113,6 +113,50 @@ INSERT INTO Tbl_TDKH_HaoPhiVatTu(Code, CodeCongTac, VatTu, LoaiVatTu, DonGia, He
             Assert.Equal(new[] { "55", "210", "110", "4800" }, new[] { "Ván khuôn móng", "Cát", "Sỏi", "Máy đào" }.Select(x => Row(dx, x)["DonGiaDeXuat"]));
         }
 
+        /// <summary>
+        /// Bill-of-quantity rows of grouped works and materials, the parent group's own row first on Móng (work group Kết
+        /// cấu móng: Ván khuôn móng, child Cốt thép: Cốt thép móng; material group Vật liệu rời: Cát, child Cốt liệu: Đá)
+        /// and the child group's first on a second site (Hoàn thiện: Trát, child Sơn: Bê tông móng T2) and a third (Nhựa:
+        /// Nhựa đặc, child Nhựa lỏng: Nhựa đường).
+        /// </summary>
+        private const string DeXuat = @"
+INSERT INTO Tbl_ThongTinCongTrinh(Code, CodeDuAn, Ten, SortId) VALUES ('CTR2', 'DA1', 'Trụ T2', 2), ('CTR3', 'DA1', 'Trụ T3', 3);
+INSERT INTO Tbl_ThongTinHangMuc(Code, CodeCongTrinh, Ten) VALUES ('HM3', 'CTR2', 'Móng T2'), ('HM4', 'CTR3', 'Móng T3');
+INSERT INTO Tbl_TDKH_NhomCongTac(Code, CodeGopCongTac, MaHieu, Ten, DonVi) VALUES ('N0', NULL, 'KC', 'Kết cấu móng', 'm3'), ('N1', 'N0', 'CT', 'Cốt thép', 'tấn'), ('N2', NULL, 'HT', 'Hoàn thiện', 'm2'), ('N3', 'N2', 'S', 'Sơn', 'm2');
+UPDATE Tbl_TDKH_ChiTietCongTacTheoGiaiDoan SET CodeNhom = 'N0' WHERE Code = 'CT2';
+UPDATE Tbl_TDKH_ChiTietCongTacTheoGiaiDoan SET CodeNhom = 'N1' WHERE Code = 'CT3';
+INSERT INTO Tbl_TDKH_DanhMucCongTac(Code, CodeHangMuc, MaHieuCongTac, TenCongTac, DonVi) VALUES ('DM5', 'HM3', 'AF.112', 'Bê tông móng T2', 'm3'), ('DM6', 'HM3', 'AK.211', 'Trát', 'm2');
+INSERT INTO Tbl_TDKH_ChiTietCongTacTheoGiaiDoan(Code, CodeGiaiDoan, CodeCongTac, CodeNhaThau, CodeNhom, DonGia) VALUES ('CT5', 'GD1', 'DM5', 'NT1', 'N3', 900), ('CT6', 'GD1', 'DM6', 'NT1', 'N2', 50);
+INSERT INTO Tbl_TDKH_TenGopVatTu(Code, CodeDuAn, CodeGopVatTu, Ten, DonVi, MaHieu) VALUES ('G0', 'DA1', NULL, 'Vật liệu rời', 'm3', 'VR'), ('G3', 'DA1', NULL, 'Nhựa', 'kg', 'N'), ('G4', 'DA1', 'G3', 'Nhựa lỏng', 'kg', 'NL');
+UPDATE Tbl_TDKH_TenGopVatTu SET CodeGopVatTu = 'G0' WHERE Code = 'G1';
+UPDATE Tbl_TDKH_KHVT_VatTu SET CodeGopVatTu = 'G0' WHERE Code = 'VT2';
+INSERT INTO Tbl_TDKH_KHVT_VatTu(Code, CodeGiaiDoan, CodeHangMuc, CodeNhaThau, CodeGopVatTu, VatTu, DonVi, LoaiVatTu, DonGia) VALUES
+ ('VT10', 'GD1', 'HM4', 'NT1', 'G4', 'Nhựa đường', 'kg', 'Vật liệu', 20), ('VT11', 'GD1', 'HM4', 'NT1', 'G3', 'Nhựa đặc', 'kg', 'Vật liệu', 30);
+INSERT INTO Tbl_HopDong_PhuLucHD(Code, CodeCongTacTheoGiaiDoan, CodeKHVT, DonGia, DonGiaDeXuat, KhoiLuong, IsBOQ) VALUES
+ ('PL5', 'CT3', NULL, 12000, 12500, 5, 'True'), ('PL6', 'CT5', NULL, 900, 950, 20, 'True'), ('PL7', 'CT6', NULL, 50, 55, 80, 'True'),
+ ('PL8', NULL, 'VT3', 300, 320, 40, 'True'), ('PL9', NULL, 'VT10', 20, 22, 100, 'True'), ('PL10', NULL, 'VT11', 30, 33, 10, 'True');";
+
+        [Fact]
+        public void ProposalSheetHangsEachSiteOnItsSectionAndAParentGroupsOwnRowsOnThatGroup()
+        {
+            CungUngPlan(0, false, DeXuat);
+            var dx = Book.Worksheets["Tổng hợp đề xuất"];
+            // RowCha on this sheet is one row low throughout, so each row is compared with a sibling.
+            // Ván khuôn móng and Cát sit directly in a parent group written before its child group.
+            Assert.Equal(Row(dx, "Cốt thép")["RowCha"], Row(dx, "Ván khuôn móng")["RowCha"]);
+            Assert.Equal(Row(dx, "Cốt liệu")["RowCha"], Row(dx, "Cát")["RowCha"]);
+            // A child group written first hangs on its parent group, as the parent's own rows do.
+            Assert.Equal(Row(dx, "Trát")["RowCha"], Row(dx, "Sơn")["RowCha"]);
+            Assert.Equal(Row(dx, "Nhựa đặc")["RowCha"], Row(dx, "Nhựa lỏng")["RowCha"]);
+            // Site rows: works Trụ T1, Trụ T2; materials Trụ T1, Trụ T3; machines Trụ T1.
+            var data = dx.Range["Data"];
+            var dic = MyFunction.fcn_getDicOfColumn(data);
+            var sites = Enumerable.Range(data.TopRowIndex + 1, data.RowCount).Where(r => dx.Range[dic["TypeRow"] + r].Value.ToString() == "CTR")
+                .Select(r => dx.Range[dic["RowCha"] + r].Value.ToString()).ToList();
+            Assert.Equal(new[] { sites[0], sites[0], sites[2], sites[2], sites[4] }, sites);
+            Assert.Equal(3, sites.Distinct().Count());
+        }
+
         /// <summary>Right-clicks the row named name in the sheet "Chi phí khác", opened by the user: the items of the menu shown.</summary>
         private DevExpress.XtraSpreadsheet.Menu.SpreadsheetMenuItem[] CostMenu(string name)
         {

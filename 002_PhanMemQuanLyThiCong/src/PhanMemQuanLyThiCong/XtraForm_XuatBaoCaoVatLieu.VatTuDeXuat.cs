@@ -69,7 +69,7 @@ namespace PhanMemQuanLyThiCong
             // later adds. The ROW references below add 1 to this zero-based figure to get A1
             // numbering. For example, with TopRowIndex 10 and three rows added, indexRow is 13 and
             // the cell text is "SYVILIOFormulaROW(A14)".
-            indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
+            int indexRowTong = indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
 
             // GroupBy keeps groups in the order their keys first appear, and the query has no
             // ORDER BY, so the report order follows the order SQLite returns the rows.
@@ -81,9 +81,9 @@ namespace PhanMemQuanLyThiCong
                 donViRow["MaHieuCongTac"] = "CTR";
                 donViRow["TenCongTac"] = congTac.FirstOrDefault()["TenCongTrinh"];
                 donViRow["TypeRow"] = "CTR";
-                // The site row stores a plain number rather than a ROW() text. The number is taken
-                // from indexRow as it stands when this row is added.
-                donViRow["RowCha"] = indexRow + 1;
+                // The site row stores a plain number rather than a ROW() text: the section
+                // header's row, the same for every site.
+                donViRow["RowCha"] = indexRowTong + 1;
 
                 // This is captured once per site, so every hạng mục under the site gets the same
                 // RowCha reference.
@@ -100,8 +100,8 @@ namespace PhanMemQuanLyThiCong
                     row["TypeRow"] = "HM";
 
                     // Numbering restarts at 1 for each hạng mục, and every detail row under it
-                    // takes the next number, whichever group it sits in. Groups under this hạng
-                    // mục reference beginIndexRowParentGop.
+                    // takes the next number, whichever group it sits in. Groups without a parent
+                    // group reference beginIndexRowParentGop.
                     int levelRow = 1, beginIndexRowParentGop = indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
                     gopIded.Clear();
                     foreach (var group in hangMuc.GroupBy(x => x.Field<string>("CodeGop")))
@@ -141,7 +141,7 @@ namespace PhanMemQuanLyThiCong
                                 congTacRow["MaHieuCongTac"] = fstGopCongTac["MaHieuGop"] != DBNull.Value ? fstGopCongTac["MaHieuGop"] : "*";
                                 congTacRow["TenCongTac"] = fstGopCongTac["TenGop"];
                                 congTacRow["DonVi"] = fstGopCongTac["DonViGop"];
-                                congTacRow["RowCha"] = $"{valueFormulaTao}ROW(A{beginIndexRowParentGop + 1})";
+                                congTacRow["RowCha"] = $"{valueFormulaTao}ROW(A{indexRowGopCha + 1})";
                                 congTacRow["TypeRow"] = "Nhom";
 
                                 foreach (var item in group)
@@ -292,7 +292,7 @@ namespace PhanMemQuanLyThiCong
                                     row2["DonVi"] = item["DonVi"];
                                     row2["KhoiLuongKeHoach"] = item["KhoiLuong"];
                                     row2["DonGiaDeXuat"] = row2["DonGiaDuyet"] = item["DonGiaDeXuat"];
-                                    row2["RowCha"] = $"{valueFormulaTao}ROW(A{(indexRowGop ?? beginIndexRowParentGop) + 1})";
+                                    row2["RowCha"] = $"{valueFormulaTao}ROW(A{indexRowGopCha + 1})";
                                     row2["TypeRow"] = "CVCha";
                                 }
                                 indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
@@ -360,7 +360,7 @@ namespace PhanMemQuanLyThiCong
                 newVatTu["TenCongTac"] = vatTuChung.Key.ToString() == "Vật liệu" ? "NHÀ CUNG CẤP - NPP THỰC HIỆN VẬT LIỆU" : "ĐƠN VỊ THỰC HIỆN MÁY THI CÔNG";
                 newVatTu["TypeRow"] = "Tong";
                 var dtSorted = vatTuChung.AsEnumerable().GroupBy(x => x.Field<object>("CodeCongTrinh"));
-                indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
+                indexRowTong = indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
                 foreach (var congTac in dtSorted)
                 {
                     var congTacRow = dataTable.NewRow();
@@ -369,7 +369,7 @@ namespace PhanMemQuanLyThiCong
                     congTacRow["MaHieuCongTac"] = "CTR";
                     congTacRow["TenCongTac"] = congTac.FirstOrDefault()["TenCongTrinh"];
                     congTacRow["TypeRow"] = "CTR";
-                    congTacRow["RowCha"] = indexRow + 1;
+                    congTacRow["RowCha"] = indexRowTong + 1;
                     int indexRowParentHangMuc = indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
 
                     foreach (var hangMuc in congTac.GroupBy(x => x.Field<string>("CodeHangMuc")))
@@ -417,7 +417,7 @@ namespace PhanMemQuanLyThiCong
                                     gopRow["MaHieuCongTac"] = fstGopVatTu["MaHieuGop"] != DBNull.Value ? fstGopVatTu["MaHieuGop"] : "'*T_VT";
                                     gopRow["TenCongTac"] = fstGopVatTu["TenGop"];
                                     gopRow["DonVi"] = fstGopVatTu["DonViGop"];
-                                    gopRow["RowCha"] = $"{valueFormulaTao}ROW(A{beginIndexRowParentGop + 1})";
+                                    gopRow["RowCha"] = $"{valueFormulaTao}ROW(A{indexRowGopCha + 1})";
                                     gopRow["TypeRow"] = "Nhom";
 
                                     foreach (var item in gopVatTu)
@@ -561,7 +561,7 @@ namespace PhanMemQuanLyThiCong
                                         row2["DonVi"] = item["DonVi"];
                                         row2["KhoiLuongKeHoach"] = item["KhoiLuong"];
                                         row2["DonGiaDeXuat"] = row2["DonGiaDuyet"] = item["DonGiaDeXuat"];
-                                        row2["RowCha"] = $"{valueFormulaTao}ROW(A{(indexRowGop ?? beginIndexRowParentGop) + 1})";
+                                        row2["RowCha"] = $"{valueFormulaTao}ROW(A{indexRowGopCha + 1})";
                                         row2["TypeRow"] = "CVCha";
                                     }
                                     indexRow = cellRange.TopRowIndex + dataTable.Rows.Count;
